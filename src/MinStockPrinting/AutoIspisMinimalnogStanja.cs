@@ -7,7 +7,7 @@ using PdfFileWriter;
 using ReportPrinting;
 using System.Drawing;
 
-namespace MinStockPrinting
+namespace Seltarex
 {
     /// <summary>
     /// Builds the minimum/maximum stock report. All drawing state lives in instance fields, so one
@@ -40,12 +40,12 @@ namespace MinStockPrinting
 
         /// <summary>
         /// All positions are in inches because the document is created with UnitOfMeasure.Inch. At
-        /// the AppParams defaults, Left is 0.35 and Right is 8.0 on an 8.5 inch Letter page. These
-        /// are copied when the instance is constructed, so later changes to AppParams do not reach
+        /// the bpar defaults, Left is 0.35 and Right is 8.0 on an 8.5 inch Letter page. These
+        /// are copied when the instance is constructed, so later changes to bpar do not reach
         /// an existing instance.
         /// </summary>
-        private double Left = AppParams.dPdfLeft;
-        private double Right = AppParams.dPdfRight;
+        private double Left = bpar.dPdfLeft;
+        private double Right = bpar.dPdfRight;
         /// <summary>
         /// Top 10.65 leaves 0.35 inch at the top of an 11 inch Letter page. Bottom 0.25 keeps the
         /// page number at 0.15 below the table area.
@@ -502,7 +502,7 @@ namespace MinStockPrinting
         {
             // Raises the command timeout for the batch of per-item queries and sets it back to 30
             // after the loop.
-            AppParams.iCommandTimeOut = 20000;
+            bpar.iCommandTimeOut = 20000;
             SqlHelper myHelper = new SqlHelper();
             string sgodina = string.Format("{0:yyyy}", DateTime.Now);
             // szYear is the last two digits of the four-digit year. The integer bounds are the
@@ -536,7 +536,7 @@ namespace MinStockPrinting
                 }
             }
             myHelper.CloseConnection();
-            AppParams.iCommandTimeOut = 30;
+            bpar.iCommandTimeOut = 30;
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace MinStockPrinting
+namespace Seltarex
 {
     /// <summary>
     /// Pairs display text with any value. ToString returns the text, so list controls such as

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MinStockPrinting
+namespace Seltarex
 {
     public partial class kontrola_bonova : Form
     {
@@ -76,7 +76,7 @@ namespace MinStockPrinting
             // toolBtnNextArtMap
             // 
             this.toolBtnNextArtMap.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnNextArtMap.Image = global::MinStockPrinting.Properties.Resources.Next_16x;
+            this.toolBtnNextArtMap.Image = global::Seltarex.Properties.Resources.Next_16x;
             this.toolBtnNextArtMap.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnNextArtMap.Name = "toolBtnNextArtMap";
             this.toolBtnNextArtMap.Size = new System.Drawing.Size(23, 22);
@@ -130,7 +130,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle115.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle113.NullValue")));
             this.image_dg_map_art.DefaultCellStyle = dataGridViewCellStyle115;
             this.image_dg_map_art.HeaderText = "";
-            this.image_dg_map_art.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_map_art.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_map_art.Name = "image_dg_map_art";
             this.image_dg_map_art.ReadOnly = true;
             this.image_dg_map_art.Width = 30;
@@ -231,7 +231,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle123.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle121.NullValue")));
             this.image_dg_map.DefaultCellStyle = dataGridViewCellStyle123;
             this.image_dg_map.HeaderText = "";
-            this.image_dg_map.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_map.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_map.Name = "image_dg_map";
             this.image_dg_map.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.image_dg_map.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -392,7 +392,7 @@ namespace MinStockPrinting
             // toolBtnSearchUsers
             // 
             this.toolBtnSearchUsers.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchUsers.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchUsers.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchUsers.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchUsers.Name = "toolBtnSearchUsers";
             this.toolBtnSearchUsers.Size = new System.Drawing.Size(23, 22);
@@ -414,7 +414,7 @@ namespace MinStockPrinting
             // toolBtnNewUserUsers
             // 
             this.toolBtnNewUserUsers.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnNewUserUsers.Image = global::MinStockPrinting.Properties.Resources.UserWizard_16x;
+            this.toolBtnNewUserUsers.Image = global::Seltarex.Properties.Resources.UserWizard_16x;
             this.toolBtnNewUserUsers.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnNewUserUsers.Name = "toolBtnNewUserUsers";
             this.toolBtnNewUserUsers.Size = new System.Drawing.Size(23, 22);
@@ -435,7 +435,7 @@ namespace MinStockPrinting
             // toolBtnDeleteUsers
             // 
             this.toolBtnDeleteUsers.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnDeleteUsers.Image = global::MinStockPrinting.Properties.Resources.UserError_16x;
+            this.toolBtnDeleteUsers.Image = global::Seltarex.Properties.Resources.UserError_16x;
             this.toolBtnDeleteUsers.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnDeleteUsers.Name = "toolBtnDeleteUsers";
             this.toolBtnDeleteUsers.Size = new System.Drawing.Size(23, 22);
@@ -450,7 +450,7 @@ namespace MinStockPrinting
             // toolBtnBlockUsers
             // 
             this.toolBtnBlockUsers.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnBlockUsers.Image = global::MinStockPrinting.Properties.Resources.UserWarning_16x;
+            this.toolBtnBlockUsers.Image = global::Seltarex.Properties.Resources.UserWarning_16x;
             this.toolBtnBlockUsers.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnBlockUsers.Name = "toolBtnBlockUsers";
             this.toolBtnBlockUsers.Size = new System.Drawing.Size(23, 22);
@@ -506,7 +506,7 @@ namespace MinStockPrinting
             // 
             this.toolStripButton9.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton9.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton9.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolStripButton9.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolStripButton9.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton9.Name = "toolStripButton9";
             this.toolStripButton9.Size = new System.Drawing.Size(23, 22);
@@ -563,7 +563,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle132.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle130.NullValue")));
             this.image_dg_users.DefaultCellStyle = dataGridViewCellStyle132;
             this.image_dg_users.HeaderText = "";
-            this.image_dg_users.Image = global::MinStockPrinting.Properties.Resources.VSO_User_16x;
+            this.image_dg_users.Image = global::Seltarex.Properties.Resources.VSO_User_16x;
             this.image_dg_users.Name = "image_dg_users";
             this.image_dg_users.ReadOnly = true;
             this.image_dg_users.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -742,7 +742,7 @@ namespace MinStockPrinting
             // toolStripButton1
             // 
             this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton1.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolStripButton1.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton1.Name = "toolStripButton1";
             this.toolStripButton1.Size = new System.Drawing.Size(23, 22);
@@ -772,7 +772,7 @@ namespace MinStockPrinting
             // toolStripButton3
             // 
             this.toolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton3.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolStripButton3.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton3.Name = "toolStripButton3";
             this.toolStripButton3.Size = new System.Drawing.Size(23, 22);
@@ -798,7 +798,7 @@ namespace MinStockPrinting
             // toolStripButton4
             // 
             this.toolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton4.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolStripButton4.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolStripButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton4.Name = "toolStripButton4";
             this.toolStripButton4.Size = new System.Drawing.Size(23, 22);
@@ -835,7 +835,7 @@ namespace MinStockPrinting
             // toolBtnSearchNeaktivni
             // 
             this.toolBtnSearchNeaktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchNeaktivni.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchNeaktivni.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchNeaktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchNeaktivni.Name = "toolBtnSearchNeaktivni";
             this.toolBtnSearchNeaktivni.Size = new System.Drawing.Size(23, 22);
@@ -867,7 +867,7 @@ namespace MinStockPrinting
             // toolBtnRefreshNeaktivni
             // 
             this.toolBtnRefreshNeaktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshNeaktivni.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshNeaktivni.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshNeaktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnRefreshNeaktivni.Name = "toolBtnRefreshNeaktivni";
             this.toolBtnRefreshNeaktivni.Size = new System.Drawing.Size(23, 22);
@@ -894,7 +894,7 @@ namespace MinStockPrinting
             // toolBtnEnabledNeaktivni
             // 
             this.toolBtnEnabledNeaktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEnabledNeaktivni.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolBtnEnabledNeaktivni.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolBtnEnabledNeaktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnEnabledNeaktivni.Name = "toolBtnEnabledNeaktivni";
             this.toolBtnEnabledNeaktivni.Size = new System.Drawing.Size(23, 22);
@@ -916,7 +916,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100Neaktivni.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100Neaktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100Neaktivni.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100Neaktivni.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100Neaktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnTop100Neaktivni.Name = "toolBtnTop100Neaktivni";
             this.toolBtnTop100Neaktivni.Size = new System.Drawing.Size(23, 22);
@@ -956,7 +956,7 @@ namespace MinStockPrinting
             // toolBtnCmbNeaktivni
             // 
             this.toolBtnCmbNeaktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbNeaktivni.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbNeaktivni.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbNeaktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbNeaktivni.Name = "toolBtnCmbNeaktivni";
             this.toolBtnCmbNeaktivni.Size = new System.Drawing.Size(23, 22);
@@ -1086,7 +1086,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle144.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle142.NullValue")));
             this.image_dg_neaktivni_artikli.DefaultCellStyle = dataGridViewCellStyle144;
             this.image_dg_neaktivni_artikli.HeaderText = "";
-            this.image_dg_neaktivni_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_neaktivni_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_neaktivni_artikli.Name = "image_dg_neaktivni_artikli";
             this.image_dg_neaktivni_artikli.ReadOnly = true;
             this.image_dg_neaktivni_artikli.Width = 30;
@@ -1201,7 +1201,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle152.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_neaktivni.DefaultCellStyle = dataGridViewCellStyle152;
             this.image_dg_neaktivni.HeaderText = "";
-            this.image_dg_neaktivni.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_neaktivni.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_neaktivni.Name = "image_dg_neaktivni";
             this.image_dg_neaktivni.ReadOnly = true;
             this.image_dg_neaktivni.Resizable = System.Windows.Forms.DataGridViewTriState.False;

@@ -1,4 +1,4 @@
-namespace MinStockPrinting
+namespace Seltarex
 {
     public partial class kontrola_bonova
     {

@@ -1,4 +1,4 @@
-namespace MinStockPrinting
+namespace Seltarex
 {
     public partial class kontrola_bonova : System.Windows.Forms.Form
     {
@@ -239,7 +239,7 @@ namespace MinStockPrinting
             // toolBtnSearchAktivni
             // 
             this.toolBtnSearchAktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchAktivni.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchAktivni.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchAktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchAktivni.Name = "toolBtnSearchAktivni";
             this.toolBtnSearchAktivni.Size = new System.Drawing.Size(23, 22);
@@ -271,7 +271,7 @@ namespace MinStockPrinting
             // toolBtnRefreshAktivni
             // 
             this.toolBtnRefreshAktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshAktivni.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshAktivni.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshAktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnRefreshAktivni.Name = "toolBtnRefreshAktivni";
             this.toolBtnRefreshAktivni.Size = new System.Drawing.Size(23, 22);
@@ -298,7 +298,7 @@ namespace MinStockPrinting
             // toolBtnEnabledAktivni
             // 
             this.toolBtnEnabledAktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEnabledAktivni.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolBtnEnabledAktivni.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolBtnEnabledAktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnEnabledAktivni.Name = "toolBtnEnabledAktivni";
             this.toolBtnEnabledAktivni.Size = new System.Drawing.Size(23, 22);
@@ -333,7 +333,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100Aktivni.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100Aktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100Aktivni.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100Aktivni.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100Aktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnTop100Aktivni.Name = "toolBtnTop100Aktivni";
             this.toolBtnTop100Aktivni.Size = new System.Drawing.Size(23, 22);
@@ -356,7 +356,7 @@ namespace MinStockPrinting
             // toolBtnCheckAktivni
             // 
             this.toolBtnCheckAktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCheckAktivni.Image = global::MinStockPrinting.Properties.Resources.CheckboxFieldColumnUncheck_16x;
+            this.toolBtnCheckAktivni.Image = global::Seltarex.Properties.Resources.CheckboxFieldColumnUncheck_16x;
             this.toolBtnCheckAktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCheckAktivni.Name = "toolBtnCheckAktivni";
             this.toolBtnCheckAktivni.Size = new System.Drawing.Size(23, 22);
@@ -374,7 +374,7 @@ namespace MinStockPrinting
             // toolBtnKarantenaAktivni
             // 
             this.toolBtnKarantenaAktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnKarantenaAktivni.Image = global::MinStockPrinting.Properties.Resources.RemoveCommand_16x;
+            this.toolBtnKarantenaAktivni.Image = global::Seltarex.Properties.Resources.RemoveCommand_16x;
             this.toolBtnKarantenaAktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnKarantenaAktivni.Name = "toolBtnKarantenaAktivni";
             this.toolBtnKarantenaAktivni.Size = new System.Drawing.Size(23, 22);
@@ -414,7 +414,7 @@ namespace MinStockPrinting
             // toolBtnCmbAktivni
             // 
             this.toolBtnCmbAktivni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbAktivni.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbAktivni.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbAktivni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbAktivni.Name = "toolBtnCmbAktivni";
             this.toolBtnCmbAktivni.Size = new System.Drawing.Size(23, 22);
@@ -544,7 +544,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle224.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle170.NullValue")));
             this.image_dg_aktivni_artikli.DefaultCellStyle = dataGridViewCellStyle224;
             this.image_dg_aktivni_artikli.HeaderText = "";
-            this.image_dg_aktivni_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_aktivni_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_aktivni_artikli.Name = "image_dg_aktivni_artikli";
             this.image_dg_aktivni_artikli.ReadOnly = true;
             this.image_dg_aktivni_artikli.Width = 30;
@@ -671,7 +671,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle248.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_aktivni.DefaultCellStyle = dataGridViewCellStyle248;
             this.image_dg_aktivni.HeaderText = "";
-            this.image_dg_aktivni.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_aktivni.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_aktivni.Name = "image_dg_aktivni";
             this.image_dg_aktivni.ReadOnly = true;
             this.image_dg_aktivni.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -944,7 +944,7 @@ namespace MinStockPrinting
             // toolBtnSearchKarantena
             // 
             this.toolBtnSearchKarantena.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchKarantena.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchKarantena.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchKarantena.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchKarantena.Name = "toolBtnSearchKarantena";
             this.toolBtnSearchKarantena.Size = new System.Drawing.Size(23, 22);
@@ -976,7 +976,7 @@ namespace MinStockPrinting
             // toolBtnCheckKarantena
             // 
             this.toolBtnCheckKarantena.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCheckKarantena.Image = global::MinStockPrinting.Properties.Resources.CheckboxFieldColumn_16x;
+            this.toolBtnCheckKarantena.Image = global::Seltarex.Properties.Resources.CheckboxFieldColumn_16x;
             this.toolBtnCheckKarantena.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCheckKarantena.Name = "toolBtnCheckKarantena";
             this.toolBtnCheckKarantena.Size = new System.Drawing.Size(23, 22);
@@ -992,7 +992,7 @@ namespace MinStockPrinting
             // toolBtnRefreshKarantena
             // 
             this.toolBtnRefreshKarantena.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshKarantena.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshKarantena.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshKarantena.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnRefreshKarantena.Name = "toolBtnRefreshKarantena";
             this.toolBtnRefreshKarantena.Size = new System.Drawing.Size(23, 22);
@@ -1007,7 +1007,7 @@ namespace MinStockPrinting
             // toolBtnActiveKarantena
             // 
             this.toolBtnActiveKarantena.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnActiveKarantena.Image = global::MinStockPrinting.Properties.Resources.Return_16x;
+            this.toolBtnActiveKarantena.Image = global::Seltarex.Properties.Resources.Return_16x;
             this.toolBtnActiveKarantena.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnActiveKarantena.Name = "toolBtnActiveKarantena";
             this.toolBtnActiveKarantena.Size = new System.Drawing.Size(23, 22);
@@ -1040,7 +1040,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100Karantena.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100Karantena.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100Karantena.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100Karantena.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100Karantena.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnTop100Karantena.Name = "toolBtnTop100Karantena";
             this.toolBtnTop100Karantena.Size = new System.Drawing.Size(23, 22);
@@ -1085,7 +1085,7 @@ namespace MinStockPrinting
             // toolBtnCmbKarantena
             // 
             this.toolBtnCmbKarantena.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbKarantena.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbKarantena.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbKarantena.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbKarantena.Name = "toolBtnCmbKarantena";
             this.toolBtnCmbKarantena.Size = new System.Drawing.Size(23, 22);
@@ -1215,7 +1215,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle346.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle198.NullValue")));
             this.image_dg_karantena_artikli.DefaultCellStyle = dataGridViewCellStyle346;
             this.image_dg_karantena_artikli.HeaderText = "";
-            this.image_dg_karantena_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_karantena_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_karantena_artikli.Name = "image_dg_karantena_artikli";
             this.image_dg_karantena_artikli.ReadOnly = true;
             this.image_dg_karantena_artikli.Width = 30;

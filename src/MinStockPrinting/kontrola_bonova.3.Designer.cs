@@ -1,6 +1,6 @@
 using System;
 
-namespace MinStockPrinting
+namespace Seltarex
 {
     public partial class kontrola_bonova
     {
@@ -99,7 +99,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle206.SelectionBackColor = System.Drawing.Color.White;
             image_dg_karantena.DefaultCellStyle = dataGridViewCellStyle206;
             image_dg_karantena.HeaderText = "";
-            image_dg_karantena.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            image_dg_karantena.Image = global::Seltarex.Properties.Resources.qrcode_row;
             image_dg_karantena.Name = "image_dg_karantena";
             image_dg_karantena.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             image_dg_karantena.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -394,7 +394,7 @@ namespace MinStockPrinting
             // toolBtnSearchPrint
             // 
             this.toolBtnSearchPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchPrint.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchPrint.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchPrint.Name = "toolBtnSearchPrint";
             this.toolBtnSearchPrint.Size = new System.Drawing.Size(23, 22);
@@ -426,7 +426,7 @@ namespace MinStockPrinting
             // toolBtnCheckPrint
             // 
             this.toolBtnCheckPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCheckPrint.Image = global::MinStockPrinting.Properties.Resources.CheckboxFieldColumnUncheck_16x;
+            this.toolBtnCheckPrint.Image = global::Seltarex.Properties.Resources.CheckboxFieldColumnUncheck_16x;
             this.toolBtnCheckPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCheckPrint.Name = "toolBtnCheckPrint";
             this.toolBtnCheckPrint.Size = new System.Drawing.Size(23, 22);
@@ -441,7 +441,7 @@ namespace MinStockPrinting
             // toolBtnRefreshPrint
             // 
             this.toolBtnRefreshPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshPrint.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshPrint.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnRefreshPrint.Name = "toolBtnRefreshPrint";
             this.toolBtnRefreshPrint.Size = new System.Drawing.Size(23, 22);
@@ -456,7 +456,7 @@ namespace MinStockPrinting
             // toolBtnPrnPrint
             // 
             this.toolBtnPrnPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnPrnPrint.Image = global::MinStockPrinting.Properties.Resources.PrintDocument_16x;
+            this.toolBtnPrnPrint.Image = global::Seltarex.Properties.Resources.PrintDocument_16x;
             this.toolBtnPrnPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnPrnPrint.Name = "toolBtnPrnPrint";
             this.toolBtnPrnPrint.Size = new System.Drawing.Size(23, 22);
@@ -471,7 +471,7 @@ namespace MinStockPrinting
             // toolBtnOpenFolderPrint
             // 
             this.toolBtnOpenFolderPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnOpenFolderPrint.Image = global::MinStockPrinting.Properties.Resources.OpenFolder_16x;
+            this.toolBtnOpenFolderPrint.Image = global::Seltarex.Properties.Resources.OpenFolder_16x;
             this.toolBtnOpenFolderPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnOpenFolderPrint.Name = "toolBtnOpenFolderPrint";
             this.toolBtnOpenFolderPrint.Size = new System.Drawing.Size(23, 22);
@@ -498,7 +498,7 @@ namespace MinStockPrinting
             // toolBtnEnabledPrint
             // 
             this.toolBtnEnabledPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEnabledPrint.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolBtnEnabledPrint.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolBtnEnabledPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnEnabledPrint.Name = "toolBtnEnabledPrint";
             this.toolBtnEnabledPrint.Size = new System.Drawing.Size(23, 22);
@@ -531,7 +531,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100Print.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100Print.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100Print.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100Print.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100Print.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnTop100Print.Name = "toolBtnTop100Print";
             this.toolBtnTop100Print.Size = new System.Drawing.Size(23, 22);
@@ -576,7 +576,7 @@ namespace MinStockPrinting
             // toolBtnCmbPrint
             // 
             this.toolBtnCmbPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbPrint.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbPrint.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbPrint.Name = "toolBtnCmbPrint";
             this.toolBtnCmbPrint.Size = new System.Drawing.Size(23, 22);
@@ -706,7 +706,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle224.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle224.NullValue")));
             image_dg_print_artikli.DefaultCellStyle = dataGridViewCellStyle224;
             image_dg_print_artikli.HeaderText = "";
-            image_dg_print_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            image_dg_print_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             image_dg_print_artikli.Name = "image_dg_print_artikli";
             image_dg_print_artikli.ReadOnly = true;
             image_dg_print_artikli.Width = 30;
@@ -830,7 +830,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle232.SelectionBackColor = System.Drawing.Color.White;
             image_dg_print.DefaultCellStyle = dataGridViewCellStyle232;
             image_dg_print.HeaderText = "";
-            image_dg_print.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            image_dg_print.Image = global::Seltarex.Properties.Resources.qrcode_row;
             image_dg_print.Name = "image_dg_print";
             image_dg_print.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             image_dg_print.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -1044,7 +1044,7 @@ namespace MinStockPrinting
             // toolBtnUpPrint
             // 
             this.toolBtnUpPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnUpPrint.Image = global::MinStockPrinting.Properties.Resources.arrow_up16;
+            this.toolBtnUpPrint.Image = global::Seltarex.Properties.Resources.arrow_up16;
             this.toolBtnUpPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnUpPrint.Name = "toolBtnUpPrint";
             this.toolBtnUpPrint.Size = new System.Drawing.Size(23, 22);
@@ -1059,7 +1059,7 @@ namespace MinStockPrinting
             // toolBtnDownPrint
             // 
             this.toolBtnDownPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnDownPrint.Image = global::MinStockPrinting.Properties.Resources.arrow_down16;
+            this.toolBtnDownPrint.Image = global::Seltarex.Properties.Resources.arrow_down16;
             this.toolBtnDownPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnDownPrint.Name = "toolBtnDownPrint";
             this.toolBtnDownPrint.Size = new System.Drawing.Size(23, 22);
@@ -1070,7 +1070,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnDown1Print.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnDown1Print.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnDown1Print.Image = global::MinStockPrinting.Properties.Resources.arrow_down16;
+            this.toolBtnDown1Print.Image = global::Seltarex.Properties.Resources.arrow_down16;
             this.toolBtnDown1Print.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnDown1Print.Name = "toolBtnDown1Print";
             this.toolBtnDown1Print.Size = new System.Drawing.Size(23, 22);
@@ -1087,7 +1087,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnUp1Print.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnUp1Print.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnUp1Print.Image = global::MinStockPrinting.Properties.Resources.arrow_up16;
+            this.toolBtnUp1Print.Image = global::Seltarex.Properties.Resources.arrow_up16;
             this.toolBtnUp1Print.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnUp1Print.Name = "toolBtnUp1Print";
             this.toolBtnUp1Print.Size = new System.Drawing.Size(23, 22);
@@ -1147,7 +1147,7 @@ namespace MinStockPrinting
             // toolBtnImageBrowserPrint
             // 
             this.toolBtnImageBrowserPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnImageBrowserPrint.Image = global::MinStockPrinting.Properties.Resources.ImageBrowser_16x;
+            this.toolBtnImageBrowserPrint.Image = global::Seltarex.Properties.Resources.ImageBrowser_16x;
             this.toolBtnImageBrowserPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnImageBrowserPrint.Name = "toolBtnImageBrowserPrint";
             this.toolBtnImageBrowserPrint.Size = new System.Drawing.Size(23, 20);
@@ -1162,7 +1162,7 @@ namespace MinStockPrinting
             // toolBtnQrPrint
             // 
             this.toolBtnQrPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnQrPrint.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.toolBtnQrPrint.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.toolBtnQrPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnQrPrint.Name = "toolBtnQrPrint";
             this.toolBtnQrPrint.Size = new System.Drawing.Size(23, 20);
@@ -1178,7 +1178,7 @@ namespace MinStockPrinting
             // toolBtnIdPrint
             // 
             this.toolBtnIdPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnIdPrint.Image = global::MinStockPrinting.Properties.Resources.GetTaskListId_16x;
+            this.toolBtnIdPrint.Image = global::Seltarex.Properties.Resources.GetTaskListId_16x;
             this.toolBtnIdPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnIdPrint.Name = "toolBtnIdPrint";
             this.toolBtnIdPrint.Size = new System.Drawing.Size(23, 20);
@@ -1193,7 +1193,7 @@ namespace MinStockPrinting
             // toolBtnSn1Print
             // 
             this.toolBtnSn1Print.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSn1Print.Image = global::MinStockPrinting.Properties.Resources.Label_16x;
+            this.toolBtnSn1Print.Image = global::Seltarex.Properties.Resources.Label_16x;
             this.toolBtnSn1Print.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSn1Print.Name = "toolBtnSn1Print";
             this.toolBtnSn1Print.Size = new System.Drawing.Size(23, 20);
@@ -1209,7 +1209,7 @@ namespace MinStockPrinting
             // toolBtnSn2Print
             // 
             this.toolBtnSn2Print.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSn2Print.Image = global::MinStockPrinting.Properties.Resources.Label_16x;
+            this.toolBtnSn2Print.Image = global::Seltarex.Properties.Resources.Label_16x;
             this.toolBtnSn2Print.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSn2Print.Name = "toolBtnSn2Print";
             this.toolBtnSn2Print.Size = new System.Drawing.Size(23, 20);
@@ -1225,7 +1225,7 @@ namespace MinStockPrinting
             // toolBtnColorPrint
             // 
             this.toolBtnColorPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnColorPrint.Image = global::MinStockPrinting.Properties.Resources.ColorDialog_16x;
+            this.toolBtnColorPrint.Image = global::Seltarex.Properties.Resources.ColorDialog_16x;
             this.toolBtnColorPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnColorPrint.Name = "toolBtnColorPrint";
             this.toolBtnColorPrint.Size = new System.Drawing.Size(23, 20);
@@ -1240,7 +1240,7 @@ namespace MinStockPrinting
             // toolBtnImageRefreshPrint
             // 
             this.toolBtnImageRefreshPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnImageRefreshPrint.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnImageRefreshPrint.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnImageRefreshPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnImageRefreshPrint.Name = "toolBtnImageRefreshPrint";
             this.toolBtnImageRefreshPrint.Size = new System.Drawing.Size(23, 20);
@@ -1255,7 +1255,7 @@ namespace MinStockPrinting
             // toolBtnImagePrevPrint
             // 
             this.toolBtnImagePrevPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnImagePrevPrint.Image = global::MinStockPrinting.Properties.Resources.PreviewWebTab_16x;
+            this.toolBtnImagePrevPrint.Image = global::Seltarex.Properties.Resources.PreviewWebTab_16x;
             this.toolBtnImagePrevPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnImagePrevPrint.Name = "toolBtnImagePrevPrint";
             this.toolBtnImagePrevPrint.Size = new System.Drawing.Size(23, 20);
@@ -1304,7 +1304,7 @@ namespace MinStockPrinting
             // picBoxQrPrint
             // 
             this.picBoxQrPrint.Enabled = false;
-            this.picBoxQrPrint.Image = global::MinStockPrinting.Properties.Resources.set_qr;
+            this.picBoxQrPrint.Image = global::Seltarex.Properties.Resources.set_qr;
             this.picBoxQrPrint.Location = new System.Drawing.Point(703, 132);
             this.picBoxQrPrint.Name = "picBoxQrPrint";
             this.picBoxQrPrint.Size = new System.Drawing.Size(81, 78);

@@ -1,4 +1,4 @@
-namespace MinStockPrinting
+namespace Seltarex
 {
     public partial class kontrola_bonova : global::System.Windows.Forms.Form
     {
@@ -336,7 +336,7 @@ namespace MinStockPrinting
             // toolBtnSearchPrintCopy
             // 
             this.toolBtnSearchPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchPrintCopy.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchPrintCopy.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnSearchPrintCopy.Name = "toolBtnSearchPrintCopy";
             this.toolBtnSearchPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -368,7 +368,7 @@ namespace MinStockPrinting
             // toolBtnCheckPrintCopy
             // 
             this.toolBtnCheckPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCheckPrintCopy.Image = global::MinStockPrinting.Properties.Resources.CheckboxFieldColumnUncheck_16x;
+            this.toolBtnCheckPrintCopy.Image = global::Seltarex.Properties.Resources.CheckboxFieldColumnUncheck_16x;
             this.toolBtnCheckPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnCheckPrintCopy.Name = "toolBtnCheckPrintCopy";
             this.toolBtnCheckPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -383,7 +383,7 @@ namespace MinStockPrinting
             // toolBtnRefreshPrintCopy
             // 
             this.toolBtnRefreshPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshPrintCopy.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshPrintCopy.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnRefreshPrintCopy.Name = "toolBtnRefreshPrintCopy";
             this.toolBtnRefreshPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -398,7 +398,7 @@ namespace MinStockPrinting
             // toolBtnPrnPrintCopy
             // 
             this.toolBtnPrnPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnPrnPrintCopy.Image = global::MinStockPrinting.Properties.Resources.PrintDocument_16x;
+            this.toolBtnPrnPrintCopy.Image = global::Seltarex.Properties.Resources.PrintDocument_16x;
             this.toolBtnPrnPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnPrnPrintCopy.Name = "toolBtnPrnPrintCopy";
             this.toolBtnPrnPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -413,7 +413,7 @@ namespace MinStockPrinting
             // toolBtnOpenFolderPrintCopy
             // 
             this.toolBtnOpenFolderPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnOpenFolderPrintCopy.Image = global::MinStockPrinting.Properties.Resources.OpenFolder_16x;
+            this.toolBtnOpenFolderPrintCopy.Image = global::Seltarex.Properties.Resources.OpenFolder_16x;
             this.toolBtnOpenFolderPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnOpenFolderPrintCopy.Name = "toolBtnOpenFolderPrintCopy";
             this.toolBtnOpenFolderPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -440,7 +440,7 @@ namespace MinStockPrinting
             // toolBtnEnabledPrintCopy
             // 
             this.toolBtnEnabledPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEnabledPrintCopy.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolBtnEnabledPrintCopy.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolBtnEnabledPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnEnabledPrintCopy.Name = "toolBtnEnabledPrintCopy";
             this.toolBtnEnabledPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -473,7 +473,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100PrintCopy.Alignment = global::System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100PrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100PrintCopy.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100PrintCopy.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100PrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnTop100PrintCopy.Name = "toolBtnTop100PrintCopy";
             this.toolBtnTop100PrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -496,7 +496,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnLoginPrintCopy.Alignment = global::System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnLoginPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnLoginPrintCopy.Image = global::MinStockPrinting.Properties.Resources.Login_16x;
+            this.toolBtnLoginPrintCopy.Image = global::Seltarex.Properties.Resources.Login_16x;
             this.toolBtnLoginPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnLoginPrintCopy.Name = "toolBtnLoginPrintCopy";
             this.toolBtnLoginPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -535,7 +535,7 @@ namespace MinStockPrinting
             // toolBtnCmbPrintCopy
             // 
             this.toolBtnCmbPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbPrintCopy.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbPrintCopy.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnCmbPrintCopy.Name = "toolBtnCmbPrintCopy";
             this.toolBtnCmbPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -665,7 +665,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle254.NullValue = resources.GetObject("dataGridViewCellStyle252.NullValue");
             this.image_dg_printcopy_artikli.DefaultCellStyle = dataGridViewCellStyle254;
             this.image_dg_printcopy_artikli.HeaderText = "";
-            this.image_dg_printcopy_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_printcopy_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_printcopy_artikli.Name = "image_dg_printcopy_artikli";
             this.image_dg_printcopy_artikli.ReadOnly = true;
             this.image_dg_printcopy_artikli.Width = 30;
@@ -789,7 +789,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle262.SelectionBackColor = global::System.Drawing.Color.White;
             this.image_dg_printcopy.DefaultCellStyle = dataGridViewCellStyle262;
             this.image_dg_printcopy.HeaderText = "";
-            this.image_dg_printcopy.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_printcopy.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_printcopy.Name = "image_dg_printcopy";
             this.image_dg_printcopy.Resizable = global::System.Windows.Forms.DataGridViewTriState.False;
             this.image_dg_printcopy.SortMode = global::System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -1003,7 +1003,7 @@ namespace MinStockPrinting
             // toolBtnUpPrintCopy
             // 
             this.toolBtnUpPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnUpPrintCopy.Image = global::MinStockPrinting.Properties.Resources.arrow_up16;
+            this.toolBtnUpPrintCopy.Image = global::Seltarex.Properties.Resources.arrow_up16;
             this.toolBtnUpPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnUpPrintCopy.Name = "toolBtnUpPrintCopy";
             this.toolBtnUpPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -1018,7 +1018,7 @@ namespace MinStockPrinting
             // toolBtnDownPrintCopy
             // 
             this.toolBtnDownPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnDownPrintCopy.Image = global::MinStockPrinting.Properties.Resources.arrow_down16;
+            this.toolBtnDownPrintCopy.Image = global::Seltarex.Properties.Resources.arrow_down16;
             this.toolBtnDownPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnDownPrintCopy.Name = "toolBtnDownPrintCopy";
             this.toolBtnDownPrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -1029,7 +1029,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnUp1PrintCopy.Alignment = global::System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnUp1PrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnUp1PrintCopy.Image = global::MinStockPrinting.Properties.Resources.arrow_down16;
+            this.toolBtnUp1PrintCopy.Image = global::Seltarex.Properties.Resources.arrow_down16;
             this.toolBtnUp1PrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnUp1PrintCopy.Name = "toolBtnUp1PrintCopy";
             this.toolBtnUp1PrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -1046,7 +1046,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnDown1PrintCopy.Alignment = global::System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnDown1PrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnDown1PrintCopy.Image = global::MinStockPrinting.Properties.Resources.arrow_up16;
+            this.toolBtnDown1PrintCopy.Image = global::Seltarex.Properties.Resources.arrow_up16;
             this.toolBtnDown1PrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnDown1PrintCopy.Name = "toolBtnDown1PrintCopy";
             this.toolBtnDown1PrintCopy.Size = new global::System.Drawing.Size(23, 22);
@@ -1106,7 +1106,7 @@ namespace MinStockPrinting
             // toolBtnImageBrowserPrintCopy
             // 
             this.toolBtnImageBrowserPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnImageBrowserPrintCopy.Image = global::MinStockPrinting.Properties.Resources.ImageBrowser_16x;
+            this.toolBtnImageBrowserPrintCopy.Image = global::Seltarex.Properties.Resources.ImageBrowser_16x;
             this.toolBtnImageBrowserPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnImageBrowserPrintCopy.Name = "toolBtnImageBrowserPrintCopy";
             this.toolBtnImageBrowserPrintCopy.Size = new global::System.Drawing.Size(23, 20);
@@ -1121,7 +1121,7 @@ namespace MinStockPrinting
             // toolBtnQrPrintCopy
             // 
             this.toolBtnQrPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnQrPrintCopy.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.toolBtnQrPrintCopy.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.toolBtnQrPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnQrPrintCopy.Name = "toolBtnQrPrintCopy";
             this.toolBtnQrPrintCopy.Size = new global::System.Drawing.Size(23, 20);
@@ -1137,7 +1137,7 @@ namespace MinStockPrinting
             // toolBtnIdPrintCopy
             // 
             this.toolBtnIdPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnIdPrintCopy.Image = global::MinStockPrinting.Properties.Resources.GetTaskListId_16x;
+            this.toolBtnIdPrintCopy.Image = global::Seltarex.Properties.Resources.GetTaskListId_16x;
             this.toolBtnIdPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnIdPrintCopy.Name = "toolBtnIdPrintCopy";
             this.toolBtnIdPrintCopy.Size = new global::System.Drawing.Size(23, 20);
@@ -1152,7 +1152,7 @@ namespace MinStockPrinting
             // toolBtnSn1PrintCopy
             // 
             this.toolBtnSn1PrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSn1PrintCopy.Image = global::MinStockPrinting.Properties.Resources.Label_16x;
+            this.toolBtnSn1PrintCopy.Image = global::Seltarex.Properties.Resources.Label_16x;
             this.toolBtnSn1PrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnSn1PrintCopy.Name = "toolBtnSn1PrintCopy";
             this.toolBtnSn1PrintCopy.Size = new global::System.Drawing.Size(23, 20);
@@ -1168,7 +1168,7 @@ namespace MinStockPrinting
             // toolBtnSn2PrintCopy
             // 
             this.toolBtnSn2PrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSn2PrintCopy.Image = global::MinStockPrinting.Properties.Resources.Label_16x;
+            this.toolBtnSn2PrintCopy.Image = global::Seltarex.Properties.Resources.Label_16x;
             this.toolBtnSn2PrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnSn2PrintCopy.Name = "toolBtnSn2PrintCopy";
             this.toolBtnSn2PrintCopy.Size = new global::System.Drawing.Size(23, 20);
@@ -1184,7 +1184,7 @@ namespace MinStockPrinting
             // toolBtnColorPrintCopy
             // 
             this.toolBtnColorPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnColorPrintCopy.Image = global::MinStockPrinting.Properties.Resources.ColorDialog_16x;
+            this.toolBtnColorPrintCopy.Image = global::Seltarex.Properties.Resources.ColorDialog_16x;
             this.toolBtnColorPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnColorPrintCopy.Name = "toolBtnColorPrintCopy";
             this.toolBtnColorPrintCopy.Size = new global::System.Drawing.Size(23, 20);
@@ -1199,7 +1199,7 @@ namespace MinStockPrinting
             // toolBtnImageRefreshPrintCopy
             // 
             this.toolBtnImageRefreshPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnImageRefreshPrintCopy.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnImageRefreshPrintCopy.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnImageRefreshPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnImageRefreshPrintCopy.Name = "toolBtnImageRefreshPrintCopy";
             this.toolBtnImageRefreshPrintCopy.Size = new global::System.Drawing.Size(23, 20);
@@ -1214,7 +1214,7 @@ namespace MinStockPrinting
             // toolBtnImagePrevPrintCopy
             // 
             this.toolBtnImagePrevPrintCopy.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnImagePrevPrintCopy.Image = global::MinStockPrinting.Properties.Resources.PreviewWebTab_16x;
+            this.toolBtnImagePrevPrintCopy.Image = global::Seltarex.Properties.Resources.PreviewWebTab_16x;
             this.toolBtnImagePrevPrintCopy.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.toolBtnImagePrevPrintCopy.Name = "toolBtnImagePrevPrintCopy";
             this.toolBtnImagePrevPrintCopy.Size = new global::System.Drawing.Size(23, 20);
@@ -1259,7 +1259,7 @@ namespace MinStockPrinting
             // picBoxQrPrintCopy
             // 
             this.picBoxQrPrintCopy.Enabled = false;
-            this.picBoxQrPrintCopy.Image = global::MinStockPrinting.Properties.Resources.set_qr;
+            this.picBoxQrPrintCopy.Image = global::Seltarex.Properties.Resources.set_qr;
             this.picBoxQrPrintCopy.Location = new global::System.Drawing.Point(703, 132);
             this.picBoxQrPrintCopy.Name = "picBoxQrPrintCopy";
             this.picBoxQrPrintCopy.Size = new global::System.Drawing.Size(81, 78);

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace MinStockPrinting {
+namespace Seltarex {
     public partial class kontrola_bonova : System.Windows.Forms.Form {
         private void InitializeComponentPart8() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(kontrola_bonova));
@@ -170,7 +170,7 @@ namespace MinStockPrinting {
             // pictureBox1
             // 
             pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox1.Image = MinStockPrinting.Properties.Resources.Login_16x;
+            pictureBox1.Image = Seltarex.Properties.Resources.Login_16x;
             pictureBox1.Location = new System.Drawing.Point(3, 5);
             pictureBox1.Name = "pictureBox1";
             pictureBox1.Size = new System.Drawing.Size(19, 19);
@@ -255,7 +255,7 @@ namespace MinStockPrinting {
             // toolBtnSearchPartner
             // 
             toolBtnSearchPartner.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnSearchPartner.Image = MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            toolBtnSearchPartner.Image = Seltarex.Properties.Resources.VSO_Search_16x;
             toolBtnSearchPartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnSearchPartner.Name = "toolBtnSearchPartner";
             toolBtnSearchPartner.Size = new System.Drawing.Size(23, 22);
@@ -288,7 +288,7 @@ namespace MinStockPrinting {
             // toolBtnNoviPartner
             // 
             toolBtnNoviPartner.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnNoviPartner.Image = MinStockPrinting.Properties.Resources.Add_16x;
+            toolBtnNoviPartner.Image = Seltarex.Properties.Resources.Add_16x;
             toolBtnNoviPartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnNoviPartner.Name = "toolBtnNoviPartner";
             toolBtnNoviPartner.Size = new System.Drawing.Size(23, 22);
@@ -303,7 +303,7 @@ namespace MinStockPrinting {
             // toolBtnIzmjeniPartner
             // 
             toolBtnIzmjeniPartner.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnIzmjeniPartner.Image = MinStockPrinting.Properties.Resources.ChangesetGroup_inverse_16x;
+            toolBtnIzmjeniPartner.Image = Seltarex.Properties.Resources.ChangesetGroup_inverse_16x;
             toolBtnIzmjeniPartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnIzmjeniPartner.Name = "toolBtnIzmjeniPartner";
             toolBtnIzmjeniPartner.Size = new System.Drawing.Size(23, 22);
@@ -324,7 +324,7 @@ namespace MinStockPrinting {
             // toolBtnDeletePartner
             // 
             toolBtnDeletePartner.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnDeletePartner.Image = MinStockPrinting.Properties.Resources.DeleteListItem_16x;
+            toolBtnDeletePartner.Image = Seltarex.Properties.Resources.DeleteListItem_16x;
             toolBtnDeletePartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnDeletePartner.Name = "toolBtnDeletePartner";
             toolBtnDeletePartner.Size = new System.Drawing.Size(23, 22);
@@ -356,7 +356,7 @@ namespace MinStockPrinting {
             // 
             toolStripButton13.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             toolStripButton13.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolStripButton13.Image = MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            toolStripButton13.Image = Seltarex.Properties.Resources.ComboBox_16x_24;
             toolStripButton13.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolStripButton13.Name = "toolStripButton13";
             toolStripButton13.Size = new System.Drawing.Size(23, 22);
@@ -438,7 +438,7 @@ namespace MinStockPrinting {
             // toolBtnCmbPanelPartner
             // 
             toolBtnCmbPanelPartner.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnCmbPanelPartner.Image = MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            toolBtnCmbPanelPartner.Image = Seltarex.Properties.Resources.ComboBox_16x_24;
             toolBtnCmbPanelPartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnCmbPanelPartner.Name = "toolBtnCmbPanelPartner";
             toolBtnCmbPanelPartner.Size = new System.Drawing.Size(23, 22);
@@ -466,7 +466,7 @@ namespace MinStockPrinting {
             // 
             toolBtnShowHidePanelPartner.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             toolBtnShowHidePanelPartner.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnShowHidePanelPartner.Image = MinStockPrinting.Properties.Resources.Entry_16x;
+            toolBtnShowHidePanelPartner.Image = Seltarex.Properties.Resources.Entry_16x;
             toolBtnShowHidePanelPartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnShowHidePanelPartner.Name = "toolBtnShowHidePanelPartner";
             toolBtnShowHidePanelPartner.Size = new System.Drawing.Size(23, 22);
@@ -482,7 +482,7 @@ namespace MinStockPrinting {
             // toolBtnSpremiPanelPartner
             // 
             toolBtnSpremiPanelPartner.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnSpremiPanelPartner.Image = MinStockPrinting.Properties.Resources.save_16xLG;
+            toolBtnSpremiPanelPartner.Image = Seltarex.Properties.Resources.save_16xLG;
             toolBtnSpremiPanelPartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnSpremiPanelPartner.Name = "toolBtnSpremiPanelPartner";
             toolBtnSpremiPanelPartner.Size = new System.Drawing.Size(23, 22);
@@ -787,7 +787,7 @@ namespace MinStockPrinting {
             dataGridViewCellStyle280.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle279.NullValue")));
             image_dg_partner.DefaultCellStyle = dataGridViewCellStyle280;
             image_dg_partner.HeaderText = "";
-            image_dg_partner.Image = MinStockPrinting.Properties.Resources.Item_16x;
+            image_dg_partner.Image = Seltarex.Properties.Resources.Item_16x;
             image_dg_partner.Name = "image_dg_partner";
             image_dg_partner.ReadOnly = true;
             image_dg_partner.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -1013,7 +1013,7 @@ namespace MinStockPrinting {
             // toolBtnSearchAktivacija
             // 
             toolBtnSearchAktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnSearchAktivacija.Image = MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            toolBtnSearchAktivacija.Image = Seltarex.Properties.Resources.VSO_Search_16x;
             toolBtnSearchAktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnSearchAktivacija.Name = "toolBtnSearchAktivacija";
             toolBtnSearchAktivacija.Size = new System.Drawing.Size(23, 22);
@@ -1045,7 +1045,7 @@ namespace MinStockPrinting {
             // toolBtnCheckAktivacija
             // 
             toolBtnCheckAktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnCheckAktivacija.Image = MinStockPrinting.Properties.Resources.CheckboxFieldColumn_16x;
+            toolBtnCheckAktivacija.Image = Seltarex.Properties.Resources.CheckboxFieldColumn_16x;
             toolBtnCheckAktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnCheckAktivacija.Name = "toolBtnCheckAktivacija";
             toolBtnCheckAktivacija.Size = new System.Drawing.Size(23, 22);
@@ -1061,7 +1061,7 @@ namespace MinStockPrinting {
             // toolBtnRefreshAktivacija
             // 
             toolBtnRefreshAktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnRefreshAktivacija.Image = MinStockPrinting.Properties.Resources.Refresh_16x;
+            toolBtnRefreshAktivacija.Image = Seltarex.Properties.Resources.Refresh_16x;
             toolBtnRefreshAktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnRefreshAktivacija.Name = "toolBtnRefreshAktivacija";
             toolBtnRefreshAktivacija.Size = new System.Drawing.Size(23, 22);
@@ -1076,7 +1076,7 @@ namespace MinStockPrinting {
             // toolBtnSaveAktivacija
             // 
             toolBtnSaveAktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnSaveAktivacija.Image = MinStockPrinting.Properties.Resources.CheckAdd_16x;
+            toolBtnSaveAktivacija.Image = Seltarex.Properties.Resources.CheckAdd_16x;
             toolBtnSaveAktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnSaveAktivacija.Name = "toolBtnSaveAktivacija";
             toolBtnSaveAktivacija.Size = new System.Drawing.Size(23, 22);
@@ -1109,7 +1109,7 @@ namespace MinStockPrinting {
             // 
             toolBtnTop100Aktivacija.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             toolBtnTop100Aktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnTop100Aktivacija.Image = MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            toolBtnTop100Aktivacija.Image = Seltarex.Properties.Resources.TopOf2Rows_16x;
             toolBtnTop100Aktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnTop100Aktivacija.Name = "toolBtnTop100Aktivacija";
             toolBtnTop100Aktivacija.Size = new System.Drawing.Size(23, 22);
@@ -1141,7 +1141,7 @@ namespace MinStockPrinting {
             // toolBtnCmbAktivacija
             // 
             toolBtnCmbAktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            toolBtnCmbAktivacija.Image = MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            toolBtnCmbAktivacija.Image = Seltarex.Properties.Resources.ComboBox_16x_24;
             toolBtnCmbAktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
             toolBtnCmbAktivacija.Name = "toolBtnCmbAktivacija";
             toolBtnCmbAktivacija.Size = new System.Drawing.Size(23, 22);

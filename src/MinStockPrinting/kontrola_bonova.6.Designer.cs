@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MinStockPrinting
+namespace Seltarex
 {
 
     public partial class kontrola_bonova : System.Windows.Forms.Form
@@ -128,7 +128,7 @@ private void InitializeComponentPart9()
 			dataGridViewCellStyle299.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle297.NullValue")));
 			this.image_dg_aktivacija_artikli.DefaultCellStyle = dataGridViewCellStyle299;
 			this.image_dg_aktivacija_artikli.HeaderText = "";
-			this.image_dg_aktivacija_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+			this.image_dg_aktivacija_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
 			this.image_dg_aktivacija_artikli.Name = "image_dg_aktivacija_artikli";
 			this.image_dg_aktivacija_artikli.ReadOnly = true;
 			this.image_dg_aktivacija_artikli.Width = 30;
@@ -250,7 +250,7 @@ private void InitializeComponentPart9()
 			dataGridViewCellStyle307.SelectionBackColor = System.Drawing.Color.White;
 			this.image_dg_aktivacija.DefaultCellStyle = dataGridViewCellStyle307;
 			this.image_dg_aktivacija.HeaderText = "";
-			this.image_dg_aktivacija.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+			this.image_dg_aktivacija.Image = global::Seltarex.Properties.Resources.qrcode_row;
 			this.image_dg_aktivacija.Name = "image_dg_aktivacija";
 			this.image_dg_aktivacija.Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			this.image_dg_aktivacija.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -491,7 +491,7 @@ private void InitializeComponentPart9()
 			// toolBtnSearchDeaktivacija
 			// 
 			this.toolBtnSearchDeaktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolBtnSearchDeaktivacija.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+			this.toolBtnSearchDeaktivacija.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
 			this.toolBtnSearchDeaktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolBtnSearchDeaktivacija.Name = "toolBtnSearchDeaktivacija";
 			this.toolBtnSearchDeaktivacija.Size = new System.Drawing.Size(23, 22);
@@ -524,7 +524,7 @@ private void InitializeComponentPart9()
 			// toolBtnCheckDeaktivacija
 			// 
 			this.toolBtnCheckDeaktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolBtnCheckDeaktivacija.Image = global::MinStockPrinting.Properties.Resources.CheckboxFieldColumnUncheck_16x;
+			this.toolBtnCheckDeaktivacija.Image = global::Seltarex.Properties.Resources.CheckboxFieldColumnUncheck_16x;
 			this.toolBtnCheckDeaktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolBtnCheckDeaktivacija.Name = "toolBtnCheckDeaktivacija";
 			this.toolBtnCheckDeaktivacija.Size = new System.Drawing.Size(23, 22);
@@ -540,7 +540,7 @@ private void InitializeComponentPart9()
 			// toolBtnRefreshDeaktivacija
 			// 
 			this.toolBtnRefreshDeaktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolBtnRefreshDeaktivacija.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+			this.toolBtnRefreshDeaktivacija.Image = global::Seltarex.Properties.Resources.Refresh_16x;
 			this.toolBtnRefreshDeaktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolBtnRefreshDeaktivacija.Name = "toolBtnRefreshDeaktivacija";
 			this.toolBtnRefreshDeaktivacija.Size = new System.Drawing.Size(23, 22);
@@ -555,7 +555,7 @@ private void InitializeComponentPart9()
 			// toolBtnKarantenaDeaktivacija
 			// 
 			this.toolBtnKarantenaDeaktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolBtnKarantenaDeaktivacija.Image = global::MinStockPrinting.Properties.Resources.RemoveCommand_16x;
+			this.toolBtnKarantenaDeaktivacija.Image = global::Seltarex.Properties.Resources.RemoveCommand_16x;
 			this.toolBtnKarantenaDeaktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolBtnKarantenaDeaktivacija.Name = "toolBtnKarantenaDeaktivacija";
 			this.toolBtnKarantenaDeaktivacija.Size = new System.Drawing.Size(23, 22);
@@ -582,7 +582,7 @@ private void InitializeComponentPart9()
 			// toolBtnEnabledDeaktivacija
 			// 
 			this.toolBtnEnabledDeaktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolBtnEnabledDeaktivacija.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+			this.toolBtnEnabledDeaktivacija.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
 			this.toolBtnEnabledDeaktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolBtnEnabledDeaktivacija.Name = "toolBtnEnabledDeaktivacija";
 			this.toolBtnEnabledDeaktivacija.Size = new System.Drawing.Size(23, 22);
@@ -615,7 +615,7 @@ private void InitializeComponentPart9()
 			// 
 			this.toolBtnTop100Deaktivacija.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
 			this.toolBtnTop100Deaktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolBtnTop100Deaktivacija.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+			this.toolBtnTop100Deaktivacija.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
 			this.toolBtnTop100Deaktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolBtnTop100Deaktivacija.Name = "toolBtnTop100Deaktivacija";
 			this.toolBtnTop100Deaktivacija.Size = new System.Drawing.Size(23, 22);
@@ -660,7 +660,7 @@ private void InitializeComponentPart9()
 			// toolBtnCmbDeaktivacija
 			// 
 			this.toolBtnCmbDeaktivacija.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolBtnCmbDeaktivacija.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+			this.toolBtnCmbDeaktivacija.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
 			this.toolBtnCmbDeaktivacija.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolBtnCmbDeaktivacija.Name = "toolBtnCmbDeaktivacija";
 			this.toolBtnCmbDeaktivacija.Size = new System.Drawing.Size(23, 22);
@@ -790,7 +790,7 @@ private void InitializeComponentPart9()
 			dataGridViewCellStyle325.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle323.NullValue")));
 			this.image_dg_deaktivacija_artikli.DefaultCellStyle = dataGridViewCellStyle325;
 			this.image_dg_deaktivacija_artikli.HeaderText = "";
-			this.image_dg_deaktivacija_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+			this.image_dg_deaktivacija_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
 			this.image_dg_deaktivacija_artikli.Name = "image_dg_deaktivacija_artikli";
 			this.image_dg_deaktivacija_artikli.ReadOnly = true;
 			this.image_dg_deaktivacija_artikli.Width = 30;
@@ -914,7 +914,7 @@ private void InitializeComponentPart9()
 			dataGridViewCellStyle333.SelectionBackColor = System.Drawing.Color.White;
 			this.image_dg_deaktivacija.DefaultCellStyle = dataGridViewCellStyle333;
 			this.image_dg_deaktivacija.HeaderText = "";
-			this.image_dg_deaktivacija.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+			this.image_dg_deaktivacija.Image = global::Seltarex.Properties.Resources.qrcode_row;
 			this.image_dg_deaktivacija.Name = "image_dg_deaktivacija";
 			this.image_dg_deaktivacija.Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			this.image_dg_deaktivacija.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -1196,7 +1196,7 @@ private void InitializeComponentPart9()
 			// toolBtnSearchDnPonisteni
 			// 
 			this.toolBtnSearchDnPonisteni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.toolBtnSearchDnPonisteni.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+			this.toolBtnSearchDnPonisteni.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
 			this.toolBtnSearchDnPonisteni.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolBtnSearchDnPonisteni.Name = "toolBtnSearchDnPonisteni";
 			this.toolBtnSearchDnPonisteni.Size = new System.Drawing.Size(23, 22);

@@ -1,4 +1,4 @@
-namespace MinStockPrinting
+namespace Seltarex
 {
     partial class kontrola_bonova
     {
@@ -82,7 +82,7 @@ namespace MinStockPrinting
             // toolBtnSearchPonisteni
             // 
             this.toolBtnSearchPonisteni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchPonisteni.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchPonisteni.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchPonisteni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchPonisteni.Name = "toolBtnSearchPonisteni";
             this.toolBtnSearchPonisteni.Size = new System.Drawing.Size(23, 22);
@@ -114,7 +114,7 @@ namespace MinStockPrinting
             // toolBtnRefreshPonisteni
             // 
             this.toolBtnRefreshPonisteni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshPonisteni.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshPonisteni.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshPonisteni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnRefreshPonisteni.Name = "toolBtnRefreshPonisteni";
             this.toolBtnRefreshPonisteni.Size = new System.Drawing.Size(23, 22);
@@ -141,7 +141,7 @@ namespace MinStockPrinting
             // toolBtnEnabledPonisteni
             // 
             this.toolBtnEnabledPonisteni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEnabledPonisteni.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolBtnEnabledPonisteni.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolBtnEnabledPonisteni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnEnabledPonisteni.Name = "toolBtnEnabledPonisteni";
             this.toolBtnEnabledPonisteni.Size = new System.Drawing.Size(23, 22);
@@ -163,7 +163,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100Ponisteni.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100Ponisteni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100Ponisteni.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100Ponisteni.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100Ponisteni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnTop100Ponisteni.Name = "toolBtnTop100Ponisteni";
             this.toolBtnTop100Ponisteni.Size = new System.Drawing.Size(23, 22);
@@ -203,7 +203,7 @@ namespace MinStockPrinting
             // toolBtnCmbPonisteni
             // 
             this.toolBtnCmbPonisteni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbPonisteni.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbPonisteni.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbPonisteni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbPonisteni.Name = "toolBtnCmbPonisteni";
             this.toolBtnCmbPonisteni.Size = new System.Drawing.Size(23, 22);
@@ -333,7 +333,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle408.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle406.NullValue")));
             this.image_dg_ponisteni_artikli.DefaultCellStyle = dataGridViewCellStyle408;
             this.image_dg_ponisteni_artikli.HeaderText = "";
-            this.image_dg_ponisteni_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_ponisteni_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_ponisteni_artikli.Name = "image_dg_ponisteni_artikli";
             this.image_dg_ponisteni_artikli.ReadOnly = true;
             this.image_dg_ponisteni_artikli.Width = 30;
@@ -449,7 +449,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle416.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_ponisteni.DefaultCellStyle = dataGridViewCellStyle416;
             this.image_dg_ponisteni.HeaderText = "";
-            this.image_dg_ponisteni.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_ponisteni.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_ponisteni.Name = "image_dg_ponisteni";
             this.image_dg_ponisteni.ReadOnly = true;
             this.image_dg_ponisteni.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -740,7 +740,7 @@ namespace MinStockPrinting
             // toolBtnSearchStorno
             // 
             this.toolBtnSearchStorno.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchStorno.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchStorno.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchStorno.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchStorno.Name = "toolBtnSearchStorno";
             this.toolBtnSearchStorno.Size = new System.Drawing.Size(23, 22);
@@ -772,7 +772,7 @@ namespace MinStockPrinting
             // toolBtnRefreshStorno
             // 
             this.toolBtnRefreshStorno.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshStorno.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshStorno.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshStorno.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnRefreshStorno.Name = "toolBtnRefreshStorno";
             this.toolBtnRefreshStorno.Size = new System.Drawing.Size(23, 22);
@@ -799,7 +799,7 @@ namespace MinStockPrinting
             // toolBtnEnabledStorno
             // 
             this.toolBtnEnabledStorno.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEnabledStorno.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolBtnEnabledStorno.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolBtnEnabledStorno.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnEnabledStorno.Name = "toolBtnEnabledStorno";
             this.toolBtnEnabledStorno.Size = new System.Drawing.Size(23, 22);
@@ -821,7 +821,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100Storno.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100Storno.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100Storno.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100Storno.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100Storno.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnTop100Storno.Name = "toolBtnTop100Storno";
             this.toolBtnTop100Storno.Size = new System.Drawing.Size(23, 22);
@@ -861,7 +861,7 @@ namespace MinStockPrinting
             // toolBtnCmbStorno
             // 
             this.toolBtnCmbStorno.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbStorno.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbStorno.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbStorno.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbStorno.Name = "toolBtnCmbStorno";
             this.toolBtnCmbStorno.Size = new System.Drawing.Size(23, 22);
@@ -991,7 +991,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle437.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle435.NullValue")));
             this.image_dg_storno_artikli.DefaultCellStyle = dataGridViewCellStyle437;
             this.image_dg_storno_artikli.HeaderText = "";
-            this.image_dg_storno_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_storno_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_storno_artikli.Name = "image_dg_storno_artikli";
             this.image_dg_storno_artikli.ReadOnly = true;
             this.image_dg_storno_artikli.Width = 30;
@@ -1108,7 +1108,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle445.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_storno.DefaultCellStyle = dataGridViewCellStyle445;
             this.image_dg_storno.HeaderText = "";
-            this.image_dg_storno.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_storno.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_storno.Name = "image_dg_storno";
             this.image_dg_storno.ReadOnly = true;
             this.image_dg_storno.Resizable = System.Windows.Forms.DataGridViewTriState.False;

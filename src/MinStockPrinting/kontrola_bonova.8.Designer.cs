@@ -5,9 +5,9 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using MinStockPrinting.Properties;
+using Seltarex.Properties;
 
-namespace MinStockPrinting
+namespace Seltarex
 {
     partial class kontrola_bonova
     {

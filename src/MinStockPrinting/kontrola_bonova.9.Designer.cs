@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ComponentModel = System.ComponentModel;
 using Drawing = System.Drawing;
 
-namespace MinStockPrinting {
+namespace Seltarex {
     public partial class kontrola_bonova : Form {
         void InitializeComponentPart13() {
             var resources = new ComponentModel.ComponentResourceManager(typeof(kontrola_bonova));

@@ -1,4 +1,4 @@
-namespace MinStockPrinting
+namespace Seltarex
 {
     using System;
     using System.Drawing;
@@ -136,7 +136,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle178.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_exportcopy.DefaultCellStyle = dataGridViewCellStyle178;
             this.image_dg_exportcopy.HeaderText = "";
-            this.image_dg_exportcopy.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_exportcopy.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_exportcopy.Name = "image_dg_exportcopy";
             this.image_dg_exportcopy.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.image_dg_exportcopy.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -354,7 +354,7 @@ namespace MinStockPrinting
             // pictureBoxExportCopy
             // 
             this.pictureBoxExportCopy.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBoxExportCopy.Image = global::MinStockPrinting.Properties.Resources.Login_16x;
+            this.pictureBoxExportCopy.Image = global::Seltarex.Properties.Resources.Login_16x;
             this.pictureBoxExportCopy.Location = new System.Drawing.Point(3, 5);
             this.pictureBoxExportCopy.Name = "pictureBoxExportCopy";
             this.pictureBoxExportCopy.Size = new System.Drawing.Size(19, 19);
@@ -452,7 +452,7 @@ namespace MinStockPrinting
             // toolBtnQrStatus
             // 
             this.toolBtnQrStatus.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnQrStatus.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.toolBtnQrStatus.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.toolBtnQrStatus.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnQrStatus.Name = "toolBtnQrStatus";
             this.toolBtnQrStatus.Size = new System.Drawing.Size(23, 22);
@@ -492,7 +492,7 @@ namespace MinStockPrinting
             // toolBtnIdStatus
             // 
             this.toolBtnIdStatus.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnIdStatus.Image = global::MinStockPrinting.Properties.Resources.GetTaskListId_16x;
+            this.toolBtnIdStatus.Image = global::Seltarex.Properties.Resources.GetTaskListId_16x;
             this.toolBtnIdStatus.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnIdStatus.Name = "toolBtnIdStatus";
             this.toolBtnIdStatus.Size = new System.Drawing.Size(23, 22);
@@ -517,7 +517,7 @@ namespace MinStockPrinting
             // toolBtnEanStatus
             // 
             this.toolBtnEanStatus.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEanStatus.Image = global::MinStockPrinting.Properties.Resources.barcode_16x;
+            this.toolBtnEanStatus.Image = global::Seltarex.Properties.Resources.barcode_16x;
             this.toolBtnEanStatus.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnEanStatus.Name = "toolBtnEanStatus";
             this.toolBtnEanStatus.Size = new System.Drawing.Size(23, 22);
@@ -600,7 +600,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle197.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_status.DefaultCellStyle = dataGridViewCellStyle197;
             this.image_dg_status.HeaderText = "";
-            this.image_dg_status.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_status.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_status.Name = "image_dg_status";
             this.image_dg_status.ReadOnly = true;
             this.image_dg_status.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -848,7 +848,7 @@ namespace MinStockPrinting
             // toolBtnSearchStatus
             // 
             this.toolBtnSearchStatus.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchStatus.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchStatus.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchStatus.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchStatus.Name = "toolBtnSearchStatus";
             this.toolBtnSearchStatus.Size = new System.Drawing.Size(23, 22);
@@ -924,7 +924,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle218.NullValue = resources.GetObject("dataGridViewCellStyle104.NullValue");
             this.image_dg_status_artikli.DefaultCellStyle = dataGridViewCellStyle218;
             this.image_dg_status_artikli.HeaderText = "";
-            this.image_dg_status_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_status_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_status_artikli.Name = "image_dg_status_artikli";
             this.image_dg_status_artikli.ReadOnly = true;
             this.image_dg_status_artikli.Width = 30;
@@ -1086,7 +1086,7 @@ namespace MinStockPrinting
             // toolBtnSearchMap
             // 
             this.toolBtnSearchMap.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchMap.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchMap.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchMap.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchMap.Name = "toolBtnSearchMap";
             this.toolBtnSearchMap.Size = new System.Drawing.Size(23, 22);
@@ -1108,7 +1108,7 @@ namespace MinStockPrinting
             // toolBtnNewArtMap
             // 
             this.toolBtnNewArtMap.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnNewArtMap.Image = global::MinStockPrinting.Properties.Resources.Add_16x;
+            this.toolBtnNewArtMap.Image = global::Seltarex.Properties.Resources.Add_16x;
             this.toolBtnNewArtMap.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnNewArtMap.Name = "toolBtnNewArtMap";
             this.toolBtnNewArtMap.Size = new System.Drawing.Size(23, 22);
@@ -1129,7 +1129,7 @@ namespace MinStockPrinting
             // toolBtnChangeMap
             // 
             this.toolBtnChangeMap.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnChangeMap.Image = global::MinStockPrinting.Properties.Resources.Column_16x;
+            this.toolBtnChangeMap.Image = global::Seltarex.Properties.Resources.Column_16x;
             this.toolBtnChangeMap.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnChangeMap.Name = "toolBtnChangeMap";
             this.toolBtnChangeMap.Size = new System.Drawing.Size(23, 22);
@@ -1144,7 +1144,7 @@ namespace MinStockPrinting
             // toolBtnSpremiMap
             // 
             this.toolBtnSpremiMap.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSpremiMap.Image = global::MinStockPrinting.Properties.Resources.save_16xLG;
+            this.toolBtnSpremiMap.Image = global::Seltarex.Properties.Resources.save_16xLG;
             this.toolBtnSpremiMap.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSpremiMap.Name = "toolBtnSpremiMap";
             this.toolBtnSpremiMap.Size = new System.Drawing.Size(23, 22);
@@ -1200,7 +1200,7 @@ namespace MinStockPrinting
             // 
             this.toolStripButton10.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripButton10.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton10.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolStripButton10.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolStripButton10.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton10.Name = "toolStripButton10";
             this.toolStripButton10.Size = new System.Drawing.Size(23, 22);
@@ -1215,7 +1215,7 @@ namespace MinStockPrinting
             // toolBtnDeleteMap
             // 
             this.toolBtnDeleteMap.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnDeleteMap.Image = global::MinStockPrinting.Properties.Resources.DeleteListItem_16x;
+            this.toolBtnDeleteMap.Image = global::Seltarex.Properties.Resources.DeleteListItem_16x;
             this.toolBtnDeleteMap.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnDeleteMap.Name = "toolBtnDeleteMap";
             this.toolBtnDeleteMap.Size = new System.Drawing.Size(23, 22);
@@ -1275,7 +1275,7 @@ namespace MinStockPrinting
             // toolBtnSearchArtMap
             // 
             this.toolBtnSearchArtMap.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchArtMap.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchArtMap.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchArtMap.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchArtMap.Name = "toolBtnSearchArtMap";
             this.toolBtnSearchArtMap.Size = new System.Drawing.Size(23, 22);

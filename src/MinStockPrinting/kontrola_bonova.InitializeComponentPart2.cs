@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace MinStockPrinting
+namespace Seltarex
 {
     public partial class kontrola_bonova : Form
     {
@@ -154,7 +154,7 @@ namespace MinStockPrinting
             // toolBtnSearchExport
             // 
             this.toolBtnSearchExport.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchExport.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchExport.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchExport.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchExport.Name = "toolBtnSearchExport";
             this.toolBtnSearchExport.Size = new System.Drawing.Size(23, 22);
@@ -186,7 +186,7 @@ namespace MinStockPrinting
             // toolBtnCheckExport
             // 
             this.toolBtnCheckExport.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCheckExport.Image = global::MinStockPrinting.Properties.Resources.CheckboxFieldColumnUncheck_16x;
+            this.toolBtnCheckExport.Image = global::Seltarex.Properties.Resources.CheckboxFieldColumnUncheck_16x;
             this.toolBtnCheckExport.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCheckExport.Name = "toolBtnCheckExport";
             this.toolBtnCheckExport.Size = new System.Drawing.Size(23, 22);
@@ -202,7 +202,7 @@ namespace MinStockPrinting
             // toolBtnRefreshExport
             // 
             this.toolBtnRefreshExport.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshExport.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshExport.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshExport.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnRefreshExport.Name = "toolBtnRefreshExport";
             this.toolBtnRefreshExport.Size = new System.Drawing.Size(23, 22);
@@ -217,7 +217,7 @@ namespace MinStockPrinting
             // toolBtnFileExpor
             // 
             this.toolBtnFileExpor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnFileExpor.Image = global::MinStockPrinting.Properties.Resources.ExportFile_16x;
+            this.toolBtnFileExpor.Image = global::Seltarex.Properties.Resources.ExportFile_16x;
             this.toolBtnFileExpor.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnFileExpor.Name = "toolBtnFileExpor";
             this.toolBtnFileExpor.Size = new System.Drawing.Size(23, 22);
@@ -227,7 +227,7 @@ namespace MinStockPrinting
             // toolBtnFileExportBezId
             // 
             this.toolBtnFileExportBezId.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnFileExportBezId.Image = global::MinStockPrinting.Properties.Resources.ExportFile_16x;
+            this.toolBtnFileExportBezId.Image = global::Seltarex.Properties.Resources.ExportFile_16x;
             this.toolBtnFileExportBezId.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnFileExportBezId.Name = "toolBtnFileExportBezId";
             this.toolBtnFileExportBezId.Size = new System.Drawing.Size(23, 22);
@@ -242,7 +242,7 @@ namespace MinStockPrinting
             // toolBtnXslExpor
             // 
             this.toolBtnXslExpor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnXslExpor.Image = global::MinStockPrinting.Properties.Resources.ExportToExcel_16x;
+            this.toolBtnXslExpor.Image = global::Seltarex.Properties.Resources.ExportToExcel_16x;
             this.toolBtnXslExpor.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnXslExpor.Name = "toolBtnXslExpor";
             this.toolBtnXslExpor.Size = new System.Drawing.Size(23, 22);
@@ -257,7 +257,7 @@ namespace MinStockPrinting
             // toolBtnOpenFolderExpor
             // 
             this.toolBtnOpenFolderExpor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnOpenFolderExpor.Image = global::MinStockPrinting.Properties.Resources.OpenFolder_16x;
+            this.toolBtnOpenFolderExpor.Image = global::Seltarex.Properties.Resources.OpenFolder_16x;
             this.toolBtnOpenFolderExpor.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnOpenFolderExpor.Name = "toolBtnOpenFolderExpor";
             this.toolBtnOpenFolderExpor.Size = new System.Drawing.Size(23, 22);
@@ -284,7 +284,7 @@ namespace MinStockPrinting
             // toolBtnEnabledExport
             // 
             this.toolBtnEnabledExport.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEnabledExport.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolBtnEnabledExport.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolBtnEnabledExport.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnEnabledExport.Name = "toolBtnEnabledExport";
             this.toolBtnEnabledExport.Size = new System.Drawing.Size(23, 22);
@@ -317,7 +317,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100Export.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100Export.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100Export.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100Export.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100Export.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnTop100Export.Name = "toolBtnTop100Export";
             this.toolBtnTop100Export.Size = new System.Drawing.Size(23, 22);
@@ -362,7 +362,7 @@ namespace MinStockPrinting
             // toolBtnCmbExport
             // 
             this.toolBtnCmbExport.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbExport.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbExport.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbExport.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbExport.Name = "toolBtnCmbExport";
             this.toolBtnCmbExport.Size = new System.Drawing.Size(23, 22);
@@ -492,7 +492,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle30.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle28.NullValue")));
             this.image_dg_export_artikli.DefaultCellStyle = dataGridViewCellStyle30;
             this.image_dg_export_artikli.HeaderText = "";
-            this.image_dg_export_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_export_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_export_artikli.Name = "image_dg_export_artikli";
             this.image_dg_export_artikli.ReadOnly = true;
             this.image_dg_export_artikli.Width = 30;
@@ -616,7 +616,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle38.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_export.DefaultCellStyle = dataGridViewCellStyle38;
             this.image_dg_export.HeaderText = "";
-            this.image_dg_export.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_export.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_export.Name = "image_dg_export";
             this.image_dg_export.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.image_dg_export.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -903,7 +903,7 @@ namespace MinStockPrinting
             // toolBtnSearchExportCopy
             // 
             this.toolBtnSearchExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnSearchExportCopy.Image = global::MinStockPrinting.Properties.Resources.VSO_Search_16x;
+            this.toolBtnSearchExportCopy.Image = global::Seltarex.Properties.Resources.VSO_Search_16x;
             this.toolBtnSearchExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnSearchExportCopy.Name = "toolBtnSearchExportCopy";
             this.toolBtnSearchExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -935,7 +935,7 @@ namespace MinStockPrinting
             // toolBtnCheckExportCopy
             // 
             this.toolBtnCheckExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCheckExportCopy.Image = global::MinStockPrinting.Properties.Resources.CheckboxFieldColumnUncheck_16x;
+            this.toolBtnCheckExportCopy.Image = global::Seltarex.Properties.Resources.CheckboxFieldColumnUncheck_16x;
             this.toolBtnCheckExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCheckExportCopy.Name = "toolBtnCheckExportCopy";
             this.toolBtnCheckExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -951,7 +951,7 @@ namespace MinStockPrinting
             // toolBtnRefreshExportCopy
             // 
             this.toolBtnRefreshExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnRefreshExportCopy.Image = global::MinStockPrinting.Properties.Resources.Refresh_16x;
+            this.toolBtnRefreshExportCopy.Image = global::Seltarex.Properties.Resources.Refresh_16x;
             this.toolBtnRefreshExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnRefreshExportCopy.Name = "toolBtnRefreshExportCopy";
             this.toolBtnRefreshExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -966,7 +966,7 @@ namespace MinStockPrinting
             // toolBtnFileExportCopy
             // 
             this.toolBtnFileExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnFileExportCopy.Image = global::MinStockPrinting.Properties.Resources.ExportFile_16x;
+            this.toolBtnFileExportCopy.Image = global::Seltarex.Properties.Resources.ExportFile_16x;
             this.toolBtnFileExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnFileExportCopy.Name = "toolBtnFileExportCopy";
             this.toolBtnFileExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -981,7 +981,7 @@ namespace MinStockPrinting
             // toolBtnXslExportCopy
             // 
             this.toolBtnXslExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnXslExportCopy.Image = global::MinStockPrinting.Properties.Resources.ExportToExcel_16x;
+            this.toolBtnXslExportCopy.Image = global::Seltarex.Properties.Resources.ExportToExcel_16x;
             this.toolBtnXslExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnXslExportCopy.Name = "toolBtnXslExportCopy";
             this.toolBtnXslExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -996,7 +996,7 @@ namespace MinStockPrinting
             // toolBtnOpenFolderExporCopy
             // 
             this.toolBtnOpenFolderExporCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnOpenFolderExporCopy.Image = global::MinStockPrinting.Properties.Resources.OpenFolder_16x;
+            this.toolBtnOpenFolderExporCopy.Image = global::Seltarex.Properties.Resources.OpenFolder_16x;
             this.toolBtnOpenFolderExporCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnOpenFolderExporCopy.Name = "toolBtnOpenFolderExporCopy";
             this.toolBtnOpenFolderExporCopy.Size = new System.Drawing.Size(23, 22);
@@ -1023,7 +1023,7 @@ namespace MinStockPrinting
             // toolBtnEnabledExportCopy
             // 
             this.toolBtnEnabledExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnEnabledExportCopy.Image = global::MinStockPrinting.Properties.Resources.DatePicker_16x;
+            this.toolBtnEnabledExportCopy.Image = global::Seltarex.Properties.Resources.DatePicker_16x;
             this.toolBtnEnabledExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnEnabledExportCopy.Name = "toolBtnEnabledExportCopy";
             this.toolBtnEnabledExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -1056,7 +1056,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnTop100ExportCopy.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnTop100ExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnTop100ExportCopy.Image = global::MinStockPrinting.Properties.Resources.TopOf2Rows_16x;
+            this.toolBtnTop100ExportCopy.Image = global::Seltarex.Properties.Resources.TopOf2Rows_16x;
             this.toolBtnTop100ExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnTop100ExportCopy.Name = "toolBtnTop100ExportCopy";
             this.toolBtnTop100ExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -1079,7 +1079,7 @@ namespace MinStockPrinting
             // 
             this.toolBtnLoginExportCopy.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolBtnLoginExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnLoginExportCopy.Image = global::MinStockPrinting.Properties.Resources.Login_16x;
+            this.toolBtnLoginExportCopy.Image = global::Seltarex.Properties.Resources.Login_16x;
             this.toolBtnLoginExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnLoginExportCopy.Name = "toolBtnLoginExportCopy";
             this.toolBtnLoginExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -1117,7 +1117,7 @@ namespace MinStockPrinting
             // toolBtnCmbExportCopy
             // 
             this.toolBtnCmbExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbExportCopy.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbExportCopy.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbExportCopy.Name = "toolBtnCmbExportCopy";
             this.toolBtnCmbExportCopy.Size = new System.Drawing.Size(23, 22);
@@ -1247,7 +1247,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle58.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle56.NullValue")));
             this.image_dg_exportcopy_artikli.DefaultCellStyle = dataGridViewCellStyle58;
             this.image_dg_exportcopy_artikli.HeaderText = "";
-            this.image_dg_exportcopy_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_exportcopy_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_exportcopy_artikli.Name = "image_dg_exportcopy_artikli";
             this.image_dg_exportcopy_artikli.ReadOnly = true;
             this.image_dg_exportcopy_artikli.Width = 30;

@@ -8,9 +8,9 @@ using PdfFileWriter;
 using System.Drawing.Printing;
 using System.Drawing;
 using System.Net.Mail;
-using MinStockPrinting.UploaderObrada;
+using Seltarex.UploaderObrada;
 
-namespace MinStockPrinting
+namespace Seltarex
 {
     public partial class kontrola_bonova : Form
     {
@@ -1456,7 +1456,7 @@ namespace MinStockPrinting
             this.dataGridViewImageColumn35 = new System.Windows.Forms.DataGridViewImageColumn();
             this.dataGridViewImageColumn36 = new System.Windows.Forms.DataGridViewImageColumn();
             this.dataGridViewImageColumn37 = new System.Windows.Forms.DataGridViewImageColumn();
-            this.fileUploader1 = new MinStockPrinting.UploaderObrada.FileUploader();
+            this.fileUploader1 = new Seltarex.UploaderObrada.FileUploader();
             ((System.ComponentModel.ISupportInitialize)(this.DG_NEW_QR)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DG_ART_NOVI)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).BeginInit();
@@ -1785,7 +1785,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle27.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle2.NullValue")));
             this.image_dg_new_qr.DefaultCellStyle = dataGridViewCellStyle27;
             this.image_dg_new_qr.HeaderText = "";
-            this.image_dg_new_qr.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_new_qr.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_new_qr.Name = "image_dg_new_qr";
             this.image_dg_new_qr.ReadOnly = true;
             this.image_dg_new_qr.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -1990,7 +1990,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle45.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle19.NullValue")));
             this.image_dg_new_art.DefaultCellStyle = dataGridViewCellStyle45;
             this.image_dg_new_art.HeaderText = "";
-            this.image_dg_new_art.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_new_art.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_new_art.Name = "image_dg_new_art";
             this.image_dg_new_art.ReadOnly = true;
             this.image_dg_new_art.Width = 30;

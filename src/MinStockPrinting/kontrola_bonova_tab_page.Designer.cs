@@ -1,4 +1,4 @@
-namespace MinStockPrinting
+namespace Seltarex
 {
     public partial class kontrola_bonova : System.Windows.Forms.Form
     {
@@ -132,7 +132,7 @@ namespace MinStockPrinting
             // toolBtnCmbDnPonisteni
             // 
             this.toolBtnCmbDnPonisteni.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbDnPonisteni.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbDnPonisteni.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbDnPonisteni.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbDnPonisteni.Name = "toolBtnCmbDnPonisteni";
             this.toolBtnCmbDnPonisteni.Size = new System.Drawing.Size(23, 22);
@@ -262,7 +262,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle347.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle351.NullValue")));
             this.image_dg_dn_ponisteni_artikli.DefaultCellStyle = dataGridViewCellStyle347;
             this.image_dg_dn_ponisteni_artikli.HeaderText = "";
-            this.image_dg_dn_ponisteni_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_dn_ponisteni_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_dn_ponisteni_artikli.Name = "image_dg_dn_ponisteni_artikli";
             this.image_dg_dn_ponisteni_artikli.ReadOnly = true;
             this.image_dg_dn_ponisteni_artikli.Width = 30;
@@ -378,7 +378,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle355.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_dnevni_ponisteni.DefaultCellStyle = dataGridViewCellStyle355;
             this.image_dg_dnevni_ponisteni.HeaderText = "";
-            this.image_dg_dnevni_ponisteni.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_dnevni_ponisteni.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_dnevni_ponisteni.Name = "image_dg_dnevni_ponisteni";
             this.image_dg_dnevni_ponisteni.ReadOnly = true;
             this.image_dg_dnevni_ponisteni.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -735,7 +735,7 @@ namespace MinStockPrinting
             // toolBtnCmbDnKreiran
             // 
             this.toolBtnCmbDnKreiran.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnCmbDnKreiran.Image = global::MinStockPrinting.Properties.Resources.ComboBox_16x_24;
+            this.toolBtnCmbDnKreiran.Image = global::Seltarex.Properties.Resources.ComboBox_16x_24;
             this.toolBtnCmbDnKreiran.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolBtnCmbDnKreiran.Name = "toolBtnCmbDnKreiran";
             this.toolBtnCmbDnKreiran.Size = new System.Drawing.Size(23, 22);
@@ -865,7 +865,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle376.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle380.NullValue")));
             this.image_dg_dn_kreiran_artikli.DefaultCellStyle = dataGridViewCellStyle376;
             this.image_dg_dn_kreiran_artikli.HeaderText = "";
-            this.image_dg_dn_kreiran_artikli.Image = global::MinStockPrinting.Properties.Resources.Item_16x;
+            this.image_dg_dn_kreiran_artikli.Image = global::Seltarex.Properties.Resources.Item_16x;
             this.image_dg_dn_kreiran_artikli.Name = "image_dg_dn_kreiran_artikli";
             this.image_dg_dn_kreiran_artikli.ReadOnly = true;
             this.image_dg_dn_kreiran_artikli.Width = 30;
@@ -978,7 +978,7 @@ namespace MinStockPrinting
             dataGridViewCellStyle384.SelectionBackColor = System.Drawing.Color.White;
             this.image_dg_dn_kreiran.DefaultCellStyle = dataGridViewCellStyle384;
             this.image_dg_dn_kreiran.HeaderText = "";
-            this.image_dg_dn_kreiran.Image = global::MinStockPrinting.Properties.Resources.qrcode_row;
+            this.image_dg_dn_kreiran.Image = global::Seltarex.Properties.Resources.qrcode_row;
             this.image_dg_dn_kreiran.Name = "image_dg_dn_kreiran";
             this.image_dg_dn_kreiran.ReadOnly = true;
             this.image_dg_dn_kreiran.Resizable = System.Windows.Forms.DataGridViewTriState.False;

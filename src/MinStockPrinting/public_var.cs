@@ -1,4 +1,4 @@
-namespace MinStockPrinting
+namespace Seltarex
 {
     using System;
     using System.Data.SqlClient;
@@ -12,7 +12,7 @@ namespace MinStockPrinting
     /// Process-wide mutable settings shared by every caller, with no locking. Changes made anywhere
     /// are seen everywhere.
     /// </summary>
-    public static class AppParams
+    public static class bpar
     {
         public static String sStartupPath = "";
         public static String bcamPath = "";
@@ -36,12 +36,12 @@ namespace MinStockPrinting
         /// Verbatim string, so the backslashes are literal and the path ends with a separator.
         /// </summary>
         public static String sDflDir = @"C:\1XSERVIS\SqlErrorLog\";
-        public static String ConnectionString = "";
+        public static String sCnstr = "";
 
-        public static String MatConnectionString = "";
+        public static String sCnstrMat = "";
         public static String szHostMat = "";
         public static String szDatabaseMat = "";
-        public static String MatCode = "";
+        public static String szSfrMat = "";
         public static String szUidMat = "";
         public static String szZatvNaruk = "";
         /// <summary>
@@ -50,10 +50,10 @@ namespace MinStockPrinting
         /// </summary>
         public static int iCommandTimeOut = 30;
 
-        public static String BlgConnectionString = "";
+        public static String sCnstrBlg = "";
         public static String szHostBlg = "";
         public static String szDatabaseBlg = "";
-        public static String BlgCode = "";
+        public static String szSfrBlg = "";
         public static String szUidBlg = "";
 
         public static String SocketIpBlg = "";
@@ -63,11 +63,11 @@ namespace MinStockPrinting
         public static int iBeepMs = 0;
 
         public static String sFiskOib = "";
-        public static String BusinessSpaceMark = "";
-        public static String MkdCode = "";
+        public static String sOznakaP = "";
+        public static String sMkd = "";
         public static String sWorkYear = "";
         public static String sDefStol = "";
-        public static String DefaultPriceList = "";
+        public static String sDefCjenik = "";
         public static String sIdOperater = "";
         public static String sImeOperatera = "";
         public static String sOibOperatera = "";
@@ -75,12 +75,12 @@ namespace MinStockPrinting
         public static string DocumentTypeCode = "";
         public static string NpCode = "";
         public static string ParCode = "";
-        public static string QrOibIndicator = "";
+        public static string sIndOibQr = "";
         public static string sMkdOpis = "";
         public static string sOpisPar = "";
         public static string sOpisNp = "";
         public static string sOpisVd = "";
-        public static string Theme = "";
+        public static string sTem = "";
         public static string sIznos = "";
 
         public static string sIdKlijent = "";
@@ -111,16 +111,16 @@ namespace MinStockPrinting
         public static int iPort = 0;
         public static int bPort = 0;
 
-        public static string OutputText1 = "";
-        public static string OutputText2 = "";
-        public static string OutputText3 = "";
+        public static string to1 = "";
+        public static string to2 = "";
+        public static string to3 = "";
     }
 
     /// <summary>
     /// Static values handed between parts of the program. Every caller sees and overwrites the same
     /// values.
     /// </summary>
-    public static class PrintState
+    public static class tprns
     {
         public static int iFormId = 0;
         public static String szSocket = "";
@@ -147,7 +147,7 @@ namespace MinStockPrinting
     /// Static report parameters. FirstTable and SecondTable start as null and must be assigned
     /// before they are read.
     /// </summary>
-    public static class PrintParams
+    public static class tprn
     {
         public static String szIdModul = "";
         public static String szIdDocument = "";
@@ -209,7 +209,7 @@ namespace MinStockPrinting
     /// <summary>
     /// These fields have no initializer, so they start at 0.
     /// </summary>
-    public static class ScreenSettings
+    public static class scr
     {
         public static int iTimeToLeave;
         public static int iSound;

@@ -222,7 +222,7 @@ namespace Seltarex
             else if (Seltarex.tprns.iFormId == 300)
             {
                 odlazak_config_reg.CheckRegistryParams();
-                dolazak_odlazak dolazak_odlazak = new dolazak_odlazak();
+                config_dolazak_odlazak dolazak_odlazak = new config_dolazak_odlazak();
                 dolazak_odlazak.StartPosition = FormStartPosition.CenterScreen;
                 dolazak_odlazak.ShowDialog();
             }

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace MinStockPrinting.QrCode
+namespace Seltarex.QrCode
 {
     /// <summary>
     /// Places the QR code, serial and ID on a voucher image and checks the image size for voucher

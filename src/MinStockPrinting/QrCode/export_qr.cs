@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Data;
-using MinStockPrinting.database;
+using Seltarex.database;
 using System.Diagnostics;
 
-namespace MinStockPrinting.QrCode
+namespace Seltarex.QrCode
 {
     /// <summary>
     /// Exports active partner QR rows to .txt or .xlsx and increments each row's export counter in

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Data;
-using MinStockPrinting.database;
+using Seltarex.database;
 
-namespace MinStockPrinting.QrCode
+namespace Seltarex.QrCode
 {
     /// <summary>
     /// Imports codes from a text file, one per line, into note_1 of the active partner rows in

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using MinStockPrinting.database;
+using Seltarex.database;
 
-namespace MinStockPrinting.QrCode
+namespace Seltarex.QrCode
 {
     class login_qr
     {

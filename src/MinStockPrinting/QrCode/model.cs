@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace MinStockPrinting.QrCode
+namespace Seltarex.QrCode
 {
     /// <summary>
     /// Decides per model code which of two grid columns is editable. Editable columns are White and

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 
-namespace MinStockPrinting.RegistryParams
+namespace Seltarex.RegistryParams
 {
     /// <summary>
     /// Per-user screen settings under HKCU ScreenParams, stored as strings and parsed into the int
-    /// fields of ScreenSettings.
+    /// fields of scr.
     /// </summary>
     class odlazak_config_reg
     {
@@ -27,35 +27,35 @@ namespace MinStockPrinting.RegistryParams
                     // A missing or non-numeric value falls back to that setting's default. Values
                     // must be string values, because another registry type fails the cast and ends
                     // up in the catch.
-                    if (!int.TryParse((string)rkCreate.GetValue("TimeToLeave", ""), out ScreenSettings.iTimeToLeave))
+                    if (!int.TryParse((string)rkCreate.GetValue("TimeToLeave", ""), out scr.iTimeToLeave))
                     {
-                        ScreenSettings.iTimeToLeave = 25;
+                        scr.iTimeToLeave = 25;
                     }
-                    if (!int.TryParse((string)rkCreate.GetValue("Sound", ""), out ScreenSettings.iSound))
+                    if (!int.TryParse((string)rkCreate.GetValue("Sound", ""), out scr.iSound))
                     {
-                        ScreenSettings.iSound = 0;
+                        scr.iSound = 0;
                     }
-                    if (!int.TryParse((string)rkCreate.GetValue("SqlServer", ""), out ScreenSettings.iSqlServer))
+                    if (!int.TryParse((string)rkCreate.GetValue("SqlServer", ""), out scr.iSqlServer))
                     {
-                        ScreenSettings.iSqlServer = 1;
+                        scr.iSqlServer = 1;
                     }
-                    if (!int.TryParse((string)rkCreate.GetValue("Refresh", ""), out ScreenSettings.iRefresh))
+                    if (!int.TryParse((string)rkCreate.GetValue("Refresh", ""), out scr.iRefresh))
                     {
-                        ScreenSettings.iRefresh = 1;
+                        scr.iRefresh = 1;
                     }
                 }
                 else
                 {
-                    // First run: write the defaults, then read them back so ScreenSettings matches
+                    // First run: write the defaults, then read them back so scr matches
                     // what is stored.
                     rkCreate.SetValue("TimeToLeave", "25");
                     rkCreate.SetValue("Sound", "0");
                     rkCreate.SetValue("SqlServer", "1");
                     rkCreate.SetValue("Refresh", "1000");
-                    ScreenSettings.iTimeToLeave = int.Parse((string)rkCreate.GetValue("TimeToLeave", ""));
-                    ScreenSettings.iSound = int.Parse((string)rkCreate.GetValue("Sound", ""));
-                    ScreenSettings.iSqlServer = int.Parse((string)rkCreate.GetValue("SqlServer", ""));
-                    ScreenSettings.iRefresh = int.Parse((string)rkCreate.GetValue("Refresh", ""));
+                    scr.iTimeToLeave = int.Parse((string)rkCreate.GetValue("TimeToLeave", ""));
+                    scr.iSound = int.Parse((string)rkCreate.GetValue("Sound", ""));
+                    scr.iSqlServer = int.Parse((string)rkCreate.GetValue("SqlServer", ""));
+                    scr.iRefresh = int.Parse((string)rkCreate.GetValue("Refresh", ""));
                 }
 
                 rkCreate.Close();

@@ -1,4 +1,4 @@
-namespace MinStockPrinting.UploaderObrada {
+namespace Seltarex.UploaderObrada {
     using System;
     using System.Web.Services;
     using System.Diagnostics;

@@ -1,6 +1,5 @@
 using System.Text;
 using System.Data;
-using scrkse;
 
 namespace Seltarex.database
 {

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Text;
-using scrkse;
 
 namespace Seltarex.database
 {

@@ -1,0 +1,20 @@
+#!/usr/bin/env bash
+# Starts what runs and tests need from stubs/, each only when it is not running yet: the
+# PostgreSQL cluster of the SQL Server stand-in, the upload service stand-in, the PDF printer,
+# and Xvfb on :99 when no DISPLAY is set. Source it to keep DISPLAY: . stubs/services.sh
+here="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
+bash "$here/db/start-db.sh"
+if ! (exec 3<>/dev/tcp/127.0.0.1/55480) 2>/dev/null; then
+  nohup python3 "$here/upload/upload_service.py" 55480 "${SELTAREX_UPLOAD_DIR:-${TMPDIR:-/tmp}/seltarex-upload}" >/dev/null 2>&1 &
+  for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/55480) 2>/dev/null && break; sleep 0.1; done
+fi
+bash "$here/printer/start-printer.sh"
+# Sound goes to ALSA's null device (stubs/alsa/asoundrc).
+export XDG_CONFIG_HOME="$here"
+if [ -z "${DISPLAY:-}" ]; then
+  if ! [ -e /tmp/.X11-unix/X99 ]; then
+    nohup Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &
+    for _ in $(seq 50); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.1; done
+  fi
+  export DISPLAY=:99
+fi

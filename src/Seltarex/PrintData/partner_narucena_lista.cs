@@ -7,7 +7,6 @@ using ReportPrinting;
 
 using System.Data.SqlClient;
 using Seltarex.database;
-using Seltarex.classes;
 
 namespace Seltarex.PrintData
 {

@@ -1,4 +1,3 @@
-using Seltarex.config;
 using Seltarex.database;
 
 namespace Seltarex.QrCode

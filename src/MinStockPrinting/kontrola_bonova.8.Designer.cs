@@ -6,6 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Seltarex.Properties;
+using HorizontalAlignment = System.Windows.Forms.HorizontalAlignment;
 
 namespace Seltarex
 {

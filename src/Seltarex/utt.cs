@@ -65,7 +65,7 @@ namespace Seltarex
         {
             try
             {
-                File.WriteAllText(PtiFile, sResult + Environment.NewLine + sMsg + Environment.NewLine, Encoding.UTF8);
+                File.WriteAllText(PtiFile, sResult + Environment.NewLine + sMsg + Environment.NewLine);
                 return true;
             }
             catch (Exception ex)
@@ -227,7 +227,7 @@ namespace Seltarex
                 sb.AppendLine("file=" + sFile);
                 sb.AppendLine("godina=" + sGodina);
                 sb.AppendLine("datum=" + sToday);
-                File.WriteAllText(sInfFile, sb.ToString(), Encoding.UTF8);
+                File.WriteAllText(sInfFile, sb.ToString());
                 return true;
             }
             catch (Exception ex)

@@ -59,12 +59,12 @@ FROM (VALUES
 ) AS d(rbr, mmdd, mt, blg, fakt, nab, osn, por, mat, soba);
 
 INSERT INTO partneri_nar_glava (broj_ulaza, sifra_mjesta_troska, datum_unosa, datum_od, datum_do, vrijeme, sifra_partnera, naziv_partnera, vrijednost_mpc, vrijednost_vpc, opis_uz_dokument, status)
-VALUES ('DNP' || to_char(now(), 'YY') || '0001', '01', now()::date, date_trunc('year', now()), now()::date, '10:00', 'P001', 'Dobavljač d.o.o.', 47.00, 28.50, 'Narudžba kave i mlijeka', '1');
+VALUES ('DNP' || to_char(now(), 'YY') || '0000001', '01', now()::date, date_trunc('year', now()), now()::date, '10:00', 'P001', 'Dobavljač d.o.o.', 47.00, 28.50, 'Narudžba kave i mlijeka', '1');
 
 INSERT INTO partneri_nar_stavke (sifra, roba, jedinica_mjere, broj_ulaza, sifra_mjesta_troska, sifra_partnera, zad_nab, datum_zad_nab, ulaz, izlaz, stanje, mpc, naruceno, plu, ean_upc, status)
 VALUES
-    ('1001', 'Kava mljevena', 'kom', 'DNP' || to_char(now(), 'YY') || '0001', '01', 'P001', 2.100, now()::date, 120, 45, 75, 3.50, 10, '1', '3850001000013', '1'),
-    ('1002', 'Mlijeko', 'kom', 'DNP' || to_char(now(), 'YY') || '0001', '01', 'P001', 0.800, now()::date, 50, 10, 40, 1.20, 10, '2', '3850001000020', '1');
+    ('1001', 'Kava mljevena', 'kom', 'DNP' || to_char(now(), 'YY') || '0000001', '01', 'P001', 2.100, now()::date, 120, 45, 75, 3.50, 10, '1', '3850001000013', '1'),
+    ('1002', 'Mlijeko', 'kom', 'DNP' || to_char(now(), 'YY') || '0000001', '01', 'P001', 0.800, now()::date, 50, 10, 40, 1.20, 10, '2', '3850001000020', '1');
 
 INSERT INTO glava_dnevnih_racuna (sifra_blagajne, datum, vrijeme_kreiranja, id_klienta, klient_ime, klient_prezime) VALUES
     ('1', now()::date, localtimestamp - interval '10 minutes', 'C001', 'Iva', 'Horvat'),
@@ -74,7 +74,7 @@ INSERT INTO db_config (conf_broj_blagajne, conf_grupa, conf_podgrupa, conf_sort,
     ('1', 'params', '', 'zad', 'WorkYear', to_char(now(), 'YYYY'), 0),
     ('1', 'fiskal', '', 'zad', 'FiskOib', '12345678901', 0),
     ('1', 'fiskal', '', 'zad', 'FiskOznPros', 'PP1', 0),
-    ('0', 'params', '', 'zad', 'bSustavPdv', 'DA', 1),
+    ('0', 'params', '', 'zad', 'bSustavPdv', '1', 1),
     ('1', 'pkorisnik', '', '1', 'RedJedan', 'Seltarex d.o.o.', 0),
     ('1', 'pkorisnik', '', '2', 'RedDva', '  Ilica 1, Zagreb', 0),
     ('1', 'pkorisnik', '', '3', 'RedTri', 'OIB: 12345678901', 0),

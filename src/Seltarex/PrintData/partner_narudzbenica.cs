@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using ReportPrinting;
+using HorizontalAlignment = ReportPrinting.HorizontalAlignment;
 
 using System.Data.SqlClient;
 using Seltarex.database;

@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Xunit;
 
@@ -16,10 +18,12 @@ namespace Seltarex.Tests
     {
         private readonly string home = Path.Combine(Path.GetTempPath(), "seltarex-home-" + Guid.NewGuid().ToString("N"));
         private readonly string bin = AppDomain.CurrentDomain.BaseDirectory;
+        private readonly DbFixture db;
         private Process proc;
 
         public ProgramTests(DbFixture db)
         {
+            this.db = db;
             WriteKey("ri.pos_mat/xprog/params", "host", bpar.szHostMat, "database", "mat", "user", "seltarex", "password", "seltarex");
             WriteKey("pc-shift_dg/xprog/params", "host", bpar.szHostBlg, "database", "blg", "user", "seltarex", "password", "seltarex", "Blagajna", "1");
         }
@@ -104,6 +108,69 @@ namespace Seltarex.Tests
             Start("100");
             Click("Izlaz");
             AssertExits();
+        }
+
+        private static string Pdftotext(string pdf)
+        {
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return s;
+        }
+
+        /// <summary>
+        /// Form 200 on three items of the seed: 2001 in cost centre 02 has 40 in stock against a
+        /// minimum of 50, 1001 in 01 has 75 against a maximum of 10, 1002 in 01 (40) is within.
+        /// </summary>
+        private void SeedMinStock()
+        {
+            db.Exec("DELETE FROM dbo.minimalna_stanja");
+            foreach (string[] item in new[] { new[] { "02", "2001", "50", "0" }, new[] { "01", "1001", "0", "10" }, new[] { "01", "1002", "10", "100" } })
+            {
+                DataTable dt = database.cjenici.GetCjenici(item[0], item[1], "", 1);
+                SqlHelper sh = new SqlHelper();
+                sh.OpenConnection();
+                database.minimalna_stanja.InsertStavke(sh, dt.Rows[0]);
+                sh.CloseConnection();
+                db.Exec("UPDATE dbo.minimalna_stanja SET min_iznos = " + item[2] + ", max_iznos = " + item[3] + " WHERE sifra = '" + item[1] + "'");
+            }
+        }
+
+        private string UploadDir
+        {
+            get { return Environment.GetEnvironmentVariable("SELTAREX_UPLOAD_DIR") ?? Path.Combine(Environment.GetEnvironmentVariable("TMPDIR") ?? "/tmp", "seltarex-upload"); }
+        }
+
+        [Fact]
+        public void UnattendedRunUploadsThePdfOfItemsOutsideTheirLimits()
+        {
+            SeedMinStock();
+            File.WriteAllText(Path.Combine(home, @"C:\ZENTEMEX\AUTO-OBRADE\mail_sent_to.txt"), "nabava@example.hr;;\n");
+            Start("200");
+            AssertExits();
+
+            string pdf = Directory.GetFiles(home, "*.pdf").Single();
+            Assert.StartsWith(@"C:\1XSERVIS\AUTO-OBRADE\", Path.GetFileName(pdf));
+            string name = Path.GetFileName(pdf).Substring(@"C:\1XSERVIS\AUTO-OBRADE\".Length);
+            string text = Pdftotext(pdf);
+            Assert.Contains("Brašno", text);
+            Assert.Contains("Kava mljevena", text);
+            Assert.DoesNotContain("Mlijeko", text);
+            Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(Path.Combine(UploadDir, name)));
+            Assert.Contains("to1=nabava@example.hr", File.ReadAllText(Path.Combine(UploadDir, name.Replace(".pdf", ".inf"))));
+            Assert.Equal("2", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = '2001'"));
+            Assert.Equal("3", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = '1001'"));
+            Assert.Equal("1", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = '1002'"));
+        }
+
+        [Fact]
+        public void UnattendedRunWithoutRecipientsWritesNoPdf()
+        {
+            SeedMinStock();
+            Start("200");
+            AssertExits();
+            Assert.Empty(Directory.GetFiles(home, "*.pdf"));
+            Assert.Equal("1", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = '2001'"));
         }
 
         public void Dispose()

@@ -18,9 +18,14 @@ namespace Seltarex
 
         public DbConnection Connection { get; private set; }
 
+        /// <summary>
+        /// Read once: under Mono, creating a web-service proxy (form 400's fileUploader1) can leave
+        /// later reads of the config file empty.
+        /// </summary>
+        private static readonly string sProvider = ConfigurationManager.AppSettings["DbProvider"];
+
         public SqlHelper()
         {
-            string sProvider = ConfigurationManager.AppSettings["DbProvider"];
             factory = DbProviderFactories.GetFactory(string.IsNullOrEmpty(sProvider) ? "System.Data.SqlClient" : sProvider);
             Connection = factory.CreateConnection();
         }

@@ -5,8 +5,8 @@ using System.Threading;
 using System.Drawing;
 using System.Data;
 using Seltarex.UploaderObrada;
+using Seltarex.QrCode;
 using PdfFileWriter;
-using SeltarexWS;
 
 
 namespace Seltarex
@@ -1498,5 +1498,1687 @@ namespace Seltarex
         private System.Windows.Forms.DataGridViewTextBoxColumn note_1_dg_storno;
         private System.Windows.Forms.DataGridViewTextBoxColumn opis_dg_storno;
         private System.Windows.Forms.ToolStripButton toolBtnFileExportBezId;
+
+        #region kontrola_bonova
+
+        public kontrola_bonova()
+        {
+            InitializeComponent();
+            SetToolTextBoxWidth(this);
+        }
+
+        /// <summary>
+        /// Mono sizes a tool strip text box by its text, so an empty one gets no width; the width
+        /// the designer gave it is kept as its minimum.
+        /// </summary>
+        private void SetToolTextBoxWidth(Control control)
+        {
+            foreach (Control c in control.Controls)
+            {
+                SetToolTextBoxWidth(c);
+            }
+            ToolStrip toolStrip = control as ToolStrip;
+            if (toolStrip == null)
+            {
+                return;
+            }
+            foreach (ToolStripItem item in toolStrip.Items)
+            {
+                ToolStripTextBox textBox = item as ToolStripTextBox;
+                if (textBox != null)
+                {
+                    textBox.AutoSize = false;
+                    textBox.Control.MinimumSize = new Size(textBox.Width, 0);
+                    textBox.AutoSize = true;
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion kontrola_bonova
+
+        #region Pregledi
+
+        /// <summary>
+        /// The code views, by the name their handlers use.
+        /// </summary>
+        private static readonly string[] sPregledi = { "Neaktivni", "Aktivni", "Karantena", "Aktivacija", "Deaktivacija",
+            "Ponisteni", "Storno", "DnPonisteni", "DnKreiran", "Import", "Export", "ExportCopy", "Print", "PrintCopy" };
+
+        private const string sSearchKodovi = "sifra_partnera LIKE '%{0}%' OR naziv_partnera LIKE '%{0}%' OR ean_upc LIKE '%{0}%'";
+
+        /// <summary>
+        /// While a view loads, its filter lists are set from code; their SelectedIndexChanged must not load it again.
+        /// </summary>
+        private bool bShowView;
+
+        /// <summary>
+        /// The controls and tables of one code view. sDg is the suffix of the grid's column names,
+        /// sArt the one of the item grid's columns; controls a view does not have stay null.
+        /// </summary>
+        private class pregled
+        {
+            public int iTip;
+            public string sDg;
+            public string sArt;
+            public DataGridView grid;
+            public DataGridView gridArtikli;
+            public ToolStripComboBox cmbModel;
+            public ToolStripComboBox cmbPartner;
+            public ToolStripComboBox cmbBlg;
+            public ToolStripComboBox cmbMt;
+            public ToolStripButton btnTop100;
+            public ToolStripButton btnCheck;
+            public ToolStripButton btnEnabled;
+            public ToolStripTextBox txtCount;
+            public ToolStripTextBox txtSearch;
+            public ToolStripProgressBar pBar;
+            public ToolStrip toolStrip;
+            public ToolStripLabel lblDatum;
+            public DateTimePicker dtpOd;
+            public DateTimePicker dtpDo;
+            public DataTable dt;
+            public DataTable dtStavke;
+            public Action<DataTable, DataTable> SetTables;
+        }
+
+        private pregled GetPregled(string sView)
+        {
+            switch (sView)
+            {
+                case "Neaktivni":
+                    return new pregled
+                    {
+                        iTip = 5, sDg = "neaktivni", sArt = "neaktivni", grid = DG_NEAKTIVNI, gridArtikli = DG_NEAKTIVNI_ARTIKLI,
+                        cmbModel = toolCmbModelNeaktivni, cmbPartner = toolCmbPartnerNeaktivni, cmbBlg = toolCmbBlgNeaktivni, cmbMt = toolCmbMtNeaktivni,
+                        btnTop100 = toolBtnTop100Neaktivni, btnEnabled = toolBtnEnabledNeaktivni,
+                        txtCount = toolTxtCountNeaktivni, txtSearch = toolTxtSearchNeaktivni,
+                        toolStrip = toolStripNeaktivni2, lblDatum = toolLblDatumNeaktivni, dtpOd = dtpToolDatumOdNeaktivni, dtpDo = dtpToolDatumDoNeaktivni,
+                        dt = dtNeaktivni, dtStavke = dtNeaktivniStavke, SetTables = (a, b) => { dtNeaktivni = a; dtNeaktivniStavke = b; }
+                    };
+                case "Aktivni":
+                    return new pregled
+                    {
+                        iTip = 4, sDg = "aktivni", sArt = "aktivni", grid = DG_AKTIVNI, gridArtikli = DG_AKTIVNI_ARTIKLI,
+                        cmbModel = toolCmbModelAktivni, cmbPartner = toolCmbPartnerAktivni, cmbBlg = toolCmbBlgAktivni, cmbMt = toolCmbMtAktivni,
+                        btnTop100 = toolBtnTop100Aktivni, btnCheck = toolBtnCheckAktivni, btnEnabled = toolBtnEnabledAktivni,
+                        txtCount = toolTxtCountAktivni, txtSearch = toolTxtSearchAktivni, pBar = toolProgressBarAktivni,
+                        toolStrip = toolStripAktivni1, lblDatum = toolLblDatumAktivni, dtpOd = dtpToolDatumOdAktivni, dtpDo = dtpToolDatumDoAktivni,
+                        dt = dtAktivni, dtStavke = dtAktivniStavke, SetTables = (a, b) => { dtAktivni = a; dtAktivniStavke = b; }
+                    };
+                case "Karantena":
+                    return new pregled
+                    {
+                        iTip = 8, sDg = "karantena", sArt = "karantena", grid = DG_KARANTENA, gridArtikli = DG_KARANTENA_ARTIKLI,
+                        cmbModel = toolCmbModelKarantena, cmbPartner = toolCmbPartnerKarantena, cmbBlg = toolCmbBlgKarantena, cmbMt = toolCmbMtKarantena,
+                        btnTop100 = toolBtnTop100Karantena, btnCheck = toolBtnCheckKarantena,
+                        txtCount = toolTxtCountKarantena, txtSearch = toolTxtSearchKarantena, pBar = toolProgressBarKarantena,
+                        dt = dtKarantena, dtStavke = dtKarantenaStavke, SetTables = (a, b) => { dtKarantena = a; dtKarantenaStavke = b; }
+                    };
+                case "Aktivacija":
+                    return new pregled
+                    {
+                        iTip = 1, sDg = "aktivacija", sArt = "aktivacija", grid = DG_AKTIVACIJA, gridArtikli = DG_AKTIVACIJA_ARTIKLI,
+                        cmbModel = toolCmbModelAktivacija, cmbPartner = toolCmbPartnerAktivacija, cmbBlg = toolCmbBlgAktivacija, cmbMt = toolCmbMtAktivacija,
+                        btnTop100 = toolBtnTop100Aktivacija, btnCheck = toolBtnCheckAktivacija,
+                        txtCount = toolTxtCountAktivacija, txtSearch = toolTxtSearchAktivacija, pBar = toolProgressBarAktivacija,
+                        dt = dtAktivacija, dtStavke = dtAktivacijaStavke, SetTables = (a, b) => { dtAktivacija = a; dtAktivacijaStavke = b; }
+                    };
+                case "Deaktivacija":
+                    return new pregled
+                    {
+                        iTip = 4, sDg = "deaktivacija", sArt = "deaktivacija", grid = DG_DEAKTIVACIJA, gridArtikli = DG_DEAKTIVACIJA_ARTIKLI,
+                        cmbModel = toolCmbModelDeaktivacija, cmbPartner = toolCmbPartnerDeaktivacija, cmbBlg = toolCmbBlgDeaktivacija, cmbMt = toolCmbMtDeaktivacija,
+                        btnTop100 = toolBtnTop100Deaktivacija, btnCheck = toolBtnCheckDeaktivacija, btnEnabled = toolBtnEnabledDeaktivacija,
+                        txtCount = toolTxtCountDeaktivacija, txtSearch = toolTxtSearchDeaktivacija, pBar = toolProgressBarDeaktivacija,
+                        toolStrip = toolStripDeaktivacija1, lblDatum = toolLblDatumDeaktivacija, dtpOd = dtpToolDatumOdDeaktivacija, dtpDo = dtpToolDatumDoDeaktivacija,
+                        dt = dtDeaktivacija, dtStavke = dtDeaktivacijaStavke, SetTables = (a, b) => { dtDeaktivacija = a; dtDeaktivacijaStavke = b; }
+                    };
+                case "Ponisteni":
+                    return new pregled
+                    {
+                        iTip = 6, sDg = "ponisteni", sArt = "ponisteni", grid = DG_PONISTENI, gridArtikli = DG_PONISTENI_ARTIKLI,
+                        cmbModel = toolCmbModelPonisteni, cmbPartner = toolCmbPartnerPonisteni, cmbBlg = toolCmbBlgPonisteni, cmbMt = toolCmbMtPonisteni,
+                        btnTop100 = toolBtnTop100Ponisteni, btnEnabled = toolBtnEnabledPonisteni,
+                        txtCount = toolTxtCountPonisteni, txtSearch = toolTxtSearchPonisteni,
+                        toolStrip = toolStripPonisteni1, lblDatum = toolLblDatumPonisteni, dtpOd = dtpToolDatumOdPonisteni, dtpDo = dtpToolDatumDoPonisteni,
+                        dt = dtPonisteni, dtStavke = dtPonisteniStavke, SetTables = (a, b) => { dtPonisteni = a; dtPonisteniStavke = b; }
+                    };
+                case "Storno":
+                    return new pregled
+                    {
+                        iTip = 7, sDg = "storno", sArt = "storno", grid = DG_STORNO, gridArtikli = DG_STORNO_ARTIKLI,
+                        cmbModel = toolCmbModelStorno, cmbPartner = toolCmbPartnerStorno, cmbBlg = toolCmbBlgStorno, cmbMt = toolCmbMtStorno,
+                        btnTop100 = toolBtnTop100Storno, btnEnabled = toolBtnEnabledStorno,
+                        txtCount = toolTxtCountStorno, txtSearch = toolTxtSearchStorno,
+                        toolStrip = toolStripStorno1, lblDatum = toolLblDatumStorno, dtpOd = dtpToolDatumOdStorno, dtpDo = dtpToolDatumDoStorno,
+                        dt = dtStorno, dtStavke = dtStornoStavke, SetTables = (a, b) => { dtStorno = a; dtStornoStavke = b; }
+                    };
+                case "DnPonisteni":
+                    return new pregled
+                    {
+                        iTip = 2, sDg = "dnevni_ponisteni", sArt = "dn_ponisteni", grid = DG_DN_PONISTENI, gridArtikli = DG_DN_PONISTENI_ARTIKLI,
+                        cmbModel = toolCmbModelDnPonisteni, cmbPartner = toolCmbPartnerDnPonisteni, cmbBlg = toolCmbBlgDnPonisteni, cmbMt = toolCmbMtDnPonisteni,
+                        btnTop100 = toolBtnTop100DnPonisteni,
+                        txtCount = toolTxtCountDnPonisteni, txtSearch = toolTxtSearchDnPonisteni,
+                        dt = dtDnPonisteni, dtStavke = dtDnPonisteniStavke, SetTables = (a, b) => { dtDnPonisteni = a; dtDnPonisteniStavke = b; }
+                    };
+                case "DnKreiran":
+                    return new pregled
+                    {
+                        iTip = 3, sDg = "dn_kreiran", sArt = "dn_kreiran", grid = DG_DN_KREIRAN, gridArtikli = DG_DN_KREIRAN_ARTIKLI,
+                        cmbModel = toolCmbModelDnKreiran, cmbPartner = toolCmbPartnerDnKreiran, cmbBlg = toolCmbBlgDnKreiran, cmbMt = toolCmbMtDnKreiran,
+                        btnTop100 = toolBtnTop100DnKreirani,
+                        txtCount = toolTxtCountDnKreiran, txtSearch = toolTxtSearchDnKreiran,
+                        dt = dtDnKreirani, dtStavke = dtDnKreiraniStavke, SetTables = (a, b) => { dtDnKreirani = a; dtDnKreiraniStavke = b; }
+                    };
+                case "Import":
+                    return new pregled
+                    {
+                        iTip = 12, sDg = "import", sArt = "import", grid = DG_IMPORT, gridArtikli = DG_IMPORT_ARTIKLI,
+                        cmbModel = toolCmbModelImport, cmbPartner = toolCmbPartnerImport, cmbBlg = toolCmbBlgImport, cmbMt = toolCmbMtImport,
+                        btnTop100 = toolBtnTop100Import, btnCheck = toolBtnCheckImport, btnEnabled = toolBtnEnabledImport,
+                        txtCount = toolTxtCountImport, txtSearch = toolTxtSearchImport, pBar = toolProgressBarImport,
+                        toolStrip = toolStripImport1, lblDatum = toolLblDatumImport, dtpOd = dtpToolDatumOdImport, dtpDo = dtpToolDatumDoImport,
+                        dt = dtImport, dtStavke = dtImportStavke, SetTables = (a, b) => { dtImport = a; dtImportStavke = b; }
+                    };
+                case "Export":
+                    return new pregled
+                    {
+                        iTip = 9, sDg = "export", sArt = "export", grid = DG_EXPORT, gridArtikli = DG_EXPORT_ARTIKLI,
+                        cmbModel = toolCmbModelExport, cmbPartner = toolCmbPartnerExport, cmbBlg = toolCmbBlgExport, cmbMt = toolCmbMtExport,
+                        btnTop100 = toolBtnTop100Export, btnCheck = toolBtnCheckExport, btnEnabled = toolBtnEnabledExport,
+                        txtCount = toolTxtCountExport, txtSearch = toolTxtSearchExport, pBar = toolProgressBarExport,
+                        toolStrip = toolStripExport1, lblDatum = toolLblDatumExport, dtpOd = dtpToolDatumOdExport, dtpDo = dtpToolDatumDoExport,
+                        dt = dtExport, dtStavke = dtExportStavke, SetTables = (a, b) => { dtExport = a; dtExportStavke = b; }
+                    };
+                case "ExportCopy":
+                    return new pregled
+                    {
+                        iTip = 10, sDg = "exportcopy", sArt = "exportcopy", grid = DG_EXPORTCOPY, gridArtikli = DG_EXPORTCOPY_ARTIKLI,
+                        cmbModel = toolCmbModelExportCopy, cmbPartner = toolCmbPartnerExportCopy, cmbBlg = toolCmbBlgExportCopy, cmbMt = toolCmbMtExportCopy,
+                        btnTop100 = toolBtnTop100ExportCopy, btnCheck = toolBtnCheckExportCopy, btnEnabled = toolBtnEnabledExportCopy,
+                        txtCount = toolTxtCountExportCopy, txtSearch = toolTxtSearchExportCopy, pBar = toolProgressBarExportCopy,
+                        toolStrip = toolStripExportCopy1, lblDatum = toolLblDatumExportCopy, dtpOd = dtpToolDatumOdExportCopy, dtpDo = dtpToolDatumDoExportCopy,
+                        dt = dtExportCopy, dtStavke = dtExportCopyStavke, SetTables = (a, b) => { dtExportCopy = a; dtExportCopyStavke = b; }
+                    };
+                case "Print":
+                    return new pregled
+                    {
+                        iTip = 9, sDg = "print", sArt = "print", grid = DG_PRINT, gridArtikli = DG_PRINT_ARTIKLI,
+                        cmbModel = toolCmbModelPrint, cmbPartner = toolCmbPartnerPrint, cmbBlg = toolCmbBlgPrint, cmbMt = toolCmbMtPrint,
+                        btnTop100 = toolBtnTop100Print, btnCheck = toolBtnCheckPrint, btnEnabled = toolBtnEnabledPrint,
+                        txtCount = toolTxtCountPrint, txtSearch = toolTxtSearchPrint, pBar = toolProgressBarPrint,
+                        toolStrip = toolStripPrint1, lblDatum = toolLblDatumPrint, dtpOd = dtpToolDatumOdPrint, dtpDo = dtpToolDatumDoPrint,
+                        dt = dtPrint, dtStavke = dtPrintStavke, SetTables = (a, b) => { dtPrint = a; dtPrintStavke = b; }
+                    };
+                case "PrintCopy":
+                    return new pregled
+                    {
+                        iTip = 11, sDg = "printcopy", sArt = "printcopy", grid = DG_PRINTCOPY, gridArtikli = DG_PRINTCOPY_ARTIKLI,
+                        cmbModel = toolCmbModelPrintCopy, cmbPartner = toolCmbPartnerPrintCopy, cmbBlg = toolCmbBlgPrintCopy, cmbMt = toolCmbMtPrintCopy,
+                        btnTop100 = toolBtnTop100PrintCopy, btnCheck = toolBtnCheckPrintCopy, btnEnabled = toolBtnEnabledPrintCopy,
+                        txtCount = toolTxtCountPrintCopy, txtSearch = toolTxtSearchPrintCopy, pBar = toolProgressBarPrintCopy,
+                        toolStrip = toolStripPrint1Copy, lblDatum = toolLblDatumPrintCopy, dtpOd = dtpToolDatumOdPrintCopy, dtpDo = dtpToolDatumDoPrintCopy,
+                        dt = dtPrintCopy, dtStavke = dtPrintCopyStavke, SetTables = (a, b) => { dtPrintCopy = a; dtPrintCopyStavke = b; }
+                    };
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Loads the view with its filters, its top 100 button and, when the date pickers are on,
+        /// its date range; the grid is bound to the header table stored in the form's field.
+        /// </summary>
+        private void ShowView(string sView)
+        {
+            pregled p = GetPregled(sView);
+            bool bTop100;
+
+            Cursor.Current = Cursors.WaitCursor;
+            bShowView = true;
+
+            set_tab_control stc = new set_tab_control
+            {
+                comboBox1 = p.cmbModel,
+                comboBox2 = p.cmbPartner,
+                comboBox3 = p.cmbBlg,
+                comboBox4 = p.cmbMt,
+                stripButton = p.btnTop100
+            };
+            stc.GetTabControlTabPageView(out sMod, out sSifPar, out sSifBlg, out sSifMt, out bTop100);
+
+            set_datagrid sd = new set_datagrid(p.grid, sMod, sSifPar, sSifBlg, sSifMt, DateTime.Now.ToString("yyyyMMdd"), p.txtCount);
+            if (p.dtpOd != null && p.dtpOd.Tag.ToString() == "Enabled")
+            {
+                sd.datum_od = p.dtpOd.Value.ToString("yyyyMMdd");
+                sd.datum_do = p.dtpDo.Value.ToString("yyyyMMdd");
+            }
+
+            p.gridArtikli.Visible = false;
+            sd.ShowDatagrid(p.iTip, bTop100);
+            p.SetTables(sd.dataTableShow, sd.dataTableShowStavke);
+
+            // Activation and quarantine list inactive codes, the other views active ones.
+            if (p.btnCheck != null)
+            {
+                set_datagrid sdc = new set_datagrid { toolStripButton = p.btnCheck };
+                sdc.ResetToolBtnCheck(p.iTip == 1 || p.iTip == 8);
+            }
+
+            if (p.txtSearch.Text != string.Empty)
+            {
+                SearchView(sView);
+            }
+
+            bShowView = false;
+            Cursor.Current = Cursors.Default;
+        }
+
+        private void SearchView(string sView)
+        {
+            pregled p = GetPregled(sView);
+            set_datagrid sd = new set_datagrid(p.grid, p.txtSearch);
+            sd.TxtSearchDataGrid(sSearchKodovi);
+        }
+
+        private void Top100View(string sView)
+        {
+            pregled p = GetPregled(sView);
+            set_datagrid sd = new set_datagrid { toolStripButton = p.btnTop100 };
+            sd.ChooseTable();
+            ShowView(sView);
+        }
+
+        private void DateView(string sView)
+        {
+            pregled p = GetPregled(sView);
+            set_datagrid sd = new set_datagrid { timePicker1 = p.dtpOd, timePicker2 = p.dtpDo, toolStripButton = p.btnEnabled };
+            sd.EnableDateTimePicker();
+            ShowView(sView);
+        }
+
+        /// <summary>
+        /// Puts the four filters back on their first entry ("Svi") and loads the view once.
+        /// </summary>
+        private void ResetComboView(string sView)
+        {
+            pregled p = GetPregled(sView);
+            bShowView = true;
+            set_combo_box_values scbv = new set_combo_box_values(p.cmbModel, p.cmbPartner, p.cmbBlg, p.cmbMt);
+            scbv.SetSelectedIndex();
+            ShowView(sView);
+        }
+
+        private void ComboView(string sView, object sender)
+        {
+            // Lists emptied by a refresh of the partners report index -1; they are set again on the next load.
+            if (bShowView || ((ToolStripComboBox)sender).SelectedIndex < 0)
+            {
+                return;
+            }
+            ShowView(sView);
+        }
+
+        private void CheckAllView(string sView)
+        {
+            pregled p = GetPregled(sView);
+            set_datagrid sd = new set_datagrid(p.dt, p.grid, p.btnCheck);
+            sd.CheckBoxSetValueAllOnClick();
+        }
+
+        /// <summary>
+        /// A click on the check box column ticks or clears the code; a click on any other cell
+        /// opens the code's items under that cell.
+        /// </summary>
+        private void CellClickView(string sView, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
+            pregled p = GetPregled(sView);
+            if (p.grid.Columns[e.ColumnIndex].Name == "aktivna_dg_" + p.sDg)
+            {
+                set_datagrid sdc = new set_datagrid(e.ColumnIndex, e.RowIndex, p.grid);
+                sdc.CheckBoxSetValueOnClick();
+                return;
+            }
+            set_datagrid sd = new set_datagrid(p.grid, p.gridArtikli, p.grid.Rows[e.RowIndex], p.dtStavke, e.ColumnIndex, e.RowIndex);
+            sd.OpenStavkeView("ean_upc_dg_" + p.sDg, "sifra_partnera_dg_" + p.sDg, "model_dg_" + p.sDg,
+                "popust_dg_" + p.sArt + "_artikli", "prodajna_dg_" + p.sArt + "_artikli");
+        }
+
+        private void ScrollView(string sView)
+        {
+            pregled p = GetPregled(sView);
+            if (p.gridArtikli.Visible && p.grid.CurrentCell != null)
+            {
+                set_datagrid sd = new set_datagrid(p.grid, p.gridArtikli);
+                sd.ScrollChangePositionDataGrid();
+            }
+        }
+
+        private void LeaveArtikliView(string sView)
+        {
+            GetPregled(sView).gridArtikli.Visible = false;
+        }
+
+        /// <summary>
+        /// Writes the ticked state of the view's rows: iTip 1 activates the ticked codes, 2 sends
+        /// the cleared ones to quarantine, 3 brings the ticked ones back to active. Rows whose
+        /// aktivna equals the given value are left as they are.
+        /// </summary>
+        private void UpdateView(string sView, int aktivna, int iTip)
+        {
+            pregled p = GetPregled(sView);
+            string sMsg;
+
+            Cursor.Current = Cursors.WaitCursor;
+            update_qr uq = new update_qr(p.dt) { pBar = p.pBar };
+            uq.updataQRCode(out sMsg, aktivna, iTip);
+            Cursor.Current = Cursors.Default;
+
+            if (sMsg != string.Empty)
+            {
+                MessageBox.Show(sMsg, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            ShowView(sView);
+        }
+
+        #endregion Pregledi
+
+        #region kontrola_bonova_Load
+
+        private void kontrola_bonova_Load(object sender, EventArgs e)
+        {
+            set_combo_box_values scbv = new set_combo_box_values(cmbMT, cmbModel, cmbBlagajna, cmbPartner,
+                toolCmbNewArtikal,
+                toolCmbBlgAktivacija, toolCmbModelAktivacija, toolCmbPartnerAktivacija, toolCmbMtAktivacija,
+                toolCmbModelDnPonisteni, toolCmbPartnerDnPonisteni, toolCmbBlgDnPonisteni, toolCmbMtDnPonisteni,
+                toolCmbModelDnKreiran, toolCmbPartnerDnKreiran, toolCmbBlgDnKreiran, toolCmbMtDnKreiran,
+                toolCmbModelAktivni, toolCmbPartnerAktivni, toolCmbBlgAktivni, toolCmbMtAktivni,
+                toolCmbModelNeaktivni, toolCmbPartnerNeaktivni, toolCmbBlgNeaktivni, toolCmbMtNeaktivni,
+                toolCmbModelPonisteni, toolCmbPartnerPonisteni, toolCmbBlgPonisteni, toolCmbMtPonisteni,
+                toolCmbModelStorno, toolCmbPartnerStorno, toolCmbBlgStorno, toolCmbMtStorno,
+                toolCmbModelDeaktivacija, toolCmbPartnerDeaktivacija, toolCmbBlgDeaktivacija, toolCmbMtDeaktivacija,
+                toolCmbModelKarantena, toolCmbPartnerKarantena, toolCmbBlgKarantena, toolCmbMtKarantena,
+                toolCmbModelExport, toolCmbPartnerExport, toolCmbBlgExport, toolCmbMtExport,
+                toolCmbModelExportCopy, toolCmbPartnerExportCopy, toolCmbBlgExportCopy, toolCmbMtExportCopy,
+                toolCmbBonSizePrint, toolCmbModelPrint, toolCmbPartnerPrint, toolCmbBlgPrint, toolCmbMtPrint,
+                toolCmbQrSizePrint, toolCmbModelPrintCopy, toolCmbPartnerPrintCopy, toolCmbBlgPrintCopy, toolCmbMtPrintCopy,
+                toolCmbBonSizePrintCopy, toolCmbQrSizePrintCopy,
+                toolCmbBlgPartneri,
+                toolCmbBlgPanelPartner, cmbPartnerPanelPartner,
+                toolCmbModelUsers, toolCmbPartnerUsers,
+                toolCmbNewArtMap, toolCmbPartnerMap,
+                toolCmbModelImport, toolCmbPartnerImport, toolCmbBlgImport, toolCmbMtImport);
+
+            scbv.SetComboBoxModel();
+            scbv.SetComboBoxBon();
+            scbv.SetComboQrSizeBon();
+            scbv.SetComboTipPartnera();
+            scbv.GetDataComboBox();
+            if (scbv.sMsg != string.Empty)
+            {
+                MessageBox.Show(scbv.sMsg, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            scbv.FillAllComboBox();
+            InitIzrada();
+
+            foreach (string sView in sPregledi)
+            {
+                pregled p = GetPregled(sView);
+                // The check box column changes only through CellClick, so a click toggles it once.
+                if (p.btnCheck != null)
+                {
+                    p.grid.Columns["aktivna_dg_" + p.sDg].ReadOnly = true;
+                    p.grid.CellPainting += CheckBoxCellPainting;
+                }
+                // The date pickers move from the tab page into the tool strip, between "Datum:" and "-" and after "-".
+                if (p.dtpOd != null)
+                {
+                    set_datagrid sd = new set_datagrid { timePicker1 = p.dtpOd, timePicker2 = p.dtpDo, toolStrip = p.toolStrip };
+                    int iLeft = p.toolStrip.Items.IndexOf(p.lblDatum) + 1;
+                    sd.SetToolDateTimePicker(iLeft, iLeft + 2);
+                }
+            }
+
+            treeViewOdabir.ExpandAll();
+            timerFocus.Enabled = true;
+        }
+
+        /// <summary>
+        /// Mono draws a ticked box only for a bool value; aktivna holds 0 or 1, so its box is drawn here.
+        /// </summary>
+        private void CheckBoxCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || !(e.Value is int) || !(((DataGridView)sender).Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            {
+                return;
+            }
+            e.PaintBackground(e.CellBounds, false);
+            ControlPaint.DrawCheckBox(e.Graphics, e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2,
+                13, 13, (int)e.Value == 1 ? ButtonState.Checked : ButtonState.Normal);
+            e.Handled = true;
+        }
+
+        #endregion kontrola_bonova_Load
+
+        #region timerFocus_Tick
+
+        /// <summary>
+        /// One-shot: once the form is shown, the first view (Dnevni) is picked in the tree.
+        /// </summary>
+        private void timerFocus_Tick(object sender, EventArgs e)
+        {
+            timerFocus.Enabled = false;
+            set_tab_control stc = new set_tab_control { treeView = treeViewOdabir };
+            stc.SelectTreeNode(0, 0);
+        }
+
+        #endregion timerFocus_Tick
+
+        #region Tree and tabs
+
+        private void treeViewOdabir_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            switch (e.Node.Name)
+            {
+                case "NodeDnevni":
+                    ShowTabView(tabControlDnevni);
+                    break;
+                case "NodeAktivni":
+                    ShowTabView(tabControlAktivni);
+                    break;
+                case "NodeNeaktivni":
+                    ShowTabView(tabControlNeaktivni);
+                    break;
+                case "NodePonisteni":
+                    ShowTabView(tabControlPonisteni);
+                    break;
+                case "NodeAktivacija":
+                    ShowTabView(tabControlAktivacija);
+                    break;
+                case "NodeKarantena":
+                    ShowTabView(tabControlKarantena);
+                    break;
+                case "NodeExport":
+                    ShowTabView(tabControlExport);
+                    break;
+                case "NodeImport":
+                    ShowTabView(tabControlImport);
+                    break;
+                case "NodePrint":
+                    ShowTabView(tabControlPrint);
+                    break;
+                case "NodeStatus":
+                    ShowTab(tabControlStatus);
+                    toolTxtQrStatus.Focus();
+                    break;
+                case "NodeUnosPartnera":
+                    ShowTab(tabControlPartner);
+                    ShowPartnerView();
+                    break;
+                case "NodeMapSifre":
+                    ShowTab(tabControlMap);
+                    ShowMapView();
+                    break;
+                case "NodeUsers":
+                    ShowTab(tabControlUser);
+                    ShowUsersView();
+                    break;
+            }
+        }
+
+        private void ShowTab(TabControl tabControl)
+        {
+            set_tab_control stc = new set_tab_control(tabControl);
+            stc.SetTabControlView();
+        }
+
+        /// <summary>
+        /// Shows the tab control and loads the view of its selected page. A copy page is loaded
+        /// only after the operator login; until then its login box is shown.
+        /// </summary>
+        private void ShowTabView(TabControl tabControl)
+        {
+            ShowTab(tabControl);
+            string sView = GetTabView(tabControl);
+            if (sView == "ExportCopy" && !splitContainer17.Enabled)
+            {
+                login_qr lq = new login_qr { splitContainer = splitContainer17, panel = panelExportCopy, textBox = txtLoginExportCopy, toolStripTextBox = toolTxtSearchExportCopy };
+                lq.setLoginFormVisible();
+                return;
+            }
+            if (sView == "PrintCopy" && !splitContainer20.Enabled)
+            {
+                login_qr lq = new login_qr { splitContainer = splitContainer20, panel = panelPrintCopy, textBox = txtLoginPrintCopy, toolStripTextBox = toolTxtSearchPrintCopy };
+                lq.setLoginFormVisible();
+                return;
+            }
+            ShowView(sView);
+        }
+
+        private string GetTabView(TabControl tabControl)
+        {
+            switch (tabControl.SelectedTab.Name)
+            {
+                case "tabPDnPonisteni": return "DnPonisteni";
+                case "tabPDnKreirani": return "DnKreiran";
+                case "tabPAktivni": return "Aktivni";
+                case "tabPNeaktivni": return "Neaktivni";
+                case "tabPPonisteni": return "Ponisteni";
+                case "tabPStorno": return "Storno";
+                case "tabPAktivacija": return "Aktivacija";
+                case "tabPDeaktivacija": return "Deaktivacija";
+                case "tabPKarantena": return "Karantena";
+                case "tabPExport": return "Export";
+                case "tabPExportCopy": return "ExportCopy";
+                case "tabPImport": return "Import";
+                case "tabPPrint": return "Print";
+                case "tabPPrintCopy": return "PrintCopy";
+            }
+            return null;
+        }
+
+        private void tabControlAktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowTabView(tabControlAktivacija);
+        }
+
+        private void tabControlDnevni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowTabView(tabControlDnevni);
+        }
+
+        private void tabControlExport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowTabView(tabControlExport);
+        }
+
+        private void tabControlPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowTabView(tabControlPonisteni);
+        }
+
+        private void tabControlPrint_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowTabView(tabControlPrint);
+        }
+
+        #endregion Tree and tabs
+
+        #region Aktivacija, karantena, deaktivacija
+
+        private void toolBtnSaveAktivacija_Click(object sender, EventArgs e)
+        {
+            UpdateView("Aktivacija", 0, 1);
+        }
+
+        private void toolBtnKarantenaAktivni_Click(object sender, EventArgs e)
+        {
+            UpdateView("Aktivni", 1, 2);
+        }
+
+        private void toolBtnKarantenaDeaktivacija_Click(object sender, EventArgs e)
+        {
+            UpdateView("Deaktivacija", 1, 2);
+        }
+
+        private void toolBtnActiveKarantena_Click(object sender, EventArgs e)
+        {
+            UpdateView("Karantena", 0, 3);
+        }
+
+        #endregion Aktivacija, karantena, deaktivacija
+
+        #region Provjera statusa
+
+        /// <summary>
+        /// Looks the typed or scanned code up: iTip 1 by QR string, 2 by id, 3 by EAN.
+        /// </summary>
+        private void StatusView(ToolStripTextBox textBox, int iTip)
+        {
+            if (textBox.Text == string.Empty)
+            {
+                return;
+            }
+            status_kodova sk = new status_kodova(textBox, toolTxtStatus)
+            {
+                dataGridView = DG_STATUS,
+                dataGridView1 = DG_STATUS_ARTIKLI,
+                toolStripTextBox = toolTxtCountStatus
+            };
+            if (iTip == 1)
+            {
+                sk.SearchQrCoda();
+            }
+            else if (iTip == 2)
+            {
+                sk.SearchIdCoda();
+            }
+            else
+            {
+                sk.SearchEanCoda();
+            }
+        }
+
+        private void toolBtnQrStatus_Click(object sender, EventArgs e)
+        {
+            StatusView(toolTxtQrStatus, 1);
+        }
+
+        private void toolTxtQrStatus_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                e.SuppressKeyPress = true;
+                StatusView(toolTxtQrStatus, 1);
+            }
+        }
+
+        private void toolBtnIdStatus_Click(object sender, EventArgs e)
+        {
+            StatusView(toolTxtIdStatus, 2);
+        }
+
+        private void toolTxtIdStatus_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Return)
+            {
+                e.Handled = true;
+                StatusView(toolTxtIdStatus, 2);
+            }
+        }
+
+        /// <summary>
+        /// A scanner gives all 13 characters at once; the lookup starts when the box is full.
+        /// </summary>
+        private void toolTxtIdStatus_TextChanged(object sender, EventArgs e)
+        {
+            if (toolTxtIdStatus.Text.Length == toolTxtIdStatus.MaxLength)
+            {
+                StatusView(toolTxtIdStatus, 2);
+            }
+        }
+
+        private void toolBtnEanStatus_Click(object sender, EventArgs e)
+        {
+            StatusView(toolTxtEanStatus, 3);
+        }
+
+        private void toolTxtEanStatus_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Return)
+            {
+                e.Handled = true;
+                StatusView(toolTxtEanStatus, 3);
+                return;
+            }
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void toolTxtEanStatus_TextChanged(object sender, EventArgs e)
+        {
+            if (toolTxtEanStatus.Text.Length == toolTxtEanStatus.MaxLength)
+            {
+                StatusView(toolTxtEanStatus, 3);
+            }
+        }
+
+        private void toolTxtSearchStatus_TextChanged(object sender, EventArgs e)
+        {
+            set_datagrid sd = new set_datagrid(DG_STATUS_ARTIKLI, toolTxtSearchStatus);
+            sd.TxtSearchDataGrid("sifra LIKE '%{0}%' OR roba LIKE '%{0}%'");
+        }
+
+        #endregion Provjera statusa
+
+
+        #region Neaktivni
+
+        private void toolTxtSearchNeaktivni_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Neaktivni");
+        }
+
+        private void toolBtnRefreshNeaktivni_Click(object sender, EventArgs e)
+        {
+            ShowView("Neaktivni");
+        }
+
+        private void toolBtnEnabledNeaktivni_Click(object sender, EventArgs e)
+        {
+            DateView("Neaktivni");
+        }
+
+        private void toolBtnTop100Neaktivni_Click(object sender, EventArgs e)
+        {
+            Top100View("Neaktivni");
+        }
+
+        private void toolBtnCmbNeaktivni_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Neaktivni");
+        }
+
+        private void toolCmbModelNeaktivni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Neaktivni", sender);
+        }
+
+        private void toolCmbPartnerNeaktivni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Neaktivni", sender);
+        }
+
+        private void toolCmbBlgNeaktivni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Neaktivni", sender);
+        }
+
+        private void toolCmbMtNeaktivni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Neaktivni", sender);
+        }
+
+        private void DG_NEAKTIVNI_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Neaktivni", e);
+        }
+
+        private void DG_NEAKTIVNI_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Neaktivni");
+        }
+
+        private void DG_NEAKTIVNI_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Neaktivni");
+        }
+
+        #endregion Neaktivni
+
+
+        #region Aktivni
+
+        private void toolTxtSearchAktivni_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Aktivni");
+        }
+
+        private void toolBtnRefreshAktivni_Click(object sender, EventArgs e)
+        {
+            ShowView("Aktivni");
+        }
+
+        private void toolBtnEnabledAktivni_Click(object sender, EventArgs e)
+        {
+            DateView("Aktivni");
+        }
+
+        private void toolBtnTop100Aktivni_Click(object sender, EventArgs e)
+        {
+            Top100View("Aktivni");
+        }
+
+        private void toolBtnCmbAktivni_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Aktivni");
+        }
+
+        private void toolBtnCheckAktivni_Click(object sender, EventArgs e)
+        {
+            CheckAllView("Aktivni");
+        }
+
+        private void toolCmbModelAktivni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Aktivni", sender);
+        }
+
+        private void toolCmbPartnerAktivni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Aktivni", sender);
+        }
+
+        private void toolCmbBlgAktivni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Aktivni", sender);
+        }
+
+        private void toolCmbMtAktivni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Aktivni", sender);
+        }
+
+        private void DG_AKTIVNI_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Aktivni", e);
+        }
+
+        private void DG_AKTIVNI_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Aktivni");
+        }
+
+        private void DG_AKTIVNI_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Aktivni");
+        }
+
+        #endregion Aktivni
+
+
+        #region Karantena
+
+        private void toolTxtSearchKarantena_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Karantena");
+        }
+
+        private void toolBtnRefreshKarantena_Click(object sender, EventArgs e)
+        {
+            ShowView("Karantena");
+        }
+
+        private void toolBtnTop100Karantena_Click(object sender, EventArgs e)
+        {
+            Top100View("Karantena");
+        }
+
+        private void toolBtnCmbKarantena_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Karantena");
+        }
+
+        private void toolBtnCheckKarantena_Click(object sender, EventArgs e)
+        {
+            CheckAllView("Karantena");
+        }
+
+        private void toolCmbModelKarantena_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Karantena", sender);
+        }
+
+        private void toolCmbPartnerKarantena_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Karantena", sender);
+        }
+
+        private void toolCmbBlgKarantena_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Karantena", sender);
+        }
+
+        private void toolCmbMtKarantena_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Karantena", sender);
+        }
+
+        private void DG_KARANTENA_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Karantena", e);
+        }
+
+        private void DG_KARANTENA_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Karantena");
+        }
+
+        private void DG_KARANTENA_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Karantena");
+        }
+
+        #endregion Karantena
+
+
+        #region Aktivacija
+
+        private void toolTxtSearchAktivacija_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Aktivacija");
+        }
+
+        private void toolBtnRefreshAktivacija_Click(object sender, EventArgs e)
+        {
+            ShowView("Aktivacija");
+        }
+
+        private void toolBtnTop100Aktivacija_Click(object sender, EventArgs e)
+        {
+            Top100View("Aktivacija");
+        }
+
+        private void toolBtnCmbAktivacija_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Aktivacija");
+        }
+
+        private void toolBtnCheckAktivacija_Click(object sender, EventArgs e)
+        {
+            CheckAllView("Aktivacija");
+        }
+
+        private void toolCmbModelAktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Aktivacija", sender);
+        }
+
+        private void toolCmbPartnerAktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Aktivacija", sender);
+        }
+
+        private void toolCmbBlgAktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Aktivacija", sender);
+        }
+
+        private void toolCmbMtAktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Aktivacija", sender);
+        }
+
+        private void DG_AKTIVACIJA_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Aktivacija", e);
+        }
+
+        private void DG_AKTIVACIJA_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Aktivacija");
+        }
+
+        private void DG_AKTIVACIJA_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Aktivacija");
+        }
+
+        #endregion Aktivacija
+
+
+        #region Deaktivacija
+
+        private void toolTxtSearchDeaktivacija_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Deaktivacija");
+        }
+
+        private void toolBtnRefreshDeaktivacija_Click(object sender, EventArgs e)
+        {
+            ShowView("Deaktivacija");
+        }
+
+        private void toolBtnEnabledDeaktivacija_Click(object sender, EventArgs e)
+        {
+            DateView("Deaktivacija");
+        }
+
+        private void toolBtnTop100Deaktivacija_Click(object sender, EventArgs e)
+        {
+            Top100View("Deaktivacija");
+        }
+
+        private void toolBtnCmbDeaktivacija_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Deaktivacija");
+        }
+
+        private void toolBtnCheckDeaktivacija_Click(object sender, EventArgs e)
+        {
+            CheckAllView("Deaktivacija");
+        }
+
+        private void toolCmbModelDeaktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Deaktivacija", sender);
+        }
+
+        private void toolCmbPartnerDeaktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Deaktivacija", sender);
+        }
+
+        private void toolCmbBlgDeaktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Deaktivacija", sender);
+        }
+
+        private void toolCmbMtDeaktivacija_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Deaktivacija", sender);
+        }
+
+        private void DG_DEAKTIVACIJA_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Deaktivacija", e);
+        }
+
+        private void DG_DEAKTIVACIJA_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Deaktivacija");
+        }
+
+        private void DG_DEAKTIVACIJA_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Deaktivacija");
+        }
+
+        #endregion Deaktivacija
+
+
+        #region Ponisteni
+
+        private void toolTxtSearchPonisteni_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Ponisteni");
+        }
+
+        private void toolBtnRefreshPonisteni_Click(object sender, EventArgs e)
+        {
+            ShowView("Ponisteni");
+        }
+
+        private void toolBtnEnabledPonisteni_Click(object sender, EventArgs e)
+        {
+            DateView("Ponisteni");
+        }
+
+        private void toolBtnTop100Ponisteni_Click(object sender, EventArgs e)
+        {
+            Top100View("Ponisteni");
+        }
+
+        private void toolBtnCmbPonisteni_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Ponisteni");
+        }
+
+        private void toolCmbModelPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Ponisteni", sender);
+        }
+
+        private void toolCmbPartnerPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Ponisteni", sender);
+        }
+
+        private void toolCmbBlgPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Ponisteni", sender);
+        }
+
+        private void toolCmbMtPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Ponisteni", sender);
+        }
+
+        private void DG_PONISTENI_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Ponisteni", e);
+        }
+
+        private void DG_PONISTENI_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Ponisteni");
+        }
+
+        private void DG_PONISTENI_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Ponisteni");
+        }
+
+        #endregion Ponisteni
+
+
+        #region Storno
+
+        private void toolTxtSearchStorno_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Storno");
+        }
+
+        private void toolBtnRefreshStorno_Click(object sender, EventArgs e)
+        {
+            ShowView("Storno");
+        }
+
+        private void toolBtnEnabledStorno_Click(object sender, EventArgs e)
+        {
+            DateView("Storno");
+        }
+
+        private void toolBtnTop100Storno_Click(object sender, EventArgs e)
+        {
+            Top100View("Storno");
+        }
+
+        private void toolBtnCmbStorno_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Storno");
+        }
+
+        private void toolCmbModelStorno_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Storno", sender);
+        }
+
+        private void toolCmbPartnerStorno_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Storno", sender);
+        }
+
+        private void toolCmbBlgStorno_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Storno", sender);
+        }
+
+        private void toolCmbMtStorno_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Storno", sender);
+        }
+
+        private void DG_STORNO_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Storno", e);
+        }
+
+        private void DG_STORNO_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Storno");
+        }
+
+        private void DG_STORNO_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Storno");
+        }
+
+        #endregion Storno
+
+
+        #region DnPonisteni
+
+        private void toolTxtSearchDnPonisteni_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("DnPonisteni");
+        }
+
+        private void toolBtnRefreshDnPonisteni_Click(object sender, EventArgs e)
+        {
+            ShowView("DnPonisteni");
+        }
+
+        private void toolBtnTop100DnPonisteni_Click(object sender, EventArgs e)
+        {
+            Top100View("DnPonisteni");
+        }
+
+        private void toolBtnCmbDnPonisteni_Click(object sender, EventArgs e)
+        {
+            ResetComboView("DnPonisteni");
+        }
+
+        private void toolCmbModelDnPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("DnPonisteni", sender);
+        }
+
+        private void toolCmbPartnerDnPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("DnPonisteni", sender);
+        }
+
+        private void toolCmbBlgDnPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("DnPonisteni", sender);
+        }
+
+        private void toolCmbMtDnPonisteni_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("DnPonisteni", sender);
+        }
+
+        private void DG_DN_PONISTENI_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("DnPonisteni", e);
+        }
+
+        private void DG_DN_PONISTENI_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("DnPonisteni");
+        }
+
+        private void DG_DN_PONISTENI_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("DnPonisteni");
+        }
+
+        #endregion DnPonisteni
+
+
+        #region DnKreiran
+
+        private void toolTxtSearchDnKreiran_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("DnKreiran");
+        }
+
+        private void toolBtnRefreshDnKreiran_Click(object sender, EventArgs e)
+        {
+            ShowView("DnKreiran");
+        }
+
+        private void toolBtnTop100DnKreirani_Click(object sender, EventArgs e)
+        {
+            Top100View("DnKreiran");
+        }
+
+        private void toolBtnCmbDnKreiran_Click(object sender, EventArgs e)
+        {
+            ResetComboView("DnKreiran");
+        }
+
+        private void toolCmbModelDnKreiran_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("DnKreiran", sender);
+        }
+
+        private void toolCmbPartnerDnKreiran_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("DnKreiran", sender);
+        }
+
+        private void toolCmbBlgDnKreiran_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("DnKreiran", sender);
+        }
+
+        private void toolCmbMtDnKreiran_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("DnKreiran", sender);
+        }
+
+        private void DG_DN_KREIRAN_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("DnKreiran", e);
+        }
+
+        private void DG_DN_KREIRAN_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("DnKreiran");
+        }
+
+        private void DG_DN_KREIRAN_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("DnKreiran");
+        }
+
+        #endregion DnKreiran
+
+
+        #region Import
+
+        private void toolTxtSearchImport_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Import");
+        }
+
+        private void toolBtnRefreshImport_Click(object sender, EventArgs e)
+        {
+            ShowView("Import");
+        }
+
+        private void toolBtnEnabledImport_Click(object sender, EventArgs e)
+        {
+            DateView("Import");
+        }
+
+        private void toolBtnTop100Import_Click(object sender, EventArgs e)
+        {
+            Top100View("Import");
+        }
+
+        private void toolBtnCmbImport_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Import");
+        }
+
+        private void toolBtnCheckImport_Click(object sender, EventArgs e)
+        {
+            CheckAllView("Import");
+        }
+
+        private void toolCmbModelImport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Import", sender);
+        }
+
+        private void toolCmbPartnerImport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Import", sender);
+        }
+
+        private void toolCmbBlgImport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Import", sender);
+        }
+
+        private void toolCmbMtImport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Import", sender);
+        }
+
+        private void DG_IMPORT_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Import", e);
+        }
+
+        private void DG_IMPORT_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Import");
+        }
+
+        private void DG_IMPORT_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Import");
+        }
+
+        #endregion Import
+
+
+        #region Export
+
+        private void toolTxtSearchExport_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Export");
+        }
+
+        private void toolBtnRefreshExport_Click(object sender, EventArgs e)
+        {
+            ShowView("Export");
+        }
+
+        private void toolBtnEnabledExport_Click(object sender, EventArgs e)
+        {
+            DateView("Export");
+        }
+
+        private void toolBtnTop100Export_Click(object sender, EventArgs e)
+        {
+            Top100View("Export");
+        }
+
+        private void toolBtnCmbExport_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Export");
+        }
+
+        private void toolBtnCheckExport_Click(object sender, EventArgs e)
+        {
+            CheckAllView("Export");
+        }
+
+        private void toolCmbModelExport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Export", sender);
+        }
+
+        private void toolCmbPartnerExport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Export", sender);
+        }
+
+        private void toolCmbBlgExport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Export", sender);
+        }
+
+        private void toolCmbMtExport_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Export", sender);
+        }
+
+        private void DG_EXPORT_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Export", e);
+        }
+
+        private void DG_EXPORT_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Export");
+        }
+
+        private void DG_EXPORT_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Export");
+        }
+
+        #endregion Export
+
+
+        #region ExportCopy
+
+        private void toolTxtSearchExportCopy_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("ExportCopy");
+        }
+
+        private void toolBtnRefreshExportCopy_Click(object sender, EventArgs e)
+        {
+            ShowView("ExportCopy");
+        }
+
+        private void toolBtnEnabledExportCopy_Click(object sender, EventArgs e)
+        {
+            DateView("ExportCopy");
+        }
+
+        private void toolBtnTop100ExportCopy_Click(object sender, EventArgs e)
+        {
+            Top100View("ExportCopy");
+        }
+
+        private void toolBtnCmbExportCopy_Click(object sender, EventArgs e)
+        {
+            ResetComboView("ExportCopy");
+        }
+
+        private void toolBtnCheckExportCopy_Click(object sender, EventArgs e)
+        {
+            CheckAllView("ExportCopy");
+        }
+
+        private void toolCmbModelExportCopy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("ExportCopy", sender);
+        }
+
+        private void toolCmbPartnerExportCopy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("ExportCopy", sender);
+        }
+
+        private void toolCmbBlgExportCopy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("ExportCopy", sender);
+        }
+
+        private void toolCmbMtExportCopy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("ExportCopy", sender);
+        }
+
+        private void DG_EXPORTCOPY_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("ExportCopy", e);
+        }
+
+        private void DG_EXPORTCOPY_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("ExportCopy");
+        }
+
+        private void DG_EXPORTCOPY_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("ExportCopy");
+        }
+
+        #endregion ExportCopy
+
+
+        #region Print
+
+        private void toolTxtSearchPrint_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("Print");
+        }
+
+        private void toolBtnRefreshPrint_Click(object sender, EventArgs e)
+        {
+            ShowView("Print");
+        }
+
+        private void toolBtnEnabledPrint_Click(object sender, EventArgs e)
+        {
+            DateView("Print");
+        }
+
+        private void toolBtnTop100Print_Click(object sender, EventArgs e)
+        {
+            Top100View("Print");
+        }
+
+        private void toolBtnCmbPrint_Click(object sender, EventArgs e)
+        {
+            ResetComboView("Print");
+        }
+
+        private void toolBtnCheckPrint_Click(object sender, EventArgs e)
+        {
+            CheckAllView("Print");
+        }
+
+        private void toolCmbModelPrint_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Print", sender);
+        }
+
+        private void toolCmbPartnerPrint_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Print", sender);
+        }
+
+        private void toolCmbBlgPrint_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Print", sender);
+        }
+
+        private void toolCmbMtPrint_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("Print", sender);
+        }
+
+        private void DG_PRINT_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("Print", e);
+        }
+
+        private void DG_PRINT_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("Print");
+        }
+
+        private void DG_PRINT_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("Print");
+        }
+
+        #endregion Print
+
+
+        #region PrintCopy
+
+        private void toolTxtSearchPrintCopy_TextChanged(object sender, EventArgs e)
+        {
+            SearchView("PrintCopy");
+        }
+
+        private void toolBtnRefreshPrintCopy_Click(object sender, EventArgs e)
+        {
+            ShowView("PrintCopy");
+        }
+
+        private void toolBtnEnabledPrintCopy_Click(object sender, EventArgs e)
+        {
+            DateView("PrintCopy");
+        }
+
+        private void toolBtnTop100PrintCopy_Click(object sender, EventArgs e)
+        {
+            Top100View("PrintCopy");
+        }
+
+        private void toolBtnCmbPrintCopy_Click(object sender, EventArgs e)
+        {
+            ResetComboView("PrintCopy");
+        }
+
+        private void toolBtnCheckPrintCopy_Click(object sender, EventArgs e)
+        {
+            CheckAllView("PrintCopy");
+        }
+
+        private void toolCmbModelPrintCopy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("PrintCopy", sender);
+        }
+
+        private void toolCmbPartnerPrintCopy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("PrintCopy", sender);
+        }
+
+        private void toolCmbBlgPrintCopy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("PrintCopy", sender);
+        }
+
+        private void toolCmbMtPrintCopy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboView("PrintCopy", sender);
+        }
+
+        private void DG_PRINTCOPY_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            CellClickView("PrintCopy", e);
+        }
+
+        private void DG_PRINTCOPY_Scroll(object sender, ScrollEventArgs e)
+        {
+            ScrollView("PrintCopy");
+        }
+
+        private void DG_PRINTCOPY_ARTIKLI_Leave(object sender, EventArgs e)
+        {
+            LeaveArtikliView("PrintCopy");
+        }
+
+        #endregion PrintCopy
     }
 }

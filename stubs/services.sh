@@ -18,3 +18,5 @@ if [ -z "${DISPLAY:-}" ]; then
   fi
   export DISPLAY=:99
 fi
+# The program reads and writes numbers and dates as a Croatian Windows does.
+export LANG=hr_HR.UTF-8

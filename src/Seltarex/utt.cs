@@ -370,11 +370,11 @@ namespace Seltarex
         }
 
         /// <summary>
-        /// The next free 7-digit partner code.
+        /// The next free 7-digit partner code; codes starting with K are a class of their own.
         /// </summary>
         public static string GetNewPartner(SqlHelper _sh)
         {
-            return NextNumber(Scalar(_sh, "SELECT MAX(sifra_partnera) FROM dbo.partneri"), 7);
+            return NextNumber(Scalar(_sh, "SELECT MAX(sifra_partnera) FROM dbo.partneri WHERE LEFT(sifra_partnera,1) <> @p0", "K"), 7);
         }
 
         /// <summary>

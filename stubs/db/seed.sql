@@ -19,9 +19,9 @@ INSERT INTO operateri (id_radnika, sifra_blagajne, sifra, ime, tip, mat_broj, ke
     (102, '1', '2', 'Ivo Ivić', 'B', '0102', '4321');
 
 INSERT INTO partneri (sifra_partnera, sifra_blagajne, naziv_partnera, naziv_drugi, tip_partnera, adresa, mjesto, porezni_broj, postanski_broj, opis_poste, kontak_osoba, telefon, text_cetiri, promjenjivost, aktivan) VALUES
-    ('P001', '1', 'Dobavljač d.o.o.', 'Dobavljač', 'D', 'Radnička 10', 'Zagreb', '12345678901', '10000', 'Zagreb', 'Marko', '01 111 222', '12345678901', 1, 1),
-    ('P002', '1', 'Kupac j.d.o.o.', 'Kupac', 'K', 'Vlaška 20', 'Zagreb', '23456789012', '10000', 'Zagreb', 'Petra', '01 333 444', '23456789012', 1, 1),
-    ('P003', '2', 'Stari partner', 'Stari', 'D', 'Trg 3', 'Split', '34567890123', '21000', 'Split', '', '', '34567890123', 0, 0),
+    ('1000001', '1', 'Dobavljač d.o.o.', 'Dobavljač', 'D', 'Radnička 10', 'Zagreb', '12345678901', '10000', 'Zagreb', 'Marko', '01 111 222', '12345678901', 1, 1),
+    ('1000002', '1', 'Kupac j.d.o.o.', 'Kupac', 'K', 'Vlaška 20', 'Zagreb', '23456789012', '10000', 'Zagreb', 'Petra', '01 333 444', '23456789012', 1, 1),
+    ('1000003', '2', 'Stari partner', 'Stari', 'D', 'Trg 3', 'Split', '34567890123', '21000', 'Split', '', '', '34567890123', 0, 0),
     ('K001', '1', 'Klijent gotovina', 'Klijent', 'K', '', '', '', '', '', '', '', '', 0, 1);
 
 INSERT INTO cjenici (sifra_robe, roba, roba_duzi_naziv, ean_upc, sifra_mjesta_troska, sifra_blagajne, sifra_cjenika, jedinica_mjere, posto_poreza, prodajna, cijena_dva, cijena_nabave, stanje_zaliha, ima_normativ, aktivna, plu, sif_gr, datum_promjene) VALUES
@@ -36,22 +36,22 @@ INSERT INTO cjenici (sifra_robe, roba, roba_duzi_naziv, ean_upc, sifra_mjesta_tr
 INSERT INTO stavke_dokumenata (broj_ulaza, dnevnik_knjizenja, sifra_robe, roba, ean_upc, sifra_mjesta_troska, sifra_blagajne, sifra_partnera, kolicina, jedinica_mjere, posto_poreza, prodajna, cijena_dva, ima_normativ, aktivna, datum_promjene)
 SELECT d.broj || to_char(now(), 'YY') || d.rbr, to_char(now(), 'YYYY')::int * 10000 + d.mmdd, c.sifra_robe, c.roba, c.ean_upc, c.sifra_mjesta_troska, c.sifra_blagajne, d.partner, d.kol, c.jedinica_mjere, c.posto_poreza, c.prodajna, c.cijena_dva, 'NE', 1, now()::date
 FROM (VALUES
-    ('DRP', '0001', 101, 'P001', '1001', 100.0),
-    ('DRP', '0001', 101, 'P001', '1002', 50.0),
-    ('DRI', '0002', 115, 'P001', '1001', 20.0),
+    ('DRP', '0001', 101, '1000001', '1001', 100.0),
+    ('DRP', '0001', 101, '1000001', '1002', 50.0),
+    ('DRI', '0002', 115, '1000001', '1001', 20.0),
     ('MPR', '0001', 110, '', '1001', 30.0),
     ('IZD', '0002', 120, '', '1001', 15.0),
     ('MPR', '0001', 110, '', '1002', 10.0),
-    ('PON', '0001', 112, 'P002', '1001', 500.0),
-    ('DRP', '0003', 105, 'P001', '2001', 40.0)
+    ('PON', '0001', 112, '1000002', '1001', 500.0),
+    ('DRP', '0003', 105, '1000001', '2001', 40.0)
 ) AS d(broj, rbr, mmdd, partner, sifra, kol)
 JOIN cjenici c ON c.sifra_robe = d.sifra;
 
 INSERT INTO stavke_dokumenata (broj_ulaza, dnevnik_knjizenja, sifra_robe, roba, sifra_mjesta_troska, sifra_blagajne, sifra_partnera, kolicina, jedinica_mjere, prodajna, ima_normativ, aktivna, datum_promjene)
-VALUES ('DRP' || to_char(now() - interval '1 year', 'YY') || '0009', to_char(now() - interval '1 year', 'YYYY')::int * 10000 + 1201, '1001', 'Kava mljevena', '01', '1', 'P001', 999, 'kom', 3.50, 'NE', 1, (now() - interval '1 year')::date);
+VALUES ('DRP' || to_char(now() - interval '1 year', 'YY') || '0009', to_char(now() - interval '1 year', 'YYYY')::int * 10000 + 1201, '1001', 'Kava mljevena', '01', '1', '1000001', 999, 'kom', 3.50, 'NE', 1, (now() - interval '1 year')::date);
 
 INSERT INTO glava_dokumenta (broj_ulaza, dnevnik, sifra_mjesta_troska, sifra_blagajne, sifra_partnera, naziv_partnera, datum_racuna, datum_promjene, broj_fakture, vri_nabave, vri_por_osnove, vri_poreza, vri_bez_poreza, vri_maloprodaje, vri_marze, vri_ztd, dec_jedan, maticni_id_podkupca, broj_sobe, promjenjivost, status_knjizenja)
-SELECT 'DRP' || to_char(now(), 'YY') || d.rbr, to_char(now(), 'YYYY')::int * 10000 + d.mmdd, d.mt, d.blg, 'P001', 'Dobavljač d.o.o.', now()::date, now()::date, d.fakt, d.nab, d.osn, d.por, d.osn, d.osn + d.por, d.osn - d.nab, 0, 0, d.mat, d.soba, 1, 'K'
+SELECT 'DRP' || to_char(now(), 'YY') || d.rbr, to_char(now(), 'YYYY')::int * 10000 + d.mmdd, d.mt, d.blg, '1000001', 'Dobavljač d.o.o.', now()::date, now()::date, d.fakt, d.nab, d.osn, d.por, d.osn, d.osn + d.por, d.osn - d.nab, 0, 0, d.mat, d.soba, 1, 'K'
 FROM (VALUES
     ('0001', 101, '01', '1', 'F-1', 250.00, 390.00, 97.50, '10', ''),
     ('0003', 105, '02', '2', 'F-3', 20.00, 31.86, 4.14, '5', ''),
@@ -59,12 +59,12 @@ FROM (VALUES
 ) AS d(rbr, mmdd, mt, blg, fakt, nab, osn, por, mat, soba);
 
 INSERT INTO partneri_nar_glava (broj_ulaza, sifra_mjesta_troska, datum_unosa, datum_od, datum_do, vrijeme, sifra_partnera, naziv_partnera, vrijednost_mpc, vrijednost_vpc, opis_uz_dokument, status)
-VALUES ('DNP' || to_char(now(), 'YY') || '0000001', '01', now()::date, date_trunc('year', now()), now()::date, '10:00', 'P001', 'Dobavljač d.o.o.', 47.00, 28.50, 'Narudžba kave i mlijeka', '1');
+VALUES ('DNP' || to_char(now(), 'YY') || '0000001', '01', now()::date, date_trunc('year', now()), now()::date, '10:00', '1000001', 'Dobavljač d.o.o.', 47.00, 28.50, 'Narudžba kave i mlijeka', '1');
 
 INSERT INTO partneri_nar_stavke (sifra, roba, jedinica_mjere, broj_ulaza, sifra_mjesta_troska, sifra_partnera, zad_nab, datum_zad_nab, ulaz, izlaz, stanje, mpc, naruceno, plu, ean_upc, status)
 VALUES
-    ('1001', 'Kava mljevena', 'kom', 'DNP' || to_char(now(), 'YY') || '0000001', '01', 'P001', 2.100, now()::date, 120, 45, 75, 3.50, 10, '1', '3850001000013', '1'),
-    ('1002', 'Mlijeko', 'kom', 'DNP' || to_char(now(), 'YY') || '0000001', '01', 'P001', 0.800, now()::date, 50, 10, 40, 1.20, 10, '2', '3850001000020', '1');
+    ('1001', 'Kava mljevena', 'kom', 'DNP' || to_char(now(), 'YY') || '0000001', '01', '1000001', 2.100, now()::date, 120, 45, 75, 3.50, 10, '1', '3850001000013', '1'),
+    ('1002', 'Mlijeko', 'kom', 'DNP' || to_char(now(), 'YY') || '0000001', '01', '1000001', 0.800, now()::date, 50, 10, 40, 1.20, 10, '2', '3850001000020', '1');
 
 INSERT INTO glava_dnevnih_racuna (sifra_blagajne, datum, vrijeme_kreiranja, id_klienta, klient_ime, klient_prezime) VALUES
     ('1', now()::date, localtimestamp - interval '10 minutes', 'C001', 'Iva', 'Horvat'),
@@ -84,18 +84,18 @@ INSERT INTO db_config (conf_broj_blagajne, conf_grupa, conf_podgrupa, conf_sort,
     ('1', 'ppos_printer', '', '1', 'szPrintSer', 'PDF', 0);
 
 INSERT INTO bonovi_st_qr (sifra, roba, jedinica_mjere, model, ean_upc, qr_string, prodajna, popust, kolicina, sifra_blagajne, sifra_mjesta_troska, datum_unosa, datum_od, datum_do, sifra_partnera, naziv_partnera, int_1, opis, aktivna, ponisten, status) VALUES
-    ('1001', 'Kava mljevena', 'kom', '01', '2990000000015', 'QR-2990000000015', 3.50, 0, 1, '1', '01', now()::date, now()::date, now()::date + 30, 'P001', 'Dobavljač d.o.o.', 1, 'Bon za kavu', 1, 0, ''),
-    ('', '', '', '08', '2990000000022', 'QR-2990000000022', 10.00, 0, 1, '1', '01', now()::date, now()::date, now()::date + 30, 'P001', 'Dobavljač d.o.o.', 1, 'Bon 10 EUR', 0, 0, ''),
-    ('', '', '', '09', '2990000000039', 'QR-2990000000039', 0, 20, 1, '1', '01', now()::date, '1900-01-01', '1900-01-01', 'P002', 'Kupac j.d.o.o.', 1, 'Popust 20 %', 0, 0, 'K');
+    ('1001', 'Kava mljevena', 'kom', '01', '2990000000015', 'QR-2990000000015', 3.50, 0, 1, '1', '01', now()::date, now()::date, now()::date + 30, '1000001', 'Dobavljač d.o.o.', 1, 'Bon za kavu', 1, 0, ''),
+    ('', '', '', '08', '2990000000022', 'QR-2990000000022', 10.00, 0, 1, '1', '01', now()::date, now()::date, now()::date + 30, '1000001', 'Dobavljač d.o.o.', 1, 'Bon 10 EUR', 0, 0, ''),
+    ('', '', '', '09', '2990000000039', 'QR-2990000000039', 0, 20, 1, '1', '01', now()::date, '1900-01-01', '1900-01-01', '1000002', 'Kupac j.d.o.o.', 1, 'Popust 20 %', 0, 0, 'K');
 
 INSERT INTO bonovi_user_qr (user_sifra, user_name, user_id, model, datum_unosa, sifra_partnera, naziv_partnera, id_operatera, opis, aktivna) VALUES
-    ('U1', 'korisnik1', 'ID-0001', '01', now()::date, 'P001', 'Dobavljač d.o.o.', '1', 'Korisnik partnera', 1);
+    ('U1', 'korisnik1', 'ID-0001', '01', now()::date, '1000001', 'Dobavljač d.o.o.', '1', 'Korisnik partnera', 1);
 
 INSERT INTO bonovi_map_partner (sifra, roba, sifra_robe_partnera, sifra_partnera, naziv_partnera, user_name, user_id, datum_unosa, aktivna) VALUES
-    ('1001', 'Kava mljevena', 'PK-1001', 'P001', 'Dobavljač d.o.o.', 'korisnik1', 'ID-0001', now()::date, 1);
+    ('1001', 'Kava mljevena', 'PK-1001', '1000001', 'Dobavljač d.o.o.', 'korisnik1', 'ID-0001', now()::date, 1);
 
 INSERT INTO klijenti_par (id_dva, sifra_blagajne, ime, prezime, sif_partnera, sif_mt, klient_tip_p, maticni_broj, maticni_id) VALUES
-    ('C001', '1', 'Iva', 'Horvat', 'P002', '01', 'F', '1111', '45678901234');
+    ('C001', '1', 'Iva', 'Horvat', '1000002', '01', 'F', '1111', '45678901234');
 
 INSERT INTO paketni_art (sifra_blagajne, sifra, aktivan) VALUES ('1', '1004', 'DA');
 INSERT INTO paketni_art_sast (id_paketni_art, sifra_blagajne, sifra, naziv, kolicina, cijena)

@@ -106,7 +106,7 @@ namespace Seltarex.Tests
         public void GlavaDokumenta_ListsOpenHeaders_AndZbirnaSumsHeadersByRoomNumber()
         {
             DataTable dt;
-            Assert.True(glava_dokumenta.GetGlavaDokumenta(out dt, "01", "P001", dayFrom, dayTo, yy, "", 0));
+            Assert.True(glava_dokumenta.GetGlavaDokumenta(out dt, "01", "1000001", dayFrom, dayTo, yy, "", 0));
             DataRow open = Assert.Single(Rows(dt));
             Assert.Equal("DRP" + yy + "0001", open["broj_ulaza"]);
 
@@ -114,11 +114,11 @@ namespace Seltarex.Tests
             Assert.True(glava_dokumenta.UpdateNewDoc(soba, open["id"].ToString()));
             try
             {
-                DataRow sum = Assert.Single(Rows(glava_dokumenta.GetGlavaZbirna("01", "P001", yy, 0)));
+                DataRow sum = Assert.Single(Rows(glava_dokumenta.GetGlavaZbirna("01", "1000001", yy, 0)));
                 Assert.Equal(soba, sum["broj_sobe"].ToString());
                 Assert.Equal(490m, (decimal)sum["vri_por_osnove"]);
                 Assert.Equal(22.5, (double)sum["maticni_id_podkupca"]);
-                Assert.False(glava_dokumenta.GetGlavaDokumenta(out dt, "01", "P001", dayFrom, dayTo, yy, "", 0));
+                Assert.False(glava_dokumenta.GetGlavaDokumenta(out dt, "01", "1000001", dayFrom, dayTo, yy, "", 0));
             }
             finally
             {
@@ -133,20 +133,20 @@ namespace Seltarex.Tests
             db.Exec("DELETE dbo.partneri_nar_glava WHERE SUBSTRING(broj_ulaza,6,4) = '0777'");
             string tem = "DNP" + yy + "0777";
             DataTable lines;
-            Assert.True(stavke_dokumenata.GetArtPartnerMt(out lines, "01", "P001", dayFrom, dayTo, yy, "", 0));
+            Assert.True(stavke_dokumenata.GetArtPartnerMt(out lines, "01", "1000001", dayFrom, dayTo, yy, "", 0));
             Assert.Equal(new[] { "1001", "1002" }, Rows(lines).Select(r => r["sifra_robe"].ToString()));
 
             SqlHelper sh = new SqlHelper();
             sh.OpenConnection();
             sh.BeginTransaction();
             Assert.True(partneri_nar_glava.InsNewTemNarGlava(sh, tem, "01"));
-            Assert.True(partneri_nar_glava.UpdNewTemNarGlava(sh, tem, "01", DateTime.Now.ToString("yyyyMMdd"), dayFrom.ToString(), DateTime.Now.ToString("yyyyMMdd"), "12:00", "P001", "Dobavljač d.o.o.", 12.5m, 7.25m));
+            Assert.True(partneri_nar_glava.UpdNewTemNarGlava(sh, tem, "01", DateTime.Now.ToString("yyyyMMdd"), dayFrom.ToString(), DateTime.Now.ToString("yyyyMMdd"), "12:00", "1000001", "Dobavljač d.o.o.", 12.5m, 7.25m));
             foreach (DataRow line in lines.Rows)
                 Assert.True(partneri_nar_stavke.InsertStavke(sh, line, tem));
             sh.CommitTransaction();
             sh.CloseConnection();
 
-            DataRow glava = Assert.Single(Rows(partneri_nar_glava.GetGlavaOneDokumenta("01", tem, "P001")));
+            DataRow glava = Assert.Single(Rows(partneri_nar_glava.GetGlavaOneDokumenta("01", tem, "1000001")));
             Assert.Equal(12.5m, (decimal)glava["vrijednost_mpc"]);
             Assert.Equal(new DateTime(DateTime.Now.Year, 1, 1), (DateTime)glava["datum_od"]);
             DataTable stavke = partneri_nar_stavke.GetArtNaruceno("01", tem, "", 0);
@@ -168,9 +168,9 @@ namespace Seltarex.Tests
             DataTable dt;
             Assert.True(new partneri("1").GetPartneri(out dt, 0));
             string[] codes = Rows(dt).Select(r => r["sifra_partnera"].ToString()).ToArray();
-            Assert.Contains("P001", codes);
+            Assert.Contains("1000001", codes);
             Assert.DoesNotContain("K001", codes);
-            Assert.DoesNotContain("P003", codes);
+            Assert.DoesNotContain("1000003", codes);
 
             SqlHelper sh = new SqlHelper();
             sh.OpenConnection();
@@ -202,18 +202,18 @@ namespace Seltarex.Tests
             db.Exec("DELETE dbo.bonovi_st_qr WHERE ean_upc = '2990000000770'", true);
             bpar.sCnstr = bpar.sCnstrMat;
             string today = DateTime.Now.ToString("yyyy-MM-dd");
-            var voucher = new bonovi_st_qr("1001", "Kava", "kom", "01", "2990000000770", "QR", 3.5m, 0m, 1m, "1", "01", today, "", "", "", "", "P001", "Dobavljač d.o.o.", 0, 0, "", "", 1, "", 0, 0m, 0m, "", "", "", 1, 0, "", "Ana", "Anić");
+            var voucher = new bonovi_st_qr("1001", "Kava", "kom", "01", "2990000000770", "QR", 3.5m, 0m, 1m, "1", "01", today, "", "", "", "", "1000001", "Dobavljač d.o.o.", 0, 0, "", "", 1, "", 0, 0m, 0m, "", "", "", 1, 0, "", "Ana", "Anić");
             SqlHelper sh = new SqlHelper();
             sh.OpenConnection();
             sh.BeginTransaction();
             Assert.True(voucher.InsertNewQrCode(sh));
             sh.CommitTransaction();
 
-            var stored = new bonovi_st_qr(1, "2990000000770", "P001");
+            var stored = new bonovi_st_qr(1, "2990000000770", "1000001");
             DataRow row = Assert.Single(Rows(stored.SelectQrCode()));
             Assert.Equal(new DateTime(1900, 1, 1), (DateTime)row["datum_od"]);
             Assert.Equal(1, (int)row["aktivna"]);
-            var view = new bonovi_st_qr("Svi", "Svi", "P001", "Svi", today);
+            var view = new bonovi_st_qr("Svi", "Svi", "1000001", "Svi", today);
             Assert.Contains("2990000000770", Rows(view.SelectQrCode(4)).Select(r => r["ean_upc"].ToString()));
 
             Assert.True(stored.UpdateQrKarantena(sh));

@@ -37,7 +37,7 @@ namespace Seltarex.Tests
         private void Code(string ean, string model, int aktivna, string status, string roba = "Kava")
         {
             db.Exec("INSERT INTO dbo.bonovi_st_qr (sifra, roba, model, ean_upc, qr_string, prodajna, popust, kolicina, sifra_blagajne, sifra_mjesta_troska, datum_unosa, sifra_partnera, naziv_partnera, aktivna, ponisten, status) " +
-                    "VALUES ('1001', '" + roba + "', '" + model + "', '" + ean + "', 'QR', 3.5, 10, 1, '1', '01', GETDATE(), 'P001', 'Dobavljač d.o.o.', " + aktivna + ", 0, '" + status + "')");
+                    "VALUES ('1001', '" + roba + "', '" + model + "', '" + ean + "', 'QR', 3.5, 10, 1, '1', '01', GETDATE(), '1000001', 'Dobavljač d.o.o.', " + aktivna + ", 0, '" + status + "')");
         }
 
         private object Call(string name, params object[] args)
@@ -199,7 +199,7 @@ namespace Seltarex.Tests
 
             // A QR code of another client is refused before any lookup.
             Type script = typeof(kontrola_bonova).Assembly.GetType("Seltarex.QrCode.script_qr_string");
-            object qr = Activator.CreateInstance(script, "01;" + ean + ";P001;" + bpar.sIndOibQr + "X;");
+            object qr = Activator.CreateInstance(script, "01;" + ean + ";1000001;" + bpar.sIndOibQr + "X;");
             script.GetMethod("GetStrEncodeFor").Invoke(qr, null);
             ToolStripTextBox qrBox = Get<ToolStripTextBox>("toolTxtQrStatus");
             qrBox.Text = (string)script.GetField("strCodeScript").GetValue(qr);

@@ -112,7 +112,7 @@ namespace Seltarex.Tests
 
         private static string Pdftotext(string pdf)
         {
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-enc UTF-8 \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 });
             string s = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             return s;

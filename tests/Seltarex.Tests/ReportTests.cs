@@ -118,7 +118,7 @@ namespace Seltarex.Tests
             sh.CloseConnection();
             try
             {
-                SetTexts("100", "77", "P001", "Dobavljač d.o.o.", "Test MT", "", year, "", "");
+                SetTexts("100", "77", "1000001", "Dobavljač d.o.o.", "Test MT", "", year, "", "");
                 string[] pages = Print(new PrintData.minimalna_stanja(), out int shown);
 
                 Assert.Equal(2, shown);
@@ -149,7 +149,7 @@ namespace Seltarex.Tests
         [Fact]
         public void MinStockReport_WithNoItemsForTheCostCentre_TellsTheUserAndPrintsOnlyTheFooter()
         {
-            SetTexts("100", "78", "P001", "Dobavljač d.o.o.", "Prazno MT", "", year, "", "");
+            SetTexts("100", "78", "1000001", "Dobavljač d.o.o.", "Prazno MT", "", year, "", "");
             string[] pages = Print(new PrintData.minimalna_stanja(), out int shown);
 
             Assert.Equal(new[] { "Info", "Info" }, messages);
@@ -160,17 +160,17 @@ namespace Seltarex.Tests
         }
 
         /// <summary>
-        /// An order of partner P003 at cost centre 01, made through the program's order classes: the
+        /// An order of partner 1000003 at cost centre 01, made through the program's order classes: the
         /// partner's articles, a new header with a 12-character key, then its lines.
         /// </summary>
         private string AddOrder()
         {
-            string key = "DNP" + yy + "0000001";
-            database.stavke_dokumenata.GetArtPartnerMt(out DataTable articles, "01", "P001", Convert.ToInt32(year + "0101"), Convert.ToInt32(year + "1231"), yy, "", 0);
+            string key = "DNP" + yy + "0000002";
+            database.stavke_dokumenata.GetArtPartnerMt(out DataTable articles, "01", "1000001", Convert.ToInt32(year + "0101"), Convert.ToInt32(year + "1231"), yy, "", 0);
             SqlHelper sh = new SqlHelper();
             sh.OpenConnection();
             database.partneri_nar_glava.InsNewTemNarGlava(sh, key, "01");
-            database.partneri_nar_glava.UpdNewTemNarGlava(sh, key, "01", year + "0301", year + "0101", year + "0228", "09:00", "P003", "Stari partner", 40.80m, 25.80m);
+            database.partneri_nar_glava.UpdNewTemNarGlava(sh, key, "01", year + "0301", year + "0101", year + "0228", "09:00", "1000003", "Stari partner", 40.80m, 25.80m);
             foreach (DataRow article in articles.Rows)
             {
                 article["naruci"] = 12;
@@ -184,7 +184,7 @@ namespace Seltarex.Tests
         {
             foreach (DataRow line in database.partneri_nar_stavke.GetArtNaruceno("01", key, "", 0).Rows)
                 database.partneri_nar_stavke.DelNarStavka(line["id"].ToString());
-            foreach (DataRow header in database.partneri_nar_glava.GetGlavaOneDokumenta("01", key, "P003").Rows)
+            foreach (DataRow header in database.partneri_nar_glava.GetGlavaOneDokumenta("01", key, "1000003").Rows)
                 database.partneri_nar_glava.DelNarGlava(header["id"].ToString());
         }
 
@@ -194,7 +194,7 @@ namespace Seltarex.Tests
             string key = AddOrder();
             try
             {
-                SetTexts("100", "01", "P003", "Stari partner", "Trgovina centar", "", year, "", "");
+                SetTexts("100", "01", "1000003", "Stari partner", "Trgovina centar", "", year, "", "");
                 string[] pages = Print(new PrintData.partner_narucena_lista(), out int shown);
 
                 Assert.Equal(1, shown);
@@ -221,7 +221,7 @@ namespace Seltarex.Tests
             string key = AddOrder();
             try
             {
-                SetTexts("100", "01", "P003", "Stari partner", "Trgovina centar", "", year, "", "");
+                SetTexts("100", "01", "1000003", "Stari partner", "Trgovina centar", "", year, "", "");
                 string[] pages = Print(new PrintData.partner_narudzbenica(), out int shown);
 
                 Assert.Equal(1, shown);
@@ -241,13 +241,13 @@ namespace Seltarex.Tests
         [Fact]
         public void ArchivedOrderFormReport_PrintsTheChosenOrder()
         {
-            string key = "DNP" + yy + "0001";
-            SetTexts("101", "01", "P001", key, "Trgovina centar", "Dobavljač d.o.o.", year, "", "");
+            string key = "DNP" + yy + "0000001";
+            SetTexts("101", "01", "1000001", key, "Trgovina centar", "Dobavljač d.o.o.", year, "", "");
             string[] pages = Print(new PrintData.partner_narudzbenica_arh(), out int shown);
 
             Assert.Equal(1, shown);
             string page = Assert.Single(pages);
-            Assert.Contains("Dobavljač d.o.o. (P001)", page);
+            Assert.Contains("Dobavljač d.o.o. (1000001)", page);
             Assert.Contains("Opis uz dokument :  Narudžba kave i mlijeka", page);
             // 10 ordered x 2,100 = 21,000 and 10 x 0,800 = 8,000.
             Assert.Contains("21,000", page);
@@ -258,8 +258,8 @@ namespace Seltarex.Tests
         [Fact]
         public void ArchivedOrderListReport_PrintsTheChosenOrderWithRetailValues()
         {
-            string key = "DNP" + yy + "0001";
-            SetTexts("101", "01", "P001", key, "Trgovina centar", "Dobavljač d.o.o.", year, "", "");
+            string key = "DNP" + yy + "0000001";
+            SetTexts("101", "01", "1000001", key, "Trgovina centar", "Dobavljač d.o.o.", year, "", "");
             string[] pages = Print(new PrintData.partner_narucena_lista_arh(), out int shown);
 
             Assert.Equal(1, shown);
@@ -274,13 +274,13 @@ namespace Seltarex.Tests
         [Fact]
         public void ArchivedOrdersReport_ListsThePartnersOrdersOfTheYearWithTheirTotals()
         {
-            SetTexts("101", "01", "", "", "Trgovina centar", "", year, "P001", "Dobavljač d.o.o.");
+            SetTexts("101", "01", "", "", "Trgovina centar", "", year, "1000001", "Dobavljač d.o.o.");
             string[] pages = Print(new PrintData.partner_dokument_arh(), out int shown);
 
             Assert.Equal(1, shown);
             string page = Assert.Single(pages);
             Assert.Contains("Ispis naručenih dokumenata za dobavljača", page);
-            Assert.Contains("DNP" + yy + "0001", page);
+            Assert.Contains("DNP" + yy + "0000001", page);
             Assert.Contains("Narudžba kave i", page);
             Assert.EndsWith("47,00", Line(page, "Vrijednost MPC :"));
             Assert.EndsWith("28,50", Line(page, "Vrijednost VPC :"));
@@ -289,7 +289,7 @@ namespace Seltarex.Tests
         [Fact]
         public void BlankOrderListReport_ListsTheArticlesBoughtFromThePartnerThisYear()
         {
-            SetTexts("100", "01", "P001", "Dobavljač d.o.o.", "Trgovina centar", "", year, "", "");
+            SetTexts("100", "01", "1000001", "Dobavljač d.o.o.", "Trgovina centar", "", year, "", "");
             string[] pages = Print(new PrintData.partner_prazna_lista(), out int shown);
 
             Assert.Equal(1, shown);
@@ -306,7 +306,7 @@ namespace Seltarex.Tests
         public void CollectiveCostingReport_ListsTheInvoicesOfTheCollectiveDocumentWithTotals()
         {
             string document = "ZK" + yy + "01";
-            SetTexts("100", "01", "Trgovina centar", document, "P001", "Dobavljač d.o.o.", year, "", "");
+            SetTexts("100", "01", "Trgovina centar", document, "1000001", "Dobavljač d.o.o.", year, "", "");
             string[] pages = Print(new PrintData.zbirna_kalkulacija(), out int shown);
 
             Assert.Equal(1, shown);

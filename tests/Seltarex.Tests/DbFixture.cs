@@ -27,24 +27,23 @@ namespace Seltarex.Tests
         /// </summary>
         public int Exec(string sql, bool mat = false)
         {
-            bpar.sCnstr = mat ? bpar.sCnstrMat : bpar.sCnstrBlg;
-            SqlHelper sh = new SqlHelper();
-            sh.OpenConnection();
-            int n = sh.ExecuteNonQuery(sql, System.Data.CommandType.Text);
-            sh.CloseConnection();
-            bpar.sCnstr = bpar.sCnstrBlg;
-            return n;
+            return Run(sh => sh.ExecuteNonQuery(sql, System.Data.CommandType.Text), mat);
         }
 
         public object Scalar(string sql, bool mat = false)
         {
+            return Run(sh => sh.ExecuteScalar(sql, System.Data.CommandType.Text), mat);
+        }
+
+        private T Run<T>(Func<SqlHelper, T> work, bool mat)
+        {
             bpar.sCnstr = mat ? bpar.sCnstrMat : bpar.sCnstrBlg;
             SqlHelper sh = new SqlHelper();
             sh.OpenConnection();
-            object o = sh.ExecuteScalar(sql, System.Data.CommandType.Text);
+            T result = work(sh);
             sh.CloseConnection();
             bpar.sCnstr = bpar.sCnstrBlg;
-            return o;
+            return result;
         }
     }
 

@@ -70,18 +70,17 @@ namespace Seltarex.Tests
 
         private void Call(string name, object e = null)
         {
-            typeof(kontrola_bonova).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { null, e ?? EventArgs.Empty });
+            form.Invoke(name, null, e ?? EventArgs.Empty);
         }
 
         private T Get<T>(string name)
         {
-            return (T)typeof(kontrola_bonova).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return form.Field<T>(name);
         }
 
         private void Select(string node)
         {
-            TreeView tree = Get<TreeView>("treeViewOdabir");
-            tree.SelectedNode = tree.Nodes.Find(node, true)[0];
+            form.SelectNode(node);
         }
 
         private void Choose(string combo, string start)

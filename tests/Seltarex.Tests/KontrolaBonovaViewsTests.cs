@@ -42,18 +42,17 @@ namespace Seltarex.Tests
 
         private object Call(string name, params object[] args)
         {
-            return typeof(kontrola_bonova).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+            return form.Invoke(name, args);
         }
 
         private T Get<T>(string name)
         {
-            return (T)typeof(kontrola_bonova).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return form.Field<T>(name);
         }
 
         private void Select(string node)
         {
-            TreeView tree = Get<TreeView>("treeViewOdabir");
-            tree.SelectedNode = tree.Nodes.Find(node, true)[0];
+            form.SelectNode(node);
         }
 
         private int Row(DataGridView grid, string ean)

@@ -30,12 +30,12 @@ namespace Seltarex.Tests
 
         private T Get<T>(string name)
         {
-            return (T)typeof(minimalna_stanja).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return form.Field<T>(name);
         }
 
         private void Call(string name, params object[] args)
         {
-            typeof(minimalna_stanja).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+            form.Invoke(name, args);
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace Seltarex.Tests
             {
                 Assert.IsType<PrintingForm>(modal);
                 Assert.Equal("02", tprn.szText1);
-                var doc = (PrintDocument)typeof(PrintingForm).GetField("reportDocument", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(modal);
+                var doc = modal.Field<PrintDocument>("reportDocument");
                 doc.PrintController = new PreviewPrintController();
                 doc.Print();
                 Assert.NotEmpty(((PreviewPrintController)doc.PrintController).GetPreviewPageInfo());

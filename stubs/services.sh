@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts what runs and tests need from stubs/, each only when it is not running yet: the
 # PostgreSQL cluster of the SQL Server stand-in, the upload service stand-in, the PDF printer,
-# and Xvfb on :99 when no DISPLAY is set. Source it to keep DISPLAY: . stubs/services.sh
+# and Xvfb on :99 when no display answers. Source it to keep DISPLAY: . stubs/services.sh
 here="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 bash "$here/db/start-db.sh"
 if ! (exec 3<>/dev/tcp/127.0.0.1/55480) 2>/dev/null; then
@@ -11,12 +11,14 @@ fi
 bash "$here/printer/start-printer.sh"
 # Sound goes to ALSA's null device (stubs/alsa/asoundrc).
 export XDG_CONFIG_HOME="$here"
-if [ -z "${DISPLAY:-}" ]; then
-  if ! [ -e /tmp/.X11-unix/X99 ]; then
-    nohup Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &
-    for _ in $(seq 50); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.1; done
-  fi
+# A socket left by an Xvfb that has ended does not count: the display must answer.
+if [ -z "${DISPLAY:-}" ] || ! xdotool getdisplaygeometry >/dev/null 2>&1; then
   export DISPLAY=:99
+  if ! xdotool getdisplaygeometry >/dev/null 2>&1; then
+    rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
+    nohup Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &
+    for _ in $(seq 100); do xdotool getdisplaygeometry >/dev/null 2>&1 && break; sleep 0.1; done
+  fi
 fi
 # The program reads and writes numbers and dates as a Croatian Windows does.
 export LANG=hr_HR.UTF-8

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts Seltarex with a form id against the stand-ins: installs what is missing, starts the
-# database, upload service, PDF printer and (without a DISPLAY) Xvfb, builds the program, puts the
+# database, upload service, PDF printer and (when no display answers) Xvfb, builds the program, puts the
 # SQL Server stand-in and the config of runs beside it, writes the registry values that point the
 # program at the stand-in database, and runs it under Mono in the run folder.
 # Usage: bash stubs/start.sh <form id>     (100, 200, 300, 400)

@@ -19,6 +19,13 @@ if [ -z "${DISPLAY:-}" ] || ! xdotool getdisplaygeometry >/dev/null 2>&1; then
     nohup Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &
     for _ in $(seq 100); do xdotool getdisplaygeometry >/dev/null 2>&1 && break; sleep 0.1; done
   fi
+  # When :99 cannot be had, Xvfb picks a free display and writes its number.
+  if ! xdotool getdisplaygeometry >/dev/null 2>&1; then
+    num="$(mktemp)"
+    nohup Xvfb -displayfd 3 -screen 0 1600x1000x24 3>"$num" >/dev/null 2>&1 &
+    for _ in $(seq 100); do [ -s "$num" ] && break; sleep 0.1; done
+    export DISPLAY=":$(head -n1 "$num")"
+  fi
 fi
 # The program reads and writes numbers and dates as a Croatian Windows does.
 export LANG=hr_HR.UTF-8

@@ -33,7 +33,9 @@ if [ ! -f "$DATA/PG_VERSION" ]; then
     printf "listen_addresses = '127.0.0.1'\nport = %s\nunix_socket_directories = '%s'\n" $PORT "$DATA" >> "$DATA/postgresql.conf"
 fi
 
-if ! "${AS[@]}" "$BIN/pg_ctl" status -D "$DATA" >/dev/null 2>&1; then
+# The server must answer: lock files left by a server that has ended are removed.
+if ! "$BIN/pg_isready" -q -h "$DATA" -p $PORT; then
+    rm -f "$DATA/postmaster.pid" "$DATA/.s.PGSQL.$PORT" "$DATA/.s.PGSQL.$PORT.lock"
     "${AS[@]}" "$BIN/pg_ctl" start -w -D "$DATA" -l "$DATA/server.log" >/dev/null
 elif [ "$1" != --reset ] && [ -f "$DATA/seltarex-loaded" ]; then
     exit 0

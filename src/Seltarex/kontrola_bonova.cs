@@ -2058,17 +2058,14 @@ namespace Seltarex
         {
             ShowTab(tabControl);
             string sView = GetTabView(tabControl);
-            if (sView == "ExportCopy" && !splitContainer17.Enabled)
+            if (sView == "ExportCopy" || sView == "PrintCopy")
             {
-                login_qr lq = new login_qr { splitContainer = splitContainer17, panel = panelExportCopy, textBox = txtLoginExportCopy, toolStripTextBox = toolTxtSearchExportCopy };
-                lq.setLoginFormVisible();
-                return;
-            }
-            if (sView == "PrintCopy" && !splitContainer20.Enabled)
-            {
-                login_qr lq = new login_qr { splitContainer = splitContainer20, panel = panelPrintCopy, textBox = txtLoginPrintCopy, toolStripTextBox = toolTxtSearchPrintCopy };
-                lq.setLoginFormVisible();
-                return;
+                login_qr lq = CopyLogin(sView);
+                if (!lq.splitContainer.Enabled)
+                {
+                    lq.setLoginFormVisible();
+                    return;
+                }
             }
             ShowView(sView);
         }
@@ -3665,15 +3662,9 @@ namespace Seltarex
         /// Checks the operator code typed on the login panel; on success the copy tab opens with
         /// its codes. Returns the login, or null when it failed.
         /// </summary>
-        private login_qr LoginCopy(SplitContainer splitContainer, Panel panel, TextBox textBox, ToolStripTextBox toolStripTextBox, string sView)
+        private login_qr LoginCopy(string sView)
         {
-            login_qr lq = new login_qr
-            {
-                splitContainer = splitContainer,
-                panel = panel,
-                textBox = textBox,
-                toolStripTextBox = toolStripTextBox
-            };
+            login_qr lq = CopyLogin(sView);
             if (!lq.GetOperaterParams())
             {
                 if (lq.sMsg.Length > 0)
@@ -3685,19 +3676,29 @@ namespace Seltarex
             return lq;
         }
 
+        /// <summary>
+        /// The login panel of a copy tab (ExportCopy or PrintCopy) and the controls it locks.
+        /// </summary>
+        private login_qr CopyLogin(string sView)
+        {
+            return sView == "ExportCopy"
+                ? new login_qr { splitContainer = splitContainer17, panel = panelExportCopy, textBox = txtLoginExportCopy, toolStripTextBox = toolTxtSearchExportCopy }
+                : new login_qr { splitContainer = splitContainer20, panel = panelPrintCopy, textBox = txtLoginPrintCopy, toolStripTextBox = toolTxtSearchPrintCopy };
+        }
+
         private void txtLoginExportCopy_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar != (char)Keys.Enter)
                 return;
             e.Handled = true;
-            lqExportCopy = LoginCopy(splitContainer17, panelExportCopy, txtLoginExportCopy, toolTxtSearchExportCopy, "ExportCopy");
+            lqExportCopy = LoginCopy("ExportCopy");
         }
 
         private void toolBtnLoginExportCopy_Click(object sender, EventArgs e)
         {
             // Log out: the tab stays locked until an operator logs in again.
             lqExportCopy = null;
-            new login_qr { splitContainer = splitContainer17, panel = panelExportCopy, textBox = txtLoginExportCopy }.setLoginFormVisible();
+            CopyLogin("ExportCopy").setLoginFormVisible();
         }
         #endregion
 
@@ -3828,13 +3829,13 @@ namespace Seltarex
             if (e.KeyChar != (char)Keys.Enter)
                 return;
             e.Handled = true;
-            lqPrintCopy = LoginCopy(splitContainer20, panelPrintCopy, txtLoginPrintCopy, toolTxtSearchPrintCopy, "PrintCopy");
+            lqPrintCopy = LoginCopy("PrintCopy");
         }
 
         private void toolBtnLoginPrintCopy_Click(object sender, EventArgs e)
         {
             lqPrintCopy = null;
-            new login_qr { splitContainer = splitContainer20, panel = panelPrintCopy, textBox = txtLoginPrintCopy }.setLoginFormVisible();
+            CopyLogin("PrintCopy").setLoginFormVisible();
         }
 
         /// <summary>

@@ -12,15 +12,16 @@ bash "$here/printer/start-printer.sh"
 # Sound goes to ALSA's null device (stubs/alsa/asoundrc).
 export XDG_CONFIG_HOME="$here"
 # A socket left by an Xvfb that has ended does not count: the display must answer.
-if [ -z "${DISPLAY:-}" ] || ! xdotool getdisplaygeometry >/dev/null 2>&1; then
+display_answers() { xdotool getdisplaygeometry >/dev/null 2>&1; }
+if ! display_answers; then
   export DISPLAY=:99
-  if ! xdotool getdisplaygeometry >/dev/null 2>&1; then
+  if ! display_answers; then
     rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
     nohup Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &
-    for _ in $(seq 100); do xdotool getdisplaygeometry >/dev/null 2>&1 && break; sleep 0.1; done
+    for _ in $(seq 100); do display_answers && break; sleep 0.1; done
   fi
   # When :99 cannot be had, Xvfb picks a free display and writes its number.
-  if ! xdotool getdisplaygeometry >/dev/null 2>&1; then
+  if ! display_answers; then
     num="$(mktemp)"
     nohup Xvfb -displayfd 3 -screen 0 1600x1000x24 3>"$num" >/dev/null 2>&1 &
     for _ in $(seq 100); do [ -s "$num" ] && break; sleep 0.1; done

@@ -144,8 +144,6 @@ namespace Seltarex
         /// </summary>
         public static string Right(string sText, int iLen)
         {
-            if (sText == null)
-                return "";
             return sText.Length <= iLen ? sText : sText.Substring(sText.Length - iLen);
         }
 
@@ -156,7 +154,7 @@ namespace Seltarex
         public static string StrDec(string sValue, int iDec)
         {
             decimal dValue;
-            if (!decimal.TryParse((sValue ?? "").Trim().Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out dValue))
+            if (!decimal.TryParse(sValue.Trim().Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out dValue))
                 dValue = 0;
             return Math.Round(dValue, iDec, MidpointRounding.AwayFromZero).ToString("F" + iDec, CultureInfo.InvariantCulture);
         }
@@ -287,21 +285,21 @@ namespace Seltarex
         }
 
         /// <summary>
-        /// The document number of journal iDnevnik for the till: prefix, two-digit work year and
-        /// iLen digits. bNew gives the next free number, otherwise the last one ("" when none).
+        /// The document number of journal iDnevnik for the till, from the document-number counter
+        /// (dbo.brojac_dokumenata): prefix, two-digit work year and iLen digits. bNew gives the
+        /// number after the last one, otherwise the last one ("" when none).
         /// </summary>
         public static void XDbLasTemeljnica(out string sTem, string sPrefix, int iLen, bool bNew, int iDnevnik, string sMkd)
         {
             string sBaza = sPrefix + Right(bpar.sWorkYear.Length > 0 ? bpar.sWorkYear : DateTime.Now.Year.ToString(), 2);
             SqlHelper sh = new SqlHelper();
             sh.OpenConnection();
-            object obj = Scalar(sh, "SELECT MAX(broj_ulaza) FROM dbo.glava_dokumenta WHERE dnevnik = @p0 AND sifra_blagajne = @p1 AND LEFT(broj_ulaza,5) = @p2",
-                iDnevnik, sMkd, sBaza);
+            object obj = Scalar(sh, "SELECT broj FROM dbo.brojac_dokumenata WHERE dnevnik = @p0 AND sifra_blagajne = @p1", iDnevnik, sMkd);
             sh.CloseConnection();
             if (bNew)
                 sTem = sBaza + NextNumber(obj, iLen);
             else
-                sTem = obj == null || obj == DBNull.Value ? "" : obj.ToString().Trim();
+                sTem = obj == null || obj == DBNull.Value ? "" : sBaza + obj.ToString().Trim().PadLeft(iLen, '0');
         }
 
         /// <summary>

@@ -113,6 +113,7 @@ INSERT INTO dozvoljeni_np_vd (blagajna, sifra_vd, sif_nacina_placanja) VALUES ('
 
 INSERT INTO grupiranje (sifra_grupiranja, opis) VALUES ('10', 'Kava i čaj'), ('20', 'Osnovne namirnice'), ('30', 'Gotova jela');
 
-INSERT INTO brojac_dokumenata DEFAULT VALUES;
+-- The last receipt (journal 1) and closing (journal 3) numbers of till 1.
+INSERT INTO brojac_dokumenata (sifra_blagajne, dnevnik, broj) VALUES ('1', 1, 5), ('1', 3, 2);
 INSERT INTO dnevni_racuni DEFAULT VALUES;
 INSERT INTO iz_placanja DEFAULT VALUES;

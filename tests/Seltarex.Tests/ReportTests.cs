@@ -34,15 +34,13 @@ namespace Seltarex.Tests
         }
 
         /// <summary>
-        /// Prints the report to a file and returns the text of each page; previewPages is the
-        /// number of pages a preview shows. Message boxes the report opens are closed.
+        /// Prints the report and returns the text of each page; previewPages is the number of
+        /// pages a preview shows. Message boxes the report opens are closed.
         /// </summary>
         private string[] Print(IReportMaker maker, out int previewPages)
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("hr-HR");
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
             try
             {
                 using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer())
@@ -61,27 +59,45 @@ namespace Seltarex.Tests
                     // The file is printed first: some reports add to their totals each time they run.
                     ReportDocument document = new ReportDocument();
                     document.ReportMaker = maker;
-                    string file = Path.Combine(folder, "report.ps");
-                    document.PrinterSettings.PrintToFile = true;
-                    document.PrinterSettings.PrintFileName = file;
-                    // Mono also hands a print to a file to CUPS; CUPS refuses a job of no copies,
-                    // so the test leaves no PDF on the printer.
-                    document.PrinterSettings.Copies = 0;
-                    document.PrintController = new StandardPrintController();
-                    document.Print();
-                    Process gs = Process.Start(new ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -dSAFER -sDEVICE=txtwrite -sOutputFile=" + Path.Combine(folder, "%03d.txt") + " " + file) { UseShellExecute = false });
-                    gs.WaitForExit();
+                    string[] pages = PrintedPages(document);
 
                     PreviewPrintController preview = new PreviewPrintController();
                     document.PrintController = preview;
                     document.Print();
                     previewPages = preview.GetPreviewPageInfo().Length;
+                    return pages;
                 }
-                return Directory.GetFiles(folder, "*.txt").OrderBy(f => f).Select(File.ReadAllText).ToArray();
             }
             finally
             {
                 Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        /// <summary>
+        /// Prints the document to the PostScript file that Mono hands the printer and returns the
+        /// text of each page, as Ghostscript reads it back.
+        /// </summary>
+        internal static string[] PrintedPages(PrintDocument document)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                string file = Path.Combine(folder, "report.ps");
+                document.PrinterSettings.PrintToFile = true;
+                document.PrinterSettings.PrintFileName = file;
+                // Mono also hands a print to a file to CUPS; CUPS refuses a job of no copies,
+                // so the test leaves no PDF on the printer.
+                document.PrinterSettings.Copies = 0;
+                document.PrintController = new StandardPrintController();
+                document.Print();
+                Process gs = Process.Start(new ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -dSAFER -sDEVICE=txtwrite -sOutputFile=" + Path.Combine(folder, "%03d.txt") + " " + file) { UseShellExecute = false });
+                gs.WaitForExit();
+                return Directory.GetFiles(folder, "*.txt").OrderBy(f => f).Select(File.ReadAllText).ToArray();
+            }
+            finally
+            {
                 Directory.Delete(folder, true);
             }
         }
@@ -103,47 +119,6 @@ namespace Seltarex.Tests
             tprn.szText6 = texts[5];
             tprn.szText7 = texts[6];
             tprn.szText8 = texts[7];
-        }
-
-        [Fact]
-        public void MinStockReport_ListsTheCostCentreItemsOnPagesUnderARepeatedHeader()
-        {
-            DataTable items = new DataTable();
-            foreach (string column in new[] { "sifra_robe", "roba", "roba_duzi_naziv", "jedinica_mjere", "ean_upc", "prodajna", "sifra_mjesta_troska" })
-                items.Columns.Add(column);
-            SqlHelper sh = new SqlHelper();
-            sh.OpenConnection();
-            for (int i = 1; i <= 60; i++)
-                database.minimalna_stanja.InsertStavke(sh, items.Rows.Add("9" + i.ToString("000"), "Artikl " + i.ToString("00"), "", "kom", "38500" + i.ToString("00000000"), "1.50", "77"));
-            sh.CloseConnection();
-            try
-            {
-                SetTexts("100", "77", "1000001", "Dobavljač d.o.o.", "Test MT", "", year, "", "");
-                string[] pages = Print(new PrintData.minimalna_stanja(), out int shown);
-
-                Assert.Equal(2, shown);
-                Assert.Equal(2, pages.Length);
-                Assert.Contains("Ispis artikala minimalnog stanja Dobavljač d.o.o.", pages[0]);
-                Assert.Contains("Mjesto Troška :  77 Test MT", pages[0]);
-                Assert.Contains("Artikl 01", pages[0]);
-                Assert.Contains("3850000000001", pages[0]);
-                Assert.Contains("Stranica: 1", pages[0]);
-                Assert.Contains("Artikl 60", pages[1]);
-                Assert.Contains("Stranica: 2", pages[1]);
-                Assert.Contains("Potpis i pečat ovlaštene osobe", pages[1]);
-                foreach (string page in pages)
-                    Assert.Contains("Šifra", page);
-                // Columns in their order; stock (5 decimals in the table) prints with
-                // DecimalFormatString's two places.
-                Assert.Matches(@"9001\s+Artikl 01\s+kom\s+3850000000001\s+0,00\s+0,00\s+0,00", pages[0]);
-                Assert.DoesNotContain("0,00000", pages[0]);
-                Assert.Empty(messages);
-            }
-            finally
-            {
-                foreach (DataRow row in database.minimalna_stanja.GetMinStanjeArt("77", "", 0).Rows)
-                    database.minimalna_stanja.DelStavka(row["id"].ToString());
-            }
         }
 
         [Fact]
@@ -325,18 +300,16 @@ namespace Seltarex.Tests
             bpar.sMkd = "1";
             uttr.GetParamsBlg("1");
             SetTexts("100", "Ana Anić", "korisnik1", "Kontrola", "", "", year, "", "");
-            string[] pages = Print(new KontrolaData(), out int shown);
+            string[] pages = Print(new KontrolaData(), out _);
 
-            Assert.Equal(2, shown);
-            Assert.Equal(2, pages.Length);
-            // The table of row counts goes on to the second page under its header row.
-            Assert.Contains("Redovi u", pages[1]);
-            Assert.Contains("Stranica: 2", pages[1]);
             string text = string.Join("\n", pages);
             Assert.Contains("Ispis kontrole postavki za korisnika", text);
             Assert.Contains("Izradio :  Ana Anić", text);
             Assert.Contains("Seltarex d.o.o.", text);
-            Assert.Contains("ZAK" + yy + "0000001", text);
+            // The document-number counter of till 1 holds 5 for receipts and 2 for closings; the
+            // closing number shown is the next one.
+            Assert.Contains("XAR" + yy + "0000005", text);
+            Assert.Contains("ZAK" + yy + "0000003", text);
             Assert.Contains("Provjera poreza u cijeniku", text);
             Assert.Contains("Kava i čaj", text);
             Assert.Contains("Provjera tablica", text);

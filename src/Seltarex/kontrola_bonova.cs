@@ -2026,19 +2026,16 @@ namespace Seltarex
                     ShowTabView(tabControlPrint);
                     break;
                 case "NodeStatus":
-                    ShowTab(tabControlStatus);
+                    TabControlView("StatusKodova", tabControlStatus, null);
                     toolTxtQrStatus.Focus();
                     break;
                 case "NodeUnosPartnera":
-                    ShowTab(tabControlPartner);
                     ShowPartnerView();
                     break;
                 case "NodeMapSifre":
-                    ShowTab(tabControlMap);
                     ShowMapView();
                     break;
                 case "NodeUsers":
-                    ShowTab(tabControlUser);
                     ShowUsersView();
                     break;
             }
@@ -2048,6 +2045,20 @@ namespace Seltarex
         {
             set_tab_control stc = new set_tab_control(tabControl);
             stc.SetTabControlView();
+        }
+
+        /// <summary>
+        /// Shows the tab control of a screen without code views; its filters, when empty, get
+        /// their first entry and their codes go to sMod, sSifPar and sSifBlg. The combos' own
+        /// handlers wait while this defaults them.
+        /// </summary>
+        private void TabControlView(string sNacin, TabControl tabControl, ToolStripComboBox comboBox1, ToolStripComboBox comboBox2 = null)
+        {
+            bool bTop100;
+            bShowView = true;
+            set_tab_control stc = new set_tab_control(tabControl) { comboBox1 = comboBox1, comboBox2 = comboBox2 };
+            stc.GetTabControlView(sNacin, out sMod, out sSifPar, out sSifBlg, out sSifMt, out bTop100);
+            bShowView = false;
         }
 
         /// <summary>
@@ -3588,7 +3599,7 @@ namespace Seltarex
         private void ExportQr(DataGridView dataGridView, ToolStripProgressBar pBar, ToolStripTextBox txtCount, bool bXlsx, bool bWithId, login_qr lq)
         {
             DataTable dt = dataGridView.DataSource as DataTable;
-            if (dt == null || dt.Rows.Count == 0)
+            if (dt == null || !set_datagrid.CheckIfItemCheckInDataGridView("1", "aktivna", dt))
             {
                 MessageBox.Show("Ne postoje podaci za export.");
                 return;
@@ -4167,15 +4178,9 @@ namespace Seltarex
         /// </summary>
         private void ShowPartnerView()
         {
-            // The first entry, "Svi", is taken when none is chosen; choosing it loads the view.
-            if (toolCmbBlgPartneri.SelectedIndex < 0 && toolCmbBlgPartneri.Items.Count > 0)
-            {
-                toolCmbBlgPartneri.SelectedIndex = 0;
-                return;
-            }
-            string sBlg = ComboCode(toolCmbBlgPartneri.Text);
+            TabControlView("PartnerUnos", tabControlPartner, toolCmbBlgPartneri);
             set_datagrid sd = new set_datagrid(DG_PARTNER, toolTxtCountPrintPartner);
-            sd.ShowDatagrid(sBlg, sBlg == "Svi" || sBlg.Length == 0 ? 0 : 1, "Partner");
+            sd.ShowDatagrid(sSifBlg, sSifBlg == "Svi" || sSifBlg.Length == 0 ? 0 : 1, "Partner");
             dtPartner = sd.dataTableShow;
             BoolCheckBoxColumn(DG_PARTNER, aktivan_dg_partner);
             toolTxtSearchPartner_TextChanged(null, EventArgs.Empty);
@@ -4222,7 +4227,8 @@ namespace Seltarex
 
         private void toolCmbBlgPartneri_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ShowPartnerView();
+            if (!bShowView)
+                ShowPartnerView();
         }
 
         private void toolTxtSearchPartner_TextChanged(object sender, EventArgs e)
@@ -4334,13 +4340,10 @@ namespace Seltarex
         /// </summary>
         private void ShowMapView()
         {
-            if (toolCmbPartnerMap.SelectedIndex < 0 && toolCmbPartnerMap.Items.Count > 0)
-            {
-                toolCmbPartnerMap.SelectedIndex = 0;
-                return;
-            }
-            set_datagrid sd = new set_datagrid(DG_MAP, toolTxtCountMap) { sUserId = ComboCode(toolCmbUserMap.Text) };
-            sd.ShowDatagrid(ComboCode(toolCmbPartnerMap.Text), 0, "Map");
+            // In this mode sMod holds the user's id.
+            TabControlView("Map", tabControlMap, toolCmbPartnerMap, toolCmbUserMap);
+            set_datagrid sd = new set_datagrid(DG_MAP, toolTxtCountMap) { sUserId = sMod };
+            sd.ShowDatagrid(sSifPar, 0, "Map");
             dtMap = sd.dataTableShow;
             new set_datagrid { dataGridView = DG_MAP }.ReadOnlyDataGrid("sifra_robe_partnera_dg_map", "", false);
             toolTxtSearchMap_TextChanged(null, EventArgs.Empty);
@@ -4354,7 +4357,8 @@ namespace Seltarex
 
         private void toolCmbUserMap_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ShowMapView();
+            if (!bShowView)
+                ShowMapView();
         }
 
         private void toolTxtSearchMap_TextChanged(object sender, EventArgs e)
@@ -4472,12 +4476,8 @@ namespace Seltarex
         /// </summary>
         private void ShowUsersView()
         {
-            if (toolCmbPartnerUsers.SelectedIndex < 0 && toolCmbPartnerUsers.Items.Count > 0)
-            {
-                toolCmbPartnerUsers.SelectedIndex = 0;
-                return;
-            }
-            new set_datagrid(DG_USERS, toolTxtCountUsers).ShowDatagrid(ComboCode(toolCmbPartnerUsers.Text), 0, "Users");
+            TabControlView("User", tabControlUser, toolCmbPartnerUsers);
+            new set_datagrid(DG_USERS, toolTxtCountUsers).ShowDatagrid(sSifPar, 0, "Users");
             BoolCheckBoxColumn(DG_USERS, aktivan_dg_users);
             toolTxtSearchUsers_TextChanged(null, EventArgs.Empty);
             ColorUsers();
@@ -4504,7 +4504,8 @@ namespace Seltarex
 
         private void toolCmbPartnerUsers_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ShowUsersView();
+            if (!bShowView)
+                ShowUsersView();
         }
 
         private void toolTxtSearchUsers_TextChanged(object sender, EventArgs e)

@@ -311,7 +311,7 @@ namespace Seltarex.QrCode
                 return;
             }
 
-            (dataGridView.DataSource as DataTable).DefaultView.RowFilter = string.Format(sSearchCommand, toolStripTextBox.Text);
+            (dataGridView.DataSource as DataTable).DefaultView.RowFilter = string.Format(sSearchCommand, toolStripTextBox.Text.Replace("'", "''"));
 
         }
 

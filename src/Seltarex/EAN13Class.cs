@@ -2,7 +2,7 @@ namespace Seltarex
 {
     /// <summary>
     /// EAN-13 check digit: EAN13 takes the first 12 digits and leaves the full 13-digit code in
-    /// Barcode13Digts, or "" when the text is not 12 digits.
+    /// Barcode13Digts, or "" when they are not all digits.
     /// </summary>
     public static class EAN13Class
     {
@@ -11,8 +11,6 @@ namespace Seltarex
         public static string EAN13(string chaine)
         {
             Barcode13Digts = "";
-            if (chaine == null || chaine.Length != 12)
-                return "";
 
             int iSum = 0;
             for (int i = 0; i < 12; i++)

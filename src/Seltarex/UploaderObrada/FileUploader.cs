@@ -11,36 +11,14 @@ namespace Seltarex.UploaderObrada {
     [DesignerCategory("code")]
     public partial class FileUploader : SoapHttpClientProtocol {
 
-        private System.Threading.SendOrPostCallback UploadFileOperationCompleted;
-
         public FileUploader() {
             this.Url = global::Seltarex.Properties.Settings.Default.Seltarex_UploaderObrada_FileUploader;
         }
-
-        public event UploadFileCompletedEventHandler UploadFileCompleted;
 
         [SoapDocumentMethod("http://tempuri.org/UploadFile", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public string UploadFile([System.Xml.Serialization.XmlElement(DataType = "base64Binary")] byte[] f, string fileName) {
             object[] results = this.Invoke("UploadFile", new object[] { f, fileName });
             return ((string)(results[0]));
-        }
-
-        public void UploadFileAsync(byte[] f, string fileName) {
-            this.UploadFileAsync(f, fileName, null);
-        }
-
-        public void UploadFileAsync(byte[] f, string fileName, object userState) {
-            if ((this.UploadFileOperationCompleted == null)) {
-                this.UploadFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUploadFileOperationCompleted);
-            }
-            this.InvokeAsync("UploadFile", new object[] { f, fileName }, this.UploadFileOperationCompleted, userState);
-        }
-
-        private void OnUploadFileOperationCompleted(object arg) {
-            if ((this.UploadFileCompleted != null)) {
-                InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.UploadFileCompleted(this, new UploadFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
     }
 }

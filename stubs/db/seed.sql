@@ -15,7 +15,7 @@ INSERT INTO mjesto_troska (sifra, sifra_blagajne, opis, naziv, adresa, mjesto, b
     ('09', '1', 'Zatvorena poslovnica', 'Zatvorena poslovnica', 'Vukovarska 9', 'Zagreb', '10000', 0, '2020-01-01');
 
 INSERT INTO operateri (id_radnika, sifra_blagajne, sifra, ime, tip, mat_broj, key_operatera) VALUES
-    (101, '1', '1', 'Ana Anić', 'A', '0101', '1234'),
+    (101, '1', '1', 'Ana Anić', 'A', '0101', '1234V'),
     (102, '1', '2', 'Ivo Ivić', 'B', '0102', '4321');
 
 INSERT INTO partneri (sifra_partnera, sifra_blagajne, naziv_partnera, naziv_drugi, tip_partnera, adresa, mjesto, porezni_broj, postanski_broj, opis_poste, kontak_osoba, telefon, text_cetiri, promjenjivost, aktivan) VALUES
@@ -89,10 +89,10 @@ INSERT INTO bonovi_st_qr (sifra, roba, jedinica_mjere, model, ean_upc, qr_string
     ('', '', '', '09', '2990000000039', 'QR-2990000000039', 0, 20, 1, '1', '01', now()::date, '1900-01-01', '1900-01-01', '1000002', 'Kupac j.d.o.o.', 1, 'Popust 20 %', 0, 0, 'K');
 
 INSERT INTO bonovi_user_qr (user_sifra, user_name, user_id, model, datum_unosa, sifra_partnera, naziv_partnera, id_operatera, opis, aktivna) VALUES
-    ('U1', 'korisnik1', 'ID-0001', '01', now()::date, '1000001', 'Dobavljač d.o.o.', '1', 'Korisnik partnera', 1);
+    ('U1', 'korisnik1', '0000001', '01', now()::date, '1000001', 'Dobavljač d.o.o.', '1', 'Korisnik partnera', 1);
 
 INSERT INTO bonovi_map_partner (sifra, roba, sifra_robe_partnera, sifra_partnera, naziv_partnera, user_name, user_id, datum_unosa, aktivna) VALUES
-    ('1001', 'Kava mljevena', 'PK-1001', '1000001', 'Dobavljač d.o.o.', 'korisnik1', 'ID-0001', now()::date, 1);
+    ('1001', 'Kava mljevena', 'PK-1001', '1000001', 'Dobavljač d.o.o.', 'korisnik1', '0000001', now()::date, 1);
 
 INSERT INTO klijenti_par (id_dva, sifra_blagajne, ime, prezime, sif_partnera, sif_mt, klient_tip_p, maticni_broj, maticni_id) VALUES
     ('C001', '1', 'Iva', 'Horvat', '1000002', '01', 'F', '1111', '45678901234');

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Data.Common;
 using Xunit;
 
 namespace Seltarex.Tests
@@ -23,27 +25,57 @@ namespace Seltarex.Tests
         }
 
         /// <summary>
-        /// Runs one statement on the till (BLG) or back-office (MAT) database.
+        /// Runs one statement on the till (BLG) database, its values bound as @p0, @p1, ...
         /// </summary>
-        public int Exec(string sql, bool mat = false)
+        public void Exec(string sql, params object[] values)
         {
-            return Run(sh => sh.ExecuteNonQuery(sql, System.Data.CommandType.Text), mat);
+            Table(sql, values);
         }
 
-        public object Scalar(string sql, bool mat = false)
+        /// <summary>
+        /// The same on the back-office (MAT) database.
+        /// </summary>
+        public void ExecMat(string sql, params object[] values)
         {
-            return Run(sh => sh.ExecuteScalar(sql, System.Data.CommandType.Text), mat);
+            Run(true, sql, values);
         }
 
-        private T Run<T>(Func<SqlHelper, T> work, bool mat)
+        /// <summary>
+        /// The first value of the first row, or null when there is none.
+        /// </summary>
+        public object Scalar(string sql, params object[] values)
+        {
+            DataTable dt = Table(sql, values);
+            return dt.Rows.Count == 0 || dt.Columns.Count == 0 ? null : dt.Rows[0][0];
+        }
+
+        public DataTable Table(string sql, params object[] values)
+        {
+            return Run(false, sql, values);
+        }
+
+        private DataTable Run(bool mat, string sql, object[] values)
         {
             bpar.sCnstr = mat ? bpar.sCnstrMat : bpar.sCnstrBlg;
             SqlHelper sh = new SqlHelper();
             sh.OpenConnection();
-            T result = work(sh);
+            DataTable dt = new DataTable();
+            using (DbCommand cmd = sh.Connection.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    DbParameter p = cmd.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i];
+                    cmd.Parameters.Add(p);
+                }
+                using (DbDataReader reader = cmd.ExecuteReader())
+                    dt.Load(reader);
+            }
             sh.CloseConnection();
             bpar.sCnstr = bpar.sCnstrBlg;
-            return result;
+            return dt;
         }
     }
 

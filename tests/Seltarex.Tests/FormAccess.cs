@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -27,6 +29,32 @@ namespace Seltarex.Tests
         {
             TreeView tree = form.Field<TreeView>("treeViewOdabir");
             tree.SelectedNode = tree.Nodes.Find(node, true)[0];
+        }
+
+        /// <summary>
+        /// Runs action while a timer answers the next window that opens modally (a message box
+        /// or the print preview) with check, which closes it.
+        /// </summary>
+        public static void WithModal(Action action, Action<Form> check)
+        {
+            var timer = new Timer { Interval = 200 };
+            Exception failure = null;
+            timer.Tick += (s, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (modal == null)
+                    return;
+                timer.Stop();
+                try { check(modal); }
+                catch (Exception ex) { failure = ex; }
+                if (modal.DialogResult == DialogResult.None)
+                    modal.Close();
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            if (failure != null)
+                throw failure;
         }
     }
 }

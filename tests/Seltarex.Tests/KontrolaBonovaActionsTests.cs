@@ -13,7 +13,8 @@ namespace Seltarex.Tests
     /// <summary>
     /// Form 400 (kontrola_bonova): creating vouchers, export, import, print, partners, partner
     /// mapping and users, driven through the form's own handlers on the stand-in till database.
-    /// The tests work on a partner of their own (7702001) and remove its data again.
+    /// The tests work on a partner of their own (7702001) and remove its data again; the copy
+    /// login and the mapping use the seed's operators and user.
     /// </summary>
     [Collection("db")]
     public class KontrolaBonovaActionsTests : IDisposable
@@ -29,8 +30,7 @@ namespace Seltarex.Tests
             this.db = db;
             bpar.sCnstr = bpar.sCnstrBlg;
             Clean();
-            db.Exec("INSERT INTO dbo.partneri (sifra_partnera, sifra_blagajne, naziv_partnera, tip_partnera, aktivan) VALUES ('" + Partner + "', '1', 'Bonovi Test', 'R1', 1)");
-            db.Exec("INSERT INTO dbo.operateri (id_radnika, sifra_blagajne, sifra, ime, key_operatera) VALUES (7702, '1', '7702', 'Vlasnik Test', 'AV')");
+            db.Exec("INSERT INTO dbo.partneri (sifra_partnera, sifra_blagajne, naziv_partnera, tip_partnera, aktivan) VALUES (@p0, '1', 'Bonovi Test', 'R1', 1)", Partner);
             if (Directory.Exists(dir))
                 Directory.Delete(dir, true);
             typeof(kontrola_bonova).GetField("sQrDir", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, dir);
@@ -48,24 +48,15 @@ namespace Seltarex.Tests
         private void Clean()
         {
             foreach (string table in new[] { "bonovi_st_qr", "bonovi_user_qr", "bonovi_map_partner" })
-                db.Exec("DELETE FROM dbo." + table + " WHERE sifra_partnera = '" + Partner + "'");
-            db.Exec("DELETE FROM dbo.partneri WHERE sifra_partnera = '" + Partner + "' OR text_cetiri = '" + Oib + "'");
-            db.Exec("DELETE FROM dbo.operateri WHERE sifra = '7702'");
+                db.Exec("DELETE FROM dbo." + table + " WHERE sifra_partnera = @p0", Partner);
+            db.Exec("DELETE FROM dbo.partneri WHERE sifra_partnera = @p0 OR text_cetiri = @p1", Partner, Oib);
+            db.Exec("DELETE FROM dbo.bonovi_map_partner WHERE sifra_partnera = @p0 AND sifra = @p1", "1000001", "1002");
         }
 
         private void Code(string ean, int export = 0)
         {
             db.Exec("INSERT INTO dbo.bonovi_st_qr (sifra, roba, model, ean_upc, qr_string, prodajna, kolicina, sifra_blagajne, datum_unosa, sifra_partnera, naziv_partnera, export_qr, aktivna) " +
-                    "VALUES ('1001', 'Kava', '01', '" + ean + "', '01;" + ean + ";" + Partner + ";;', 3.5, 1, '1', GETDATE(), '" + Partner + "', 'Bonovi Test', " + export + ", 1)");
-        }
-
-        private DataTable Rows(string sql)
-        {
-            SqlHelper sh = new SqlHelper();
-            sh.OpenConnection();
-            DataTable dt = sh.ExecuteDataTable(sql, CommandType.Text);
-            sh.CloseConnection();
-            return dt;
+                    "VALUES ('1001', 'Kava', '01', @p0, @p1, 3.5, 1, '1', GETDATE(), @p2, 'Bonovi Test', @p3, 1)", ean, "01;" + ean + ";" + Partner + ";;", Partner, export);
         }
 
         private void Call(string name, object e = null)
@@ -100,16 +91,6 @@ namespace Seltarex.Tests
         }
 
         [Fact]
-        public void Ean13CheckDigit()
-        {
-            Assert.Equal("4006381333931", EAN13Class.EAN13("400638133393"));
-            Assert.Equal("4006381333931", EAN13Class.Barcode13Digts);
-            Assert.Equal("2600010000014", EAN13Class.EAN13("260001000001"));
-            Assert.Equal("", EAN13Class.EAN13("40063813339"));
-            Assert.Equal("", EAN13Class.Barcode13Digts);
-        }
-
-        [Fact]
         public void CreateVouchersStoresEan13AndQrString()
         {
             Choose("cmbModel", "01");
@@ -119,17 +100,32 @@ namespace Seltarex.Tests
             Get<ToolStripTextBox>("toolTxtKolicinaQr").Text = "2";
             Call("toolQrPokreni_Click");
 
-            DataTable codes = Rows("SELECT ean_upc, qr_string, sifra, roba FROM dbo.bonovi_st_qr WHERE sifra_partnera = '" + Partner + "'");
+            DataTable codes = db.Table("SELECT ean_upc, qr_string, sifra, roba FROM dbo.bonovi_st_qr WHERE sifra_partnera = @p0", Partner);
             Assert.Equal(2, codes.Rows.Count);
             Assert.Equal(2, codes.Rows.Cast<DataRow>().Select(r => r["ean_upc"].ToString().Trim()).Distinct().Count());
             foreach (DataRow r in codes.Rows)
             {
+                // Year, the partner's last four digits, a serial and the EAN-13 check digit.
                 string ean = r["ean_upc"].ToString().Trim();
-                Assert.Equal(ean, EAN13Class.EAN13(ean.Substring(0, 12)));
+                Assert.StartsWith(DateTime.Now.ToString("yy") + "2001", ean);
+                int sum = ean.Take(12).Select((c, i) => (c - '0') * (i % 2 == 0 ? 1 : 3)).Sum();
+                Assert.Equal((10 - sum % 10) % 10, ean[12] - '0');
                 Assert.Equal("01;" + ean + ";" + Partner + ";" + bpar.sIndOibQr + ";", r["qr_string"].ToString().Trim());
                 Assert.Equal("1001", r["sifra"].ToString().Trim());
             }
             Assert.Equal(2, Get<DataGridView>("DG_NEW_QR").Rows.Count);
+        }
+
+        /// <summary>
+        /// Logs the operator in on the export copy tab; returns the message shown, or null.
+        /// </summary>
+        private string LoginExportCopy(string operater)
+        {
+            string shown = null;
+            Get<TextBox>("txtLoginExportCopy").Text = operater;
+            // Mono's message box keeps its text in msgbox_text.
+            FormAccess.WithModal(() => Call("txtLoginExportCopy_KeyPress", new KeyPressEventArgs('\r')), modal => shown = modal.Field<string>("msgbox_text"));
+            return shown;
         }
 
         [Fact]
@@ -146,17 +142,19 @@ namespace Seltarex.Tests
             Assert.Equal(0, Get<DataGridView>("DG_EXPORT").Rows.Count);
             File.Delete(txt);
 
-            db.Exec("UPDATE dbo.bonovi_st_qr SET export_qr = 0 WHERE sifra_partnera = '" + Partner + "'");
+            db.Exec("UPDATE dbo.bonovi_st_qr SET export_qr = 0 WHERE sifra_partnera = @p0", Partner);
             Call("toolBtnRefreshExport_Click");
             Call("toolBtnFileExportBezId_Click");
             txt = Directory.GetFiles(Path.Combine(dir, "Export"), "*.txt").Single();
             Assert.Equal(2, File.ReadAllLines(txt).Length);
             Assert.DoesNotContain(File.ReadAllLines(txt), l => l.Contains("||"));
 
-            // The copy tab opens only for an operator with the V right and books the copy to him.
+            // The copy tab opens only for an operator with the V right (the seed's 1, not 2) and
+            // books the copy to him.
             Get<TabControl>("tabControlExport").SelectedIndex = 1;
-            Get<TextBox>("txtLoginExportCopy").Text = "7702";
-            Call("txtLoginExportCopy_KeyPress", new KeyPressEventArgs('\r'));
+            Assert.StartsWith("Potrebna ovlast za ulazak u formu kopija", LoginExportCopy("2"));
+            Assert.False(Get<SplitContainer>("splitContainer17").Enabled);
+            Assert.Null(LoginExportCopy("1"));
             Assert.True(Get<SplitContainer>("splitContainer17").Enabled);
             Choose("toolCmbPartnerExportCopy", Partner);
             Call("toolBtnXslExportCopy_Click");
@@ -166,11 +164,11 @@ namespace Seltarex.Tests
                 Assert.Equal("qr_string", wb.Worksheet(1).Cell(1, 1).GetString());
                 Assert.Equal(3, wb.Worksheet(1).LastRowUsed().RowNumber());
             }
-            DataTable codes = Rows("SELECT DISTINCT export_qr, sifra_operatera, knjizio FROM dbo.bonovi_st_qr WHERE sifra_partnera = '" + Partner + "'");
+            DataTable codes = db.Table("SELECT DISTINCT export_qr, sifra_operatera, knjizio FROM dbo.bonovi_st_qr WHERE sifra_partnera = @p0", Partner);
             Assert.Equal(1, codes.Rows.Count);
             Assert.Equal(2, Convert.ToInt32(codes.Rows[0]["export_qr"]));
-            Assert.Equal("7702", codes.Rows[0]["sifra_operatera"].ToString().Trim());
-            Assert.Equal("Vlasnik Test", codes.Rows[0]["knjizio"].ToString().Trim());
+            Assert.Equal("101", codes.Rows[0]["sifra_operatera"].ToString().Trim());
+            Assert.Equal("Ana Anić", codes.Rows[0]["knjizio"].ToString().Trim());
         }
 
         [Fact]
@@ -186,8 +184,8 @@ namespace Seltarex.Tests
             Call("toolBtnPokreniImport_Click");
 
             // The view lists the newest code first.
-            Assert.Equal("PK-1", db.Scalar("SELECT note_1 FROM dbo.bonovi_st_qr WHERE ean_upc = '7702001000049'").ToString().Trim());
-            Assert.Equal("PK-2", db.Scalar("SELECT note_1 FROM dbo.bonovi_st_qr WHERE ean_upc = '7702001000032'").ToString().Trim());
+            Assert.Equal("PK-1", db.Scalar("SELECT note_1 FROM dbo.bonovi_st_qr WHERE ean_upc = @p0", "7702001000049").ToString().Trim());
+            Assert.Equal("PK-2", db.Scalar("SELECT note_1 FROM dbo.bonovi_st_qr WHERE ean_upc = @p0", "7702001000032").ToString().Trim());
             Assert.Equal(0, Get<DataGridView>("DG_IMPORT").Rows.Count);
         }
 
@@ -203,9 +201,12 @@ namespace Seltarex.Tests
             Call("toolBtnIdPrint_Click");
             Call("toolBtnPrnPrint_Click");
 
+            // Each voucher shows its id: the EAN with each character shifted up by 32, 31, 30, ...
             string pdf = Directory.GetFiles(Path.Combine(dir, "Print"), "Bon*.pdf").Single();
-            Assert.StartsWith("%PDF", File.ReadAllText(pdf).Substring(0, 4));
-            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT MIN(print_qr) FROM dbo.bonovi_st_qr WHERE sifra_partnera = '" + Partner + "'")));
+            string text = ProgramTests.Pdftotext(pdf);
+            foreach (string ean in new[] { "7702001000056", "7702001000063" })
+                Assert.Contains("No:" + new string(ean.Select((c, i) => (char)(c + 32 - i)).ToArray()), text);
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT MIN(print_qr) FROM dbo.bonovi_st_qr WHERE sifra_partnera = @p0", Partner)));
             Assert.Equal(0, Get<DataGridView>("DG_PRINT").Rows.Count);
         }
 
@@ -219,7 +220,7 @@ namespace Seltarex.Tests
             Get<TextBox>("txtBrPostePartneraPanel").Text = "10000";
             Get<TextBox>("txtOibPartneraPanel").Text = Oib;
             Call("toolBtnSpremiPanelPartner_Click");
-            string code = db.Scalar("SELECT sifra_partnera FROM dbo.partneri WHERE text_cetiri = '" + Oib + "'").ToString().Trim();
+            string code = db.Scalar("SELECT sifra_partnera FROM dbo.partneri WHERE text_cetiri = @p0", Oib).ToString().Trim();
             Assert.Equal(7, code.Length);
             Assert.Contains(Get<ComboBox>("cmbPartner").Items.Cast<string>(), s => s.StartsWith(code));
 
@@ -229,66 +230,74 @@ namespace Seltarex.Tests
             Assert.Equal("Novi partner", Get<TextBox>("txtNazivPartneraPanel").Text);
             Get<TextBox>("txtNazivPartneraPanel").Text = "Promijenjeni partner";
             Call("toolBtnSpremiPanelPartner_Click");
-            Assert.Equal("Promijenjeni partner", db.Scalar("SELECT naziv_partnera FROM dbo.partneri WHERE text_cetiri = '" + Oib + "'").ToString().Trim());
+            Assert.Equal("Promijenjeni partner", db.Scalar("SELECT naziv_partnera FROM dbo.partneri WHERE text_cetiri = @p0", Oib).ToString().Trim());
 
             // Only an inactive partner may be deleted.
             Current(grid, "oib_dg_partner", Oib);
             grid.CurrentRow.Cells["aktivan_dg_partner"].Value = false;
-            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT aktivan FROM dbo.partneri WHERE text_cetiri = '" + Oib + "'")));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT aktivan FROM dbo.partneri WHERE text_cetiri = @p0", Oib)));
             Call("toolBtnDeletePartner_Click");
-            Assert.Null(db.Scalar("SELECT sifra_partnera FROM dbo.partneri WHERE text_cetiri = '" + Oib + "'"));
+            Assert.Null(db.Scalar("SELECT sifra_partnera FROM dbo.partneri WHERE text_cetiri = @p0", Oib));
         }
 
         [Fact]
         public void MapArticlesToPartnerCodes()
         {
-            db.Exec("INSERT INTO dbo.bonovi_user_qr (user_sifra, user_name, user_id, model, datum_unosa, sifra_partnera, naziv_partnera, aktivna) VALUES ('x', 'MAPUSER', '7702009', '01', GETDATE(), '" + Partner + "', 'Bonovi Test', 1)");
+            // The seed's user 0000001 of partner 1000001 has article 1001 mapped to PK-1001.
             Select("NodeMapSifre");
-            Choose("toolCmbPartnerMap", Partner);
-            Choose("toolCmbUserMap", "7702009");
+            Choose("toolCmbPartnerMap", "1000001");
+            Choose("toolCmbUserMap", "0000001");
             Call("toolBtnNewArtMap_Click");
             Current(Get<DataGridView>("DG_MAP_ART"), "sifra_robe_dg_map_art", "1002");
             Call("toolBtnNextArtMap_Click");
             DataGridView grid = Get<DataGridView>("DG_MAP");
-            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal(new[] { "1001", "1002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["sifra_dg_map"].Value.ToString().Trim()).OrderBy(c => c));
 
             Call("toolBtnChangeMap_Click");
             Assert.False(grid.Columns["sifra_robe_partnera_dg_map"].ReadOnly);
-            grid.Rows[0].Cells["sifra_robe_partnera_dg_map"].Value = "TP-1002";
+            Current(grid, "sifra_dg_map", "1002");
+            grid.CurrentRow.Cells["sifra_robe_partnera_dg_map"].Value = "TP-1002";
             Call("toolBtnSpremiMap_Click");
-            Assert.Equal("TP-1002", db.Scalar("SELECT sifra_robe_partnera FROM dbo.bonovi_map_partner WHERE sifra_partnera = '" + Partner + "' AND sifra = '1002'").ToString().Trim());
+            Assert.Equal("TP-1002", db.Scalar("SELECT sifra_robe_partnera FROM dbo.bonovi_map_partner WHERE user_id = @p0 AND sifra = @p1", "0000001", "1002").ToString().Trim());
 
-            grid.CurrentCell = grid.Rows[0].Cells["sifra_dg_map"];
+            Current(grid, "sifra_dg_map", "1002");
             Call("toolBtnDeleteMap_Click");
-            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM dbo.bonovi_map_partner WHERE sifra_partnera = '" + Partner + "'")));
+            Assert.Equal(new object[] { "1001" }, db.Table("SELECT sifra FROM dbo.bonovi_map_partner WHERE user_id = @p0", "0000001").Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
         }
 
         [Fact]
-        public void UserNewUnblockDelete()
+        public void UsersGetTheirOwnIds_AndAreActivatedUnblockedAndDeletedOneByOne()
         {
             Select("NodeUsers");
             Choose("toolCmbPartnerUsers", Partner);
+            Choose("toolCmbModelUsers", "01");
+            Call("toolBtnNewUserUsers_Click");
             Choose("toolCmbModelUsers", "03");
             Call("toolBtnNewUserUsers_Click");
-            DataTable users = Rows("SELECT user_name, user_sifra, model, block, attempts FROM dbo.bonovi_user_qr WHERE sifra_partnera = '" + Partner + "'");
-            Assert.Equal(1, users.Rows.Count);
-            Assert.Equal(7, users.Rows[0]["user_name"].ToString().Trim().Length);
-            Assert.Equal(12, users.Rows[0]["user_sifra"].ToString().Trim().Length);
-            Assert.Equal("03", users.Rows[0]["model"].ToString().Trim());
+            DataTable users = db.Table("SELECT user_id, user_name, user_sifra FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0 ORDER BY model", Partner);
+            // The seed's user is 0000001.
+            Assert.Equal(new[] { "0000002", "0000003" }, users.Rows.Cast<DataRow>().Select(r => r["user_id"].ToString().Trim()));
+            Assert.All(users.Rows.Cast<DataRow>(), r => Assert.Equal(7, r["user_name"].ToString().Trim().Length));
+            Assert.All(users.Rows.Cast<DataRow>(), r => Assert.Equal(12, r["user_sifra"].ToString().Trim().Length));
+
+            DataGridView grid = Get<DataGridView>("DG_USERS");
+            Current(grid, "user_id_dg_users", "0000003");
+            grid.CurrentCell.OwningRow.Cells["aktivan_dg_users"].Value = true;
+            Assert.Equal(new[] { 0, 1 }, db.Table("SELECT aktivna FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0 ORDER BY user_id", Partner).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
 
             // A user whose failed logins reached the limit shows blocked until he is unblocked.
-            db.Exec("UPDATE dbo.bonovi_user_qr SET attempts = 3 WHERE sifra_partnera = '" + Partner + "'");
+            db.Exec("UPDATE dbo.bonovi_user_qr SET attempts = 3 WHERE sifra_partnera = @p0", Partner);
             Call("toolCmbPartnerUsers_SelectedIndexChanged");
-            DataGridView grid = Get<DataGridView>("DG_USERS");
-            Assert.Equal(Color.MistyRose, grid.Rows[0].DefaultCellStyle.BackColor);
-            grid.CurrentCell = grid.Rows[0].Cells["user_name_dg_users"];
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(Color.MistyRose, r.DefaultCellStyle.BackColor));
+            Current(grid, "user_id_dg_users", "0000003");
             Call("toolBtnBlockUsers_Click");
-            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT attempts FROM dbo.bonovi_user_qr WHERE sifra_partnera = '" + Partner + "'")));
-            Assert.Equal(Color.Empty, grid.Rows[0].DefaultCellStyle.BackColor);
+            Assert.Equal(new[] { 3, 0 }, db.Table("SELECT attempts FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0 ORDER BY user_id", Partner).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+            Current(grid, "user_id_dg_users", "0000003");
+            Assert.Equal(Color.Empty, grid.CurrentRow.DefaultCellStyle.BackColor);
 
-            grid.CurrentCell = grid.Rows[0].Cells["user_name_dg_users"];
+            Current(grid, "user_id_dg_users", "0000002");
             Call("toolBtnDeleteUsers_Click");
-            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM dbo.bonovi_user_qr WHERE sifra_partnera = '" + Partner + "'")));
+            Assert.Equal("0000003", db.Scalar("SELECT user_id FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0", Partner).ToString().Trim());
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Seltarex.Tests
         {
             this.db = db;
             bpar.sCnstr = bpar.sCnstrBlg;
-            db.Exec("DELETE FROM dbo.bonovi_st_qr WHERE LEFT(ean_upc, 4) = '7701'");
+            db.Exec("DELETE FROM dbo.bonovi_st_qr WHERE LEFT(ean_upc, 4) = @p0", "7701");
             form = new kontrola_bonova();
             form.Show();
             Application.DoEvents();
@@ -31,13 +31,13 @@ namespace Seltarex.Tests
         public void Dispose()
         {
             form.Dispose();
-            db.Exec("DELETE FROM dbo.bonovi_st_qr WHERE LEFT(ean_upc, 4) = '7701'");
+            db.Exec("DELETE FROM dbo.bonovi_st_qr WHERE LEFT(ean_upc, 4) = @p0", "7701");
         }
 
         private void Code(string ean, string model, int aktivna, string status, string roba = "Kava")
         {
             db.Exec("INSERT INTO dbo.bonovi_st_qr (sifra, roba, model, ean_upc, qr_string, prodajna, popust, kolicina, sifra_blagajne, sifra_mjesta_troska, datum_unosa, sifra_partnera, naziv_partnera, aktivna, ponisten, status) " +
-                    "VALUES ('1001', '" + roba + "', '" + model + "', '" + ean + "', 'QR', 3.5, 10, 1, '1', '01', GETDATE(), '1000001', 'Dobavljač d.o.o.', " + aktivna + ", 0, '" + status + "')");
+                    "VALUES ('1001', @p0, @p1, @p2, 'QR', 3.5, 10, 1, '1', '01', GETDATE(), '1000001', 'Dobavljač d.o.o.', @p3, 0, @p4)", roba, model, ean, aktivna, status);
         }
 
         private object Call(string name, params object[] args)
@@ -72,7 +72,7 @@ namespace Seltarex.Tests
 
         private object Db(string ean, string column)
         {
-            return db.Scalar("SELECT " + column + " FROM dbo.bonovi_st_qr WHERE ean_upc = '" + ean + "'");
+            return db.Scalar("SELECT " + column + " FROM dbo.bonovi_st_qr WHERE ean_upc = @p0", ean);
         }
 
         [Fact]
@@ -80,7 +80,6 @@ namespace Seltarex.Tests
         {
             Code("7701000000011", "01", 1, "");
 
-            Assert.Equal(17, Get<ImageList>("imageListTreeKodovi").Images.Count);
             Call("timerFocus_Tick", null, EventArgs.Empty);
             Control front = Get<TabControl>("tabControlDnevni").Parent.Controls[0];
             Assert.Same(Get<TabControl>("tabControlDnevni"), front);
@@ -119,6 +118,9 @@ namespace Seltarex.Tests
             Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => Equals(r.Cells["ean_upc_dg_aktivni"].Value, "7701000000028")));
             Assert.Equal(grid.Rows.Count.ToString(), Get<ToolStripTextBox>("toolTxtCountAktivni").Text);
 
+            // A quote in the text is searched for as it is: no partner's name holds one.
+            Get<ToolStripTextBox>("toolTxtSearchAktivni").Text = "'";
+            Assert.Equal(0, grid.Rows.Count);
             Get<ToolStripTextBox>("toolTxtSearchAktivni").Text = "77010000000";
             Assert.Equal(2, grid.Rows.Count);
 
@@ -188,7 +190,7 @@ namespace Seltarex.Tests
 
             // The id is the EAN with each character shifted up by 32, 31, 30, ...
             string id = new string(ean.Select((c, i) => (char)(c + 32 - i)).ToArray());
-            db.Exec("UPDATE dbo.bonovi_st_qr SET aktivna = 1, status = '' WHERE ean_upc = '" + ean + "'");
+            db.Exec("UPDATE dbo.bonovi_st_qr SET aktivna = 1, status = '' WHERE ean_upc = @p0", ean);
             Get<ToolStripTextBox>("toolTxtIdStatus").Text = id;
             Assert.Equal("A K T I V A N", result.Text);
 

@@ -21,7 +21,7 @@ namespace Seltarex.Tests
         public MinimumStockTests(DbFixture db)
         {
             this.db = db;
-            db.Exec("DELETE FROM dbo.minimalna_stanja WHERE sifra_mjesta_troska = '02'");
+            db.Exec("DELETE FROM dbo.minimalna_stanja WHERE sifra_mjesta_troska = @p0", "02");
             form.Show();
             Application.DoEvents();
             ComboBox cmbMT = Get<ComboBox>("cmbMT");
@@ -56,33 +56,7 @@ namespace Seltarex.Tests
 
         private object Stored(string column)
         {
-            return db.Scalar("SELECT " + column + " FROM dbo.minimalna_stanja WHERE sifra_mjesta_troska = '02' AND sifra = '2001'");
-        }
-
-        /// <summary>
-        /// Runs action while a timer answers the next window that opens modally (a message box
-        /// or the print preview) with check, which closes it.
-        /// </summary>
-        private static void WithModal(Action action, Action<Form> check)
-        {
-            var timer = new Timer { Interval = 200 };
-            Exception failure = null;
-            timer.Tick += (s, e) =>
-            {
-                Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (modal == null)
-                    return;
-                timer.Stop();
-                try { check(modal); }
-                catch (Exception ex) { failure = ex; }
-                if (modal.DialogResult == DialogResult.None)
-                    modal.Close();
-            };
-            timer.Start();
-            action();
-            timer.Dispose();
-            if (failure != null)
-                throw failure;
+            return db.Scalar("SELECT " + column + " FROM dbo.minimalna_stanja WHERE sifra_mjesta_troska = @p0 AND sifra = @p1", "02", "2001");
         }
 
         [Fact]
@@ -98,8 +72,8 @@ namespace Seltarex.Tests
             AddArticle();
             Assert.Equal(1, MinGrid.Rows.Count);
             Assert.Equal("Brašno", Stored("roba"));
-            WithModal(AddArticle, modal => Assert.Equal("Info", modal.Text));
-            Assert.Equal(1L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM dbo.minimalna_stanja WHERE sifra_mjesta_troska = '02'")));
+            FormAccess.WithModal(AddArticle, modal => Assert.Equal("Info", modal.Text));
+            Assert.Equal(1L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM dbo.minimalna_stanja WHERE sifra_mjesta_troska = @p0", "02")));
         }
 
         [Fact]
@@ -125,9 +99,9 @@ namespace Seltarex.Tests
         {
             AddArticle();
             MinGrid.CurrentCell = MinGrid.Rows[0].Cells["sifra_min"];
-            WithModal(() => Call("btn_obris_Click", null, EventArgs.Empty), modal => modal.DialogResult = DialogResult.No);
+            FormAccess.WithModal(() => Call("btn_obris_Click", null, EventArgs.Empty), modal => modal.DialogResult = DialogResult.No);
             Assert.NotNull(Stored("id"));
-            WithModal(() => Call("btn_obris_Click", null, EventArgs.Empty), modal => modal.DialogResult = DialogResult.Yes);
+            FormAccess.WithModal(() => Call("btn_obris_Click", null, EventArgs.Empty), modal => modal.DialogResult = DialogResult.Yes);
             Assert.Null(Stored("id"));
         }
 
@@ -155,7 +129,7 @@ namespace Seltarex.Tests
         public void SyncTakesNameAndPriceFromThePriceList()
         {
             AddArticle();
-            db.Exec("UPDATE dbo.minimalna_stanja SET roba = 'Staro', prodajna = 9 WHERE sifra_mjesta_troska = '02'");
+            db.Exec("UPDATE dbo.minimalna_stanja SET roba = @p0, prodajna = @p1 WHERE sifra_mjesta_troska = @p2", "Staro", 9, "02");
             ComboBox cmbMT = Get<ComboBox>("cmbMT");
             int mt = cmbMT.SelectedIndex;
             cmbMT.SelectedIndex = 0;
@@ -166,18 +140,15 @@ namespace Seltarex.Tests
         }
 
         [Fact]
-        public void PrintShowsThePreviewOfTheCostCentre()
+        public void PrintShowsTheMinStockReportOfTheCostCentre()
         {
             AddArticle();
-            WithModal(() => Call("btnPrint_Click", null, EventArgs.Empty), modal =>
-            {
-                Assert.IsType<PrintingForm>(modal);
-                Assert.Equal("02", tprn.szText1);
-                var doc = modal.Field<PrintDocument>("reportDocument");
-                doc.PrintController = new PreviewPrintController();
-                doc.Print();
-                Assert.NotEmpty(((PreviewPrintController)doc.PrintController).GetPreviewPageInfo());
-            });
+            string[] pages = null;
+            FormAccess.WithModal(() => Call("btnPrint_Click", null, EventArgs.Empty),
+                modal => pages = ReportTests.PrintedPages(modal.Field<PrintDocument>("reportDocument")));
+            string page = Assert.Single(pages);
+            Assert.Matches(@"Mjesto Troška :\s+02\s+Skladište", page);
+            Assert.Matches(@"2001\s+Brašno\s+kg\s+3850001000051", page);
         }
 
         public void Dispose()

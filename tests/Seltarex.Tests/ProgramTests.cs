@@ -110,7 +110,7 @@ namespace Seltarex.Tests
             AssertExits();
         }
 
-        private static string Pdftotext(string pdf)
+        internal static string Pdftotext(string pdf)
         {
             var p = Process.Start(new ProcessStartInfo("pdftotext", "-enc UTF-8 \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 });
             string s = p.StandardOutput.ReadToEnd();
@@ -125,14 +125,14 @@ namespace Seltarex.Tests
         private void SeedMinStock()
         {
             db.Exec("DELETE FROM dbo.minimalna_stanja");
-            foreach (string[] item in new[] { new[] { "02", "2001", "50", "0" }, new[] { "01", "1001", "0", "10" }, new[] { "01", "1002", "10", "100" } })
+            foreach (object[] item in new[] { new object[] { "02", "2001", 50, 0 }, new object[] { "01", "1001", 0, 10 }, new object[] { "01", "1002", 10, 100 } })
             {
-                DataTable dt = database.cjenici.GetCjenici(item[0], item[1], "", 1);
+                DataTable dt = database.cjenici.GetCjenici((string)item[0], (string)item[1], "", 1);
                 SqlHelper sh = new SqlHelper();
                 sh.OpenConnection();
                 database.minimalna_stanja.InsertStavke(sh, dt.Rows[0]);
                 sh.CloseConnection();
-                db.Exec("UPDATE dbo.minimalna_stanja SET min_iznos = " + item[2] + ", max_iznos = " + item[3] + " WHERE sifra = '" + item[1] + "'");
+                db.Exec("UPDATE dbo.minimalna_stanja SET min_iznos = @p0, max_iznos = @p1 WHERE sifra = @p2", item[2], item[3], item[1]);
             }
         }
 
@@ -158,9 +158,9 @@ namespace Seltarex.Tests
             Assert.DoesNotContain("Mlijeko", text);
             Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(Path.Combine(UploadDir, name)));
             Assert.Contains("to1=nabava@example.hr", File.ReadAllText(Path.Combine(UploadDir, name.Replace(".pdf", ".inf"))));
-            Assert.Equal("2", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = '2001'"));
-            Assert.Equal("3", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = '1001'"));
-            Assert.Equal("1", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = '1002'"));
+            Assert.Equal("2", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = @p0", "2001"));
+            Assert.Equal("3", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = @p0", "1001"));
+            Assert.Equal("1", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = @p0", "1002"));
         }
 
         [Fact]
@@ -170,7 +170,7 @@ namespace Seltarex.Tests
             Start("200");
             AssertExits();
             Assert.Empty(Directory.GetFiles(home, "*.pdf"));
-            Assert.Equal("1", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = '2001'"));
+            Assert.Equal("1", db.Scalar("SELECT status FROM dbo.minimalna_stanja WHERE sifra = @p0", "2001"));
         }
 
         public void Dispose()

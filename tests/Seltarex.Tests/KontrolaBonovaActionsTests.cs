@@ -262,12 +262,15 @@ namespace Seltarex.Tests
 
             Current(grid, "sifra_dg_map", "1002");
             Call("toolBtnDeleteMap_Click");
-            Assert.Equal(new object[] { "1001" }, db.Table("SELECT sifra FROM dbo.bonovi_map_partner WHERE user_id = @p0", "0000001").Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
+            Assert.Equal(new[] { "1001" }, db.Table("SELECT sifra FROM dbo.bonovi_map_partner WHERE user_id = @p0", "0000001").Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
         }
 
         [Fact]
         public void UsersGetTheirOwnIds_AndAreActivatedUnblockedAndDeletedOneByOne()
         {
+            // Ids follow the highest one so far (the seed's user is 0000001).
+            int last = int.Parse(db.Scalar("SELECT MAX(user_id) FROM dbo.bonovi_user_qr").ToString());
+            string first = (last + 1).ToString("0000000"), second = (last + 2).ToString("0000000");
             Select("NodeUsers");
             Choose("toolCmbPartnerUsers", Partner);
             Choose("toolCmbModelUsers", "01");
@@ -275,13 +278,12 @@ namespace Seltarex.Tests
             Choose("toolCmbModelUsers", "03");
             Call("toolBtnNewUserUsers_Click");
             DataTable users = db.Table("SELECT user_id, user_name, user_sifra FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0 ORDER BY model", Partner);
-            // The seed's user is 0000001.
-            Assert.Equal(new[] { "0000002", "0000003" }, users.Rows.Cast<DataRow>().Select(r => r["user_id"].ToString().Trim()));
+            Assert.Equal(new[] { first, second }, users.Rows.Cast<DataRow>().Select(r => r["user_id"].ToString().Trim()));
             Assert.All(users.Rows.Cast<DataRow>(), r => Assert.Equal(7, r["user_name"].ToString().Trim().Length));
             Assert.All(users.Rows.Cast<DataRow>(), r => Assert.Equal(12, r["user_sifra"].ToString().Trim().Length));
 
             DataGridView grid = Get<DataGridView>("DG_USERS");
-            Current(grid, "user_id_dg_users", "0000003");
+            Current(grid, "user_id_dg_users", second);
             grid.CurrentCell.OwningRow.Cells["aktivan_dg_users"].Value = true;
             Assert.Equal(new[] { 0, 1 }, db.Table("SELECT aktivna FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0 ORDER BY user_id", Partner).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
 
@@ -289,15 +291,15 @@ namespace Seltarex.Tests
             db.Exec("UPDATE dbo.bonovi_user_qr SET attempts = 3 WHERE sifra_partnera = @p0", Partner);
             Call("toolCmbPartnerUsers_SelectedIndexChanged");
             Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(Color.MistyRose, r.DefaultCellStyle.BackColor));
-            Current(grid, "user_id_dg_users", "0000003");
+            Current(grid, "user_id_dg_users", second);
             Call("toolBtnBlockUsers_Click");
             Assert.Equal(new[] { 3, 0 }, db.Table("SELECT attempts FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0 ORDER BY user_id", Partner).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
-            Current(grid, "user_id_dg_users", "0000003");
+            Current(grid, "user_id_dg_users", second);
             Assert.Equal(Color.Empty, grid.CurrentRow.DefaultCellStyle.BackColor);
 
-            Current(grid, "user_id_dg_users", "0000002");
+            Current(grid, "user_id_dg_users", first);
             Call("toolBtnDeleteUsers_Click");
-            Assert.Equal("0000003", db.Scalar("SELECT user_id FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0", Partner).ToString().Trim());
+            Assert.Equal(second, db.Scalar("SELECT user_id FROM dbo.bonovi_user_qr WHERE sifra_partnera = @p0", Partner).ToString().Trim());
         }
     }
 }

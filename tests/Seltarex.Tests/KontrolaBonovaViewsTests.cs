@@ -118,9 +118,12 @@ namespace Seltarex.Tests
             Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => Equals(r.Cells["ean_upc_dg_aktivni"].Value, "7701000000028")));
             Assert.Equal(grid.Rows.Count.ToString(), Get<ToolStripTextBox>("toolTxtCountAktivni").Text);
 
-            // A quote in the text is searched for as it is: no partner's name holds one.
-            Get<ToolStripTextBox>("toolTxtSearchAktivni").Text = "'";
-            Assert.Equal(0, grid.Rows.Count);
+            // A quote or a pattern character in the text is searched for as it is: no row holds one.
+            foreach (string text in new[] { "'", "[", "]", "a*b", "%" })
+            {
+                Get<ToolStripTextBox>("toolTxtSearchAktivni").Text = text;
+                Assert.Equal(0, grid.Rows.Count);
+            }
             Get<ToolStripTextBox>("toolTxtSearchAktivni").Text = "77010000000";
             Assert.Equal(2, grid.Rows.Count);
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Seltarex.database;
 using Seltarex.Properties;
@@ -311,7 +312,7 @@ namespace Seltarex.QrCode
                 return;
             }
 
-            (dataGridView.DataSource as DataTable).DefaultView.RowFilter = string.Format(sSearchCommand, toolStripTextBox.Text.Replace("'", "''"));
+            (dataGridView.DataSource as DataTable).DefaultView.RowFilter = string.Format(sSearchCommand, Regex.Replace(toolStripTextBox.Text, @"[\[\]*%]", "[$0]").Replace("'", "''"));
 
         }
 

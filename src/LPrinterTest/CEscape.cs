@@ -252,7 +252,7 @@ namespace LPrinterTest
             StringBuilder sb = new StringBuilder();
             sb.Append((char)0x1B);
             sb.Append((char)0x21);
-            sb.Append((char)0x27);
+            sb.Append((char)0x31);
             return sb.ToString();
         }
         /// <summary>
@@ -269,14 +269,15 @@ namespace LPrinterTest
             return sb.ToString();
         }
         /// <summary>
-        /// GS L is followed by two bytes nL nH. This method sends only one, so the printer takes
-        /// the next byte it receives as nH.
+        /// GS L is followed by two bytes nL nH. This method sends both as zero, which sets the
+        /// left margin to zero dots.
         /// </summary>
         public string SetLeftMarginTo0()
         {
             StringBuilder sb = new StringBuilder();
             sb.Append((char)0x1D);
             sb.Append((char)0x4C);
+            sb.Append((char)0x00);
             sb.Append((char)0x00);
             return sb.ToString();
         }

@@ -169,6 +169,17 @@ namespace Seltarex.Tests
             Assert.Equal(2, Convert.ToInt32(codes.Rows[0]["export_qr"]));
             Assert.Equal("101", codes.Rows[0]["sifra_operatera"].ToString().Trim());
             Assert.Equal("Ana Anić", codes.Rows[0]["knjizio"].ToString().Trim());
+
+            // A code removed meanwhile stops the export there (the newest code comes first); the
+            // code booked before it is still written.
+            File.Delete(xlsx);
+            Code("7702001000036", 1);
+            Call("toolBtnRefreshExportCopy_Click");
+            db.Exec("DELETE FROM dbo.bonovi_st_qr WHERE ean_upc = @p0", "7702001000025");
+            Call("toolBtnXslExportCopy_Click");
+            xlsx = Directory.GetFiles(Path.Combine(dir, "Export"), "*.xlsx").Single();
+            using (XLWorkbook wb = new XLWorkbook(xlsx))
+                Assert.Equal(2, wb.Worksheet(1).LastRowUsed().RowNumber());
         }
 
         [Fact]

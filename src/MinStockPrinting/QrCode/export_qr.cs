@@ -148,6 +148,14 @@ namespace Seltarex.QrCode
                     _sh.RollbackTransaction();
                     _sh.CloseConnection();
                     dataTable.AcceptChanges();
+                    if (exportFile == "xlsx")
+                    {
+                        // The failed row is the last one added; keep only the committed rows.
+                        exportTable.Rows.RemoveAt(exportTable.Rows.Count - 1);
+                        if (bXcelExported) File.Delete(sFullPath + sFileName);
+                        if (exportTable.Rows.Count > 0)
+                            ExcelWriter.ExportToExcel(exportTable, sFullPath + sFileName, true);
+                    }
                 }
                 else
                 {
@@ -155,7 +163,7 @@ namespace Seltarex.QrCode
                     dataTable.AcceptChanges();
                 }
 
-                // Written only when every row updated, and only if the loop did not already write
+                // When every row updated, written only if the loop did not already write
                 // the file.
                 if (bOk && !bXcelExported && exportFile == "xlsx")
                 {

@@ -56,16 +56,15 @@ namespace Seltarex.Tests
                     };
                     closer.Start();
 
-                    // The file is printed first: some reports add to their totals each time they run.
+                    // The preview comes first, as in the program, so the printed file shows what a
+                    // second run of the report makes.
                     ReportDocument document = new ReportDocument();
                     document.ReportMaker = maker;
-                    string[] pages = PrintedPages(document);
-
                     PreviewPrintController preview = new PreviewPrintController();
                     document.PrintController = preview;
                     document.Print();
                     previewPages = preview.GetPreviewPageInfo().Length;
-                    return pages;
+                    return PrintedPages(document);
                 }
             }
             finally

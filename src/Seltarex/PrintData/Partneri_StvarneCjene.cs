@@ -245,7 +245,7 @@ namespace Seltarex.PrintData
         private DataTable dta;
 
         /// <summary>
-        /// These totals only ever grow through += in GetData and are never set to zero there.
+        /// These totals are set to zero in GetData before the rows are summed through +=.
         /// </summary>
         private decimal total_mpc;
         private decimal total_vpc;
@@ -385,6 +385,8 @@ namespace Seltarex.PrintData
             }
             if (bOK)
             {
+                total_mpc = 0;
+                total_vpc = 0;
                 foreach (DataRow dr in dta.Rows)
                 {
                     // The totals are summed while the cells still hold decimals. The same cells

@@ -249,14 +249,13 @@ namespace Seltarex.PrintData
                 database.glava_dokumenta.GetGlavaDokumenta(out dta, tprn.szText1, tprn.szText4, Convert.ToInt32(tprn.szText6 + "0101"), Convert.ToInt32(tprn.szText6 + "1231"), bYear, tprn.szText3, 2);
            
 
-            // A null dta passes this test but then throws on Rows in the next check, since err
-            // does not stop it.
+            // A null dta fails this test and skips the row count check below.
             if (dta == null)
             {
                 sMsg = "Ne postoji temeljnice za odabranog dobavljača.";
                 err = false;
             }
-            if (dta.Rows.Count <= 0)
+            else if (dta.Rows.Count <= 0)
             {
                 sMsg = "Ne postoji temeljnice za odabranog dobavljača.";
                 err = false;
@@ -282,9 +281,9 @@ namespace Seltarex.PrintData
                     vri_bez_poreza = vri_bez_poreza + (decimal)dr["vri_bez_poreza"];
                     dec_1 = dec_1 + (decimal)dr["dec_jedan"];
                     // The value is read as text, and dots become commas before parsing, so "12.50"
-                    // is read as 12,50 under a comma-decimal culture. Under a dot-decimal culture
-                    // the comma is taken as a group separator instead.
-                    maticni_id_podkupca = maticni_id_podkupca + Convert.ToDecimal(dr["maticni_id_podkupca"].ToString().Trim().Replace(".",","));
+                    // is read as 12,50. The comma is parsed as the decimal separator whatever the
+                    // current culture.
+                    maticni_id_podkupca = maticni_id_podkupca + Convert.ToDecimal(dr["maticni_id_podkupca"].ToString().Trim().Replace(".",","), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." });
                     vri_marze = vri_marze + (decimal)dr["vri_marze"];
                     vri_ztd = vri_ztd + (decimal)dr["vri_ztd"];
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Seltarex.database;
 using Seltarex.QrCode;
@@ -157,6 +158,7 @@ namespace Seltarex.QrCode
 
             _sh = new SqlHelper();
             Boolean bValue = true;
+            List<DataRow> deletedRows = new List<DataRow>();
 
             _sh.OpenConnection();
             _sh.BeginTransaction();
@@ -175,6 +177,7 @@ namespace Seltarex.QrCode
                     {
                         // Rows are only marked deleted here. AcceptChanges below removes them for
                         // good, and only when every delete succeeded.
+                        deletedRows.Add(row);
                         row.Delete();
                     }
                 }
@@ -185,6 +188,13 @@ namespace Seltarex.QrCode
             {
                 _sh.RollbackTransaction();
                 _sh.CloseConnection();
+                foreach (DataRow deletedRow in deletedRows)
+                {
+                    if (deletedRow.RowState == DataRowState.Deleted)
+                    {
+                        deletedRow.RejectChanges();
+                    }
+                }
             }
             else
             {

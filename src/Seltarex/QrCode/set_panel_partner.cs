@@ -105,6 +105,7 @@ namespace Seltarex.QrCode
                 _sh.BeginTransaction();
                 if (!p.InsertNewPartner(_sh))
                 {
+                    sMsg = "Greška pri spremanju partnera.";
                     _sh.RollbackTransaction();
                     _sh.CloseConnection();
                     return;
@@ -140,6 +141,7 @@ namespace Seltarex.QrCode
             _sh.BeginTransaction();
             if (!p.UpdateNewPartner(_sh))
             {
+                sMsg = "Greška pri spremanju partnera.";
                 _sh.RollbackTransaction();
                 _sh.CloseConnection();
                 return;

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Seltarex.database
@@ -76,8 +77,8 @@ namespace Seltarex.database
             sb.Append("'" + SqlText(this.opis) + "', ");
             sb.Append(this.int_1 + ", ");
             sb.Append(this.int_2 + ", ");
-            sb.Append(this.iznos_1 + ", ");
-            sb.Append(this.iznos_2 + ", ");
+            sb.Append(this.iznos_1.ToString(CultureInfo.InvariantCulture) + ", ");
+            sb.Append(this.iznos_2.ToString(CultureInfo.InvariantCulture) + ", ");
             sb.Append("'" + SqlText(this.datum_1) + "', ");
             sb.Append("'" + SqlText(this.note_1) + "', ");
             sb.Append("'" + SqlText(this.note_2) + "', ");
@@ -132,7 +133,7 @@ namespace Seltarex.database
             try
             {
                 sh.OpenConnection();
-                sMapSifra = sh.ExecuteScalar(sb.ToString(), CommandType.Text).ToString().Trim();
+                sMapSifra = Convert.ToString(sh.ExecuteScalar(sb.ToString(), CommandType.Text)).Trim();
                 sh.CloseConnection();
             }
             catch

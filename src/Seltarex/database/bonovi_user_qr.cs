@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
@@ -79,8 +80,8 @@ namespace Seltarex.database
             sb.Append(this.attempts + ", ");
             sb.Append(this.int_1 + ", ");
             sb.Append(this.int_2 + ", ");
-            sb.Append(this.iznos_1 + ", ");
-            sb.Append(this.iznos_2 + ", ");
+            sb.Append(this.iznos_1.ToString(CultureInfo.InvariantCulture) + ", ");
+            sb.Append(this.iznos_2.ToString(CultureInfo.InvariantCulture) + ", ");
             sb.Append("'" + SqlText(this.datum_1) + "', ");
             sb.Append("'" + SqlText(this.note_1) + "', ");
             sb.Append("'" + SqlText(this.note_2) + "', ");

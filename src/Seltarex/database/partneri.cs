@@ -237,11 +237,14 @@ namespace Seltarex.database
                 // With no match ExecuteScalar returns null and ToString throws; the catch turns
                 // that, and any database error, into an empty result.
                 sRet = _sqlHelper.ExecuteScalar(sSQLCommand.ToString(), CommandType.Text).ToString().Trim();
-                _sqlHelper.CloseConnection();
             }
             catch
             {
                 sRet = "";
+            }
+            finally
+            {
+                _sqlHelper.CloseConnection();
             }
 
             return sRet;

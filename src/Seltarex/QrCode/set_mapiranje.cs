@@ -91,10 +91,9 @@ namespace Seltarex.QrCode
 
             _sh.OpenConnection();
             _sh.BeginTransaction();
-            // On a failed insert the transaction is rolled back, but sMsg stays empty, so the
-            // caller sees no error text.
             if (!bmp.InsertPartnerMap(_sh))
             {
+                sMsg = "Greška kod InsertPartnerMap().";
                 _sh.RollbackTransaction();
                 _sh.CloseConnection();
                 return;
@@ -134,6 +133,7 @@ namespace Seltarex.QrCode
             }
             if (!bValue)
             {
+                sMsg = "Greška kod UpdatePartnerMap().";
                 _sh.RollbackTransaction();
                 _sh.CloseConnection();
                 return;
@@ -186,6 +186,7 @@ namespace Seltarex.QrCode
             // success still commits, and the rows that failed stay undeleted.
             if (!bValue)
             {
+                sMsg = "Greška kod DeletePartnerMap().";
                 _sh.RollbackTransaction();
                 _sh.CloseConnection();
                 foreach (DataRow deletedRow in deletedRows)

@@ -78,6 +78,7 @@ namespace Seltarex.QrCode
             _sh.BeginTransaction();
             if (!buq.InsertUsers(_sh))
             {
+                sMsg = "Greška kod InsertUsers().";
                 _sh.RollbackTransaction();
                 _sh.CloseConnection();
                 return;

@@ -171,13 +171,13 @@ namespace Seltarex.PrintData
              // Only the first returned row is read as the order header. Any further rows are
              // ignored.
              dtb = partneri_nar_glava.GetGlavaOneDokumenta(tprn.szText1, tprn.szText3, tprn.szText2);
-             // An empty header result sets the message and skips all of the reading below.
-             if (dtb.Rows.Count <= 0)
+             // A missing or empty header result sets the message and skips all of the reading below.
+             if (dtb == null)
              {
                 sMsg = "Ne postoji temeljnica za odabranog dobavljača.";
                 bOK = false;
              }
-             if (dtb == null)
+             else if (dtb.Rows.Count <= 0)
              {
                 sMsg = "Ne postoji temeljnica za odabranog dobavljača.";
                 bOK = false;
@@ -377,8 +377,7 @@ namespace Seltarex.PrintData
                 sMsg = "Ne postoji temeljnice za odabranog dobavljača.";
                 bOK = false;
             }
-            // Rows.Count is read here, so dta has to be non-null at this point.
-            if (dta.Rows.Count <= 0)
+            else if (dta.Rows.Count <= 0)
             {
                 sMsg = "Ne postoji temeljnice za odabranog dobavljača.";
                 bOK = false;

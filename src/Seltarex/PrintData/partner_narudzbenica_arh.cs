@@ -205,15 +205,12 @@ namespace Seltarex.PrintData
             dtb = database.partneri_nar_glava.GetGlavaOneDokumenta(tprn.szText1, tprn.szText3, tprn.szText2);
 
 
-            // This dereferences dtb before the null test below, so a null result throws here
-            // rather than setting the message.
-            if (dtb.Rows.Count <= 0)
+            if (dtb == null)
             {
                 sMsg = "Ne postoji temeljnica za odabranog dobavljača.";
                 err = false;
             }
-
-            if (dtb == null)
+            else if (dtb.Rows.Count <= 0)
             {
                 sMsg = "Ne postoji temeljnica za odabranog dobavljača.";
                 err = false;

@@ -124,7 +124,7 @@ namespace Seltarex
             this.toolBtnFileExpor = new System.Windows.Forms.ToolStripButton();
             this.toolBtnFileExportBezId = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator118 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolBtnXslExpor = new System.Windows.Forms.ToolStripButton();
+            this.toolBtnXlsxExpor = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator99 = new System.Windows.Forms.ToolStripSeparator();
             this.toolBtnOpenFolderExpor = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator100 = new System.Windows.Forms.ToolStripSeparator();
@@ -195,7 +195,7 @@ namespace Seltarex
             this.toolStripSeparator103 = new System.Windows.Forms.ToolStripSeparator();
             this.toolBtnFileExportCopy = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator104 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolBtnXslExportCopy = new System.Windows.Forms.ToolStripButton();
+            this.toolBtnXlsxExportCopy = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator105 = new System.Windows.Forms.ToolStripSeparator();
             this.toolBtnOpenFolderExporCopy = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator106 = new System.Windows.Forms.ToolStripSeparator();

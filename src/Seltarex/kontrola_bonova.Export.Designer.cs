@@ -131,7 +131,7 @@ namespace Seltarex
             this.toolBtnFileExpor,
             this.toolBtnFileExportBezId,
             this.toolStripSeparator118,
-            this.toolBtnXslExpor,
+            this.toolBtnXlsxExpor,
             this.toolStripSeparator99,
             this.toolBtnOpenFolderExpor,
             this.toolStripSeparator100,
@@ -239,15 +239,15 @@ namespace Seltarex
             this.toolStripSeparator118.Name = "toolStripSeparator118";
             this.toolStripSeparator118.Size = new System.Drawing.Size(6, 25);
             // 
-            // toolBtnXslExpor
+            // toolBtnXlsxExpor
             // 
-            this.toolBtnXslExpor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnXslExpor.Image = global::Seltarex.Properties.Resources.ExportToExcel_16x;
-            this.toolBtnXslExpor.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolBtnXslExpor.Name = "toolBtnXslExpor";
-            this.toolBtnXslExpor.Size = new System.Drawing.Size(23, 22);
-            this.toolBtnXslExpor.Text = "Export Xlsx";
-            this.toolBtnXslExpor.Click += new System.EventHandler(this.toolBtnXslExpor_Click);
+            this.toolBtnXlsxExpor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolBtnXlsxExpor.Image = global::Seltarex.Properties.Resources.ExportToExcel_16x;
+            this.toolBtnXlsxExpor.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolBtnXlsxExpor.Name = "toolBtnXlsxExpor";
+            this.toolBtnXlsxExpor.Size = new System.Drawing.Size(23, 22);
+            this.toolBtnXlsxExpor.Text = "Export Xlsx";
+            this.toolBtnXlsxExpor.Click += new System.EventHandler(this.toolBtnXlsxExpor_Click);
             // 
             // toolStripSeparator99
             // 
@@ -879,7 +879,7 @@ namespace Seltarex
             this.toolStripSeparator103,
             this.toolBtnFileExportCopy,
             this.toolStripSeparator104,
-            this.toolBtnXslExportCopy,
+            this.toolBtnXlsxExportCopy,
             this.toolStripSeparator105,
             this.toolBtnOpenFolderExporCopy,
             this.toolStripSeparator106,
@@ -978,15 +978,15 @@ namespace Seltarex
             this.toolStripSeparator104.Name = "toolStripSeparator104";
             this.toolStripSeparator104.Size = new System.Drawing.Size(6, 25);
             // 
-            // toolBtnXslExportCopy
+            // toolBtnXlsxExportCopy
             // 
-            this.toolBtnXslExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolBtnXslExportCopy.Image = global::Seltarex.Properties.Resources.ExportToExcel_16x;
-            this.toolBtnXslExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolBtnXslExportCopy.Name = "toolBtnXslExportCopy";
-            this.toolBtnXslExportCopy.Size = new System.Drawing.Size(23, 22);
-            this.toolBtnXslExportCopy.Text = "Export Xlsx";
-            this.toolBtnXslExportCopy.Click += new System.EventHandler(this.toolBtnXslExportCopy_Click);
+            this.toolBtnXlsxExportCopy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolBtnXlsxExportCopy.Image = global::Seltarex.Properties.Resources.ExportToExcel_16x;
+            this.toolBtnXlsxExportCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolBtnXlsxExportCopy.Name = "toolBtnXlsxExportCopy";
+            this.toolBtnXlsxExportCopy.Size = new System.Drawing.Size(23, 22);
+            this.toolBtnXlsxExportCopy.Text = "Export Xlsx";
+            this.toolBtnXlsxExportCopy.Click += new System.EventHandler(this.toolBtnXlsxExportCopy_Click);
             // 
             // toolStripSeparator105
             // 

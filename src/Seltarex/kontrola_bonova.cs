@@ -612,7 +612,7 @@ namespace Seltarex
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator117;
         private System.Windows.Forms.ToolStripButton toolBtnFileExpor;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator118;
-        private System.Windows.Forms.ToolStripButton toolBtnXslExpor;
+        private System.Windows.Forms.ToolStripButton toolBtnXlsxExpor;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator99;
         private System.Windows.Forms.ToolStripLabel toolLblLoadExport;
         private System.Windows.Forms.ToolStripProgressBar toolProgressBarExport;
@@ -664,7 +664,7 @@ namespace Seltarex
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator103;
         private System.Windows.Forms.ToolStripButton toolBtnFileExportCopy;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator104;
-        private System.Windows.Forms.ToolStripButton toolBtnXslExportCopy;
+        private System.Windows.Forms.ToolStripButton toolBtnXlsxExportCopy;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator105;
         private System.Windows.Forms.ToolStripButton toolBtnOpenFolderExporCopy;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator106;
@@ -3620,7 +3620,7 @@ namespace Seltarex
             try
             {
                 if (eq.sMsg.Length == 0 && bXlsx)
-                    eq.CreateFileXsl("Export");
+                    eq.CreateFileXlsx("Export");
                 else if (eq.sMsg.Length == 0)
                     eq.CreateFileTxt("Export");
             }
@@ -3644,7 +3644,7 @@ namespace Seltarex
             ExportQr(DG_EXPORT, toolProgressBarExport, toolTxtCountExport, false, false, null);
         }
 
-        private void toolBtnXslExpor_Click(object sender, EventArgs e)
+        private void toolBtnXlsxExpor_Click(object sender, EventArgs e)
         {
             ExportQr(DG_EXPORT, toolProgressBarExport, toolTxtCountExport, true, true, null);
         }
@@ -3654,7 +3654,7 @@ namespace Seltarex
             ExportQr(DG_EXPORTCOPY, toolProgressBarExportCopy, toolTxtCountExportCopy, false, true, lqExportCopy);
         }
 
-        private void toolBtnXslExportCopy_Click(object sender, EventArgs e)
+        private void toolBtnXlsxExportCopy_Click(object sender, EventArgs e)
         {
             ExportQr(DG_EXPORTCOPY, toolProgressBarExportCopy, toolTxtCountExportCopy, true, true, lqExportCopy);
         }

@@ -157,7 +157,7 @@ namespace Seltarex.Tests
             Assert.Null(LoginExportCopy("1"));
             Assert.True(Get<SplitContainer>("splitContainer17").Enabled);
             Choose("toolCmbPartnerExportCopy", Partner);
-            Call("toolBtnXslExportCopy_Click");
+            Call("toolBtnXlsxExportCopy_Click");
             string xlsx = Directory.GetFiles(Path.Combine(dir, "Export"), "*.xlsx").Single();
             using (XLWorkbook wb = new XLWorkbook(xlsx))
             {
@@ -176,7 +176,7 @@ namespace Seltarex.Tests
             Code("7702001000036", 1);
             Call("toolBtnRefreshExportCopy_Click");
             db.Exec("DELETE FROM dbo.bonovi_st_qr WHERE ean_upc = @p0", "7702001000025");
-            Call("toolBtnXslExportCopy_Click");
+            Call("toolBtnXlsxExportCopy_Click");
             xlsx = Directory.GetFiles(Path.Combine(dir, "Export"), "*.xlsx").Single();
             using (XLWorkbook wb = new XLWorkbook(xlsx))
                 Assert.Equal(2, wb.Worksheet(1).LastRowUsed().RowNumber());

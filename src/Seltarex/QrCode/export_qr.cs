@@ -52,7 +52,7 @@ namespace Seltarex.QrCode
             finally { Process.Start(sFullPath); }
         }
 
-        public void CreateFileXsl(string fileName)
+        public void CreateFileXlsx(string fileName)
         {
             sFileName = fileName + DateTime.Now.ToString("ddMMyyyy-HHmmss") + ".xlsx";
             try
@@ -70,8 +70,8 @@ namespace Seltarex.QrCode
                 int nTxtRows = 0;
                 int nDbRows = 0;
                 bool bOk = true;
-                bool bXcelExported = false;
-                DataRow xcelRow;
+                bool bExcelExported = false;
+                DataRow excelRow;
                 DataTable exportTable = new DataTable();
 
                 _sh = new SqlHelper();
@@ -106,10 +106,10 @@ namespace Seltarex.QrCode
                         if (nTxtRows == 1)
                             exportTable = CreateTableForXlsxExport();
                         
-                        xcelRow = exportTable.NewRow();
-                        xcelRow["qr_string"] = dr["qr_string"];
-                        xcelRow["id"] = seu.scriptEan;
-                        exportTable.Rows.Add(xcelRow);
+                        excelRow = exportTable.NewRow();
+                        excelRow["qr_string"] = dr["qr_string"];
+                        excelRow["id"] = seu.scriptEan;
+                        exportTable.Rows.Add(excelRow);
 
                         // Equal only on the last row of the table (total minus inactive seen
                         // equals active seen). If the last row is inactive, the file is written
@@ -117,7 +117,7 @@ namespace Seltarex.QrCode
                         if (pBar.Maximum == nTxtRows)
                         {
                             ExcelWriter.ExportToExcel(exportTable, sFullPath + sFileName, true);
-                            bXcelExported = true;
+                            bExcelExported = true;
                         }
                     }
 
@@ -152,7 +152,7 @@ namespace Seltarex.QrCode
                     {
                         // The failed row is the last one added; keep only the committed rows.
                         exportTable.Rows.RemoveAt(exportTable.Rows.Count - 1);
-                        if (bXcelExported) File.Delete(sFullPath + sFileName);
+                        if (bExcelExported) File.Delete(sFullPath + sFileName);
                         if (exportTable.Rows.Count > 0)
                             ExcelWriter.ExportToExcel(exportTable, sFullPath + sFileName, true);
                     }
@@ -165,7 +165,7 @@ namespace Seltarex.QrCode
 
                 // When every row updated, written only if the loop did not already write
                 // the file.
-                if (bOk && !bXcelExported && exportFile == "xlsx")
+                if (bOk && !bExcelExported && exportFile == "xlsx")
                 {
                     ExcelWriter.ExportToExcel(exportTable, sFullPath + sFileName, true);
                 }

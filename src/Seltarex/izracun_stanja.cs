@@ -96,8 +96,8 @@ namespace Seltarex
             {
                 // On failure the process does not exit, so the window stays open until closed by
                 // hand.
-                MessageBox.Show(new Form { TopMost = true, TopLevel = true }, "PDF Document creation falied\n" + ex.Message.ToString());
-                utt.TrcLog("Error -> PdfCalcUpload() -> PDF Document creation falied : ", ex.Message.ToString());
+                MessageBox.Show(new Form { TopMost = true, TopLevel = true }, "PDF Document creation falied\n" + ex.Message);
+                utt.TrcLog("Error -> PdfCalcUpload() -> PDF Document creation falied : ", ex.Message);
             }
         }
 

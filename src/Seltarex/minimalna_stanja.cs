@@ -93,7 +93,7 @@ namespace Seltarex
                 mjestotroska,
                 "",
                 "",
-                (int)0);
+                0);
 
             DG_ART_NOVI.AutoGenerateColumns = false;
             DG_ART_NOVI.DataSource = dta;
@@ -385,7 +385,7 @@ namespace Seltarex
                 mjesto_troska,
                 sifra_robe,
                 "",
-                (int)1);
+                1);
 
             if (dtn.Rows.Count <= 0)
             {
@@ -612,7 +612,7 @@ namespace Seltarex
             // limit is read from the bound cell as it currently stands.
             if (e.ColumnIndex == 8)
             {
-                if (value >= Convert.ToDecimal(max) && Convert.ToDecimal(max) != 0 && Convert.ToDecimal(value) != 0)
+                if (value >= Convert.ToDecimal(max) && Convert.ToDecimal(max) != 0 && value != 0)
                 {
                     e.Cancel = true;
                     return;
@@ -620,7 +620,7 @@ namespace Seltarex
             }
             else if (e.ColumnIndex == 9)
             {
-                if (value <= Convert.ToDecimal(min) && Convert.ToDecimal(min) != 0 && Convert.ToDecimal(value) != 0)
+                if (value <= Convert.ToDecimal(min) && Convert.ToDecimal(min) != 0 && value != 0)
                 {
                     e.Cancel = true;
                     return;

@@ -48,7 +48,7 @@ namespace Seltarex.QrCode
             foreach (Char c in keyOperatera.ToCharArray())
             {
                 // Any 'V' anywhere in the key grants access.
-                if (c == Convert.ToChar("V")) { //operater = V
+                if (c == 'V') { //operater = V
                     return sMsg = "";
                 }
             }

@@ -71,7 +71,7 @@ namespace Seltarex.QrCode
             if (!string.Equals(EAN13Class.Barcode13Digts, "") ||
                  EAN13Class.Barcode13Digts != "" )
             {
-                barcode = EAN13Class.Barcode13Digts.ToString();
+                barcode = EAN13Class.Barcode13Digts;
             }
             else
             {

@@ -374,7 +374,7 @@ namespace Seltarex.QrCode
             // "Enabled". Any other value counts as enabled.
             if (timePicker1.Tag.ToString() == "Disable")
             {
-                toolStripButton.Image = (System.Drawing.Image)Properties.Resources.Close_White_16x;
+                toolStripButton.Image = Properties.Resources.Close_White_16x;
                 timePicker1.Enabled = true;
                 timePicker2.Enabled = true;
                 timePicker1.Tag = "Enabled";
@@ -384,7 +384,7 @@ namespace Seltarex.QrCode
             }
             else
             {
-                toolStripButton.Image = (System.Drawing.Image)Properties.Resources.DatePicker_16x;
+                toolStripButton.Image = Properties.Resources.DatePicker_16x;
                 timePicker1.Enabled = false;
                 timePicker2.Enabled = false;
                 timePicker1.Tag = "Disable";
@@ -402,7 +402,7 @@ namespace Seltarex.QrCode
             Boolean value;
             if (toolStripButton.Tag.ToString() == "Short")
             {
-                toolStripButton.Image = (System.Drawing.Image)Properties.Resources.TopOf2Rows_16x;
+                toolStripButton.Image = Properties.Resources.TopOf2Rows_16x;
                 toolStripButton.Tag = "Long";
 
                 toolStripButton.Text = "Short table";
@@ -410,7 +410,7 @@ namespace Seltarex.QrCode
             }
             else
             {
-                toolStripButton.Image = (System.Drawing.Image)Properties.Resources.AllFieldsfromDataSource_16x;
+                toolStripButton.Image = Properties.Resources.AllFieldsfromDataSource_16x;
                 toolStripButton.Tag = "Short";
 
                 toolStripButton.Text = "Long table";
@@ -442,13 +442,13 @@ namespace Seltarex.QrCode
         {
             if (bCheked)
             {
-                toolStripButton.Image = (System.Drawing.Image)Properties.Resources.CheckboxFieldColumn_16x;
+                toolStripButton.Image = Properties.Resources.CheckboxFieldColumn_16x;
                 toolStripButton.Tag = "Cheked";
                 toolStripButton.Text = "Check all";
             }
             else
             {
-                toolStripButton.Image = (System.Drawing.Image)Properties.Resources.CheckboxFieldColumnUncheck_16x;
+                toolStripButton.Image = Properties.Resources.CheckboxFieldColumnUncheck_16x;
                 toolStripButton.Tag = "Uncheck";
                 toolStripButton.Text = "Uncheck all";
             }

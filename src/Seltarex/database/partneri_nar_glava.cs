@@ -102,7 +102,7 @@ namespace Seltarex.database
             SqlHelper _sqlHelper = new SqlHelper();
 
             StringBuilder sSQLCommand = new StringBuilder();
-            sSQLCommand.Append("UPDATE dbo.partneri_nar_glava SET vrijednost_mpc = '" + SqlText(utt.StrDec(sMpc, 2).ToString()) + "', vrijednost_vpc = '" + SqlText(utt.StrDec(sVpc, 2).ToString()) + "' ");
+            sSQLCommand.Append("UPDATE dbo.partneri_nar_glava SET vrijednost_mpc = '" + SqlText(utt.StrDec(sMpc, 2)) + "', vrijednost_vpc = '" + SqlText(utt.StrDec(sVpc, 2)) + "' ");
             sSQLCommand.Append("WHERE id = '" + SqlText(sId) + "' ");
 
             _sqlHelper.OpenConnection();

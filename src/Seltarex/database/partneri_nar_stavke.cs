@@ -111,7 +111,7 @@ namespace Seltarex.database
             SqlHelper _sqlHelper = new SqlHelper();
 
             StringBuilder sSQLCommand = new StringBuilder();
-            sSQLCommand.Append("UPDATE partneri_nar_stavke SET naruceno = '" + SqlText(utt.StrDec(sKol, 2).ToString()) + "' ");
+            sSQLCommand.Append("UPDATE partneri_nar_stavke SET naruceno = '" + SqlText(utt.StrDec(sKol, 2)) + "' ");
             sSQLCommand.Append("WHERE id = '" + SqlText(sId) + "' ");
 
             _sqlHelper.OpenConnection();

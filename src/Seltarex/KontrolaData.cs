@@ -110,9 +110,6 @@ namespace Seltarex
             builder.AddText("Osnovni podaci", TextStyle.Heading1);
             builder.AddText(" ", TextStyle.Normal);
 
-            DataTable dt = new DataTable();
-            // The empty DataTable is never filled; the view comes from the table built by
-            // GetOsnovniPodaci.
             DataView dv = GetOsnovniPodaci(PdvSustav, szMsgTem, szMsgBr).DefaultView;
             
             builder.DefaultTablePen = reportDocument.ThinPen;
@@ -149,7 +146,6 @@ namespace Seltarex
             builder.AddText("Provjera poreza u cijeniku", TextStyle.Heading1);
             builder.AddText(" ", TextStyle.Normal);
 
-            dt = null;
             dv = null;
             // Column names below must match those returned by GetGrupePdvCjenik: sif_gr, opis_gr,
             // posto_poreza, posto_potrosnje and CheckBox.
@@ -206,9 +202,7 @@ namespace Seltarex
             builder.AddText("Provjera tablica", TextStyle.Heading1);
             builder.AddText(" ", TextStyle.Normal);
 
-            dt = null;
             dv = null;
-            dt = new DataTable();
             dv = GetTabliceCount
                 (
                 brojac_dokumenata,

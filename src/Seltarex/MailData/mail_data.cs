@@ -73,16 +73,12 @@ namespace Seltarex.MailData
 
        static public string SentMessage()
        {
-           string sSentMessage = "Poštovani,##Šaljemo automatsku obradu minimalnog stanja u prilogu.##Ovo je automatski kreiran mail, molimo Vas da ne odgovarate na njega :)##Lijep pozdrav..";
-
-           return sSentMessage;
+           return "Poštovani,##Šaljemo automatsku obradu minimalnog stanja u prilogu.##Ovo je automatski kreiran mail, molimo Vas da ne odgovarate na njega :)##Lijep pozdrav..";
        }
 
        static public string SubMessage()
        {
-           string sSubMessage = "[eObrada]M";
-
-           return sSubMessage;
+           return "[eObrada]M";
        }
     }
 }

@@ -73,11 +73,9 @@ namespace Seltarex.PrintData
                 dka = "Ispis narudžbenice za dobavljača ";
             }
 
-            string footer = dka;
-
             // The footer is added before GetData runs, so it is registered even when loading fails
             // and the method returns early.
-            repo.AddPageFooter("Datum: " + DateTime.Now.ToLongDateString(), footer, "Stranica: %p");
+            repo.AddPageFooter("Datum: " + DateTime.Now.ToLongDateString(), dka, "Stranica: %p");
 
             // select default data
 

@@ -71,11 +71,9 @@ namespace Seltarex.PrintData
                 dka = "Ispis narudžbenice za dobavljača ";
             }
 
-            string footer = dka;
-
             // The footer is registered before loading; a failed load still returns with only the
             // footer set up.
-            repo.AddPageFooter("Datum: " + DateTime.Now.ToLongDateString(), footer, "Stranica: %p");
+            repo.AddPageFooter("Datum: " + DateTime.Now.ToLongDateString(), dka, "Stranica: %p");
 
             // select default data
 

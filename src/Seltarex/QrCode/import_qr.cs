@@ -69,14 +69,13 @@ namespace Seltarex.QrCode
                 return false;
             }
 
-            string FullFileName =  filePath;
             int counter = 0; string line; int maxRows = dataTable.Rows.Count;
             pBar.Minimum = 0; pBar.Maximum = dataTable.Rows.Count;
             _sh = new SqlHelper();
             
             try
             {
-                using (StreamReader dr = new StreamReader(FullFileName))
+                using (StreamReader dr = new StreamReader(filePath))
                 {
                     while ((line = dr.ReadLine()) != null)
                     {

@@ -49,8 +49,7 @@ namespace Seltarex.QrCode
         }
         public bool IsDigitsOnly()
         {
-            string str = descriptEan;
-            foreach (char c in str)
+            foreach (char c in descriptEan)
             {
                 if (c < '0' || c > '9')
                     return false;

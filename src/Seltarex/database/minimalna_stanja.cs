@@ -16,7 +16,6 @@ namespace Seltarex.database
         public static DataTable GetMinStanjeArt(string sifra_mjesta_troska, string sifra, int iTip)
         {
             SqlHelper _sh = new SqlHelper();      
-            DataTable dta = new DataTable();
             StringBuilder sb = new StringBuilder();
             sb.Append("SELECT [id],[sifra],[roba],[roba_duzi_naziv],[jedinica_mjere],[ean_upc],[prodajna],[sifra_mjesta_troska],[datum_promjene],[min_iznos],[max_iznos],[stanje_zaliha],[ulaz],[izlaz],[datum_zad_stanja],[sifra_operatera],[knjizio],[int_2],[iznos_1],[iznos_2],[datum_1],[note_1],[note_2],[status] ");
             sb.Append("FROM [dbo].[minimalna_stanja] ");
@@ -38,7 +37,6 @@ namespace Seltarex.database
         public static DataTable GetMinStanjePrint()
         {
             SqlHelper _sh = new SqlHelper();
-            DataTable dta = new DataTable();
             StringBuilder sb = new StringBuilder();
             sb.Append("SELECT [id],[sifra],[roba],[roba_duzi_naziv],[jedinica_mjere],[ean_upc],[prodajna],[sifra_mjesta_troska],[datum_promjene],[min_iznos],[max_iznos],[stanje_zaliha],[ulaz],[izlaz],[datum_zad_stanja],[sifra_operatera],[knjizio],[int_2],[iznos_1],[iznos_2],[datum_1],[note_1],[note_2],[status] ");
             sb.Append("FROM [dbo].[minimalna_stanja] ");

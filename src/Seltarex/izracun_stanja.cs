@@ -44,7 +44,7 @@ namespace Seltarex
         private void PdfCalcUpload()
         {
             utt.TrcLog("Start -> PdfCalcUpload() : ", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
-            string path12 = "C:\\1XSERVIS\\AUTO-OBRADE";
+            string sPath = "C:\\1XSERVIS\\AUTO-OBRADE";
 
             MailData.mail_data.GetMail();
             // With all three recipients empty the run ends here, before any PDF is written.
@@ -57,16 +57,16 @@ namespace Seltarex
             try
             {
                 AutoIspisMinimalnogStanja af = new AutoIspisMinimalnogStanja();
-                string err12;
-                err12 = string.Empty;
-                string uri12;
+                string sErr;
+                sErr = string.Empty;
+                string sPdfFile;
                 // A timestamp name, e.g. 20240115093005.pdf, keeps successive runs from
                 // overwriting each other; the .inf file shares the stem.
-                uri12 = System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".pdf";
-                af.FakturirajOne(uri12, path12, "", "", "", "", true, true, out err12);
-                if (err12.Length > 0)
+                sPdfFile = System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".pdf";
+                af.FakturirajOne(sPdfFile, sPath, "", "", "", "", true, true, out sErr);
+                if (sErr.Length > 0)
                 {
-                    utt.TrcLog("Error -> FakturirajOne() -> : ", err12);
+                    utt.TrcLog("Error -> FakturirajOne() -> : ", sErr);
                     Environment.Exit(0);
                     return;
                 }
@@ -74,20 +74,20 @@ namespace Seltarex
                 string msg = MailData.mail_data.SentMessage();
                 string sub = MailData.mail_data.SubMessage();
                 string file = "";
-                string today1 = "";
-                string infFile = uri12.Replace(".pdf", ".inf");
+                string sToday = "";
+                string infFile = sPdfFile.Replace(".pdf", ".inf");
                 // The PDF is checked and uploaded by bare file name, so it is looked up in the
-                // current working directory, not in path12.
-                if (System.IO.File.Exists(uri12) && utt.CreateInfFile(infFile, uri12, bpar.to1, bpar.to2, bpar.to3, file, sub, msg, godina, today1))
+                // current working directory, not in sPath.
+                if (System.IO.File.Exists(sPdfFile) && utt.CreateInfFile(infFile, sPdfFile, bpar.to1, bpar.to2, bpar.to3, file, sub, msg, godina, sToday))
                 {
-                    utt.UploadFileOnWeb(uri12);
+                    utt.UploadFileOnWeb(sPdfFile);
                     utt.UploadFileOnWeb(infFile);
                 }
                 // The move runs even when the upload was skipped, so a missing PDF makes File.Move
                 // throw into the catch below; both files end up in the processing folder whether
                 // or not they were uploaded.
-                System.IO.File.Move(uri12, path12 + "\\" + uri12);
-                System.IO.File.Move(infFile, path12 + "\\" + infFile);
+                System.IO.File.Move(sPdfFile, sPath + "\\" + sPdfFile);
+                System.IO.File.Move(infFile, sPath + "\\" + infFile);
 
                 utt.TrcLog("End -> PdfCalcUpload() : ", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                 Environment.Exit(0);

@@ -64,18 +64,18 @@ namespace Seltarex.PrintData
             //kreiranje
             ReportBuilder repo = new ReportBuilder(reportDocument);
 
-            string dka="";
+            string naslov="";
 
             // The heading text exists only for document id "100"; any other id leaves the heading
             // and footer centre text empty.
             if (tprn.szIdDocument == "100")
             {
-                dka = "Ispis narudžbenice za dobavljača ";
+                naslov = "Ispis narudžbenice za dobavljača ";
             }
 
             // The footer is added before GetData runs, so it is registered even when loading fails
             // and the method returns early.
-            repo.AddPageFooter("Datum: " + DateTime.Now.ToLongDateString(), dka, "Stranica: %p");
+            repo.AddPageFooter("Datum: " + DateTime.Now.ToLongDateString(), naslov, "Stranica: %p");
 
             // select default data
 
@@ -88,30 +88,30 @@ namespace Seltarex.PrintData
             }
 
             repo.StartLinearLayout(Direction.Down);
-            repo.AddText(dka, TextStyle.Heading1);
+            repo.AddText(naslov, TextStyle.Heading1);
             repo.AddText(tprn.szText3 + " (" + tprn.szText2 + ")", TextStyle.Heading1);
             repo.AddText("Datum: " + DateTime.Now.ToString(), TextStyle.Normal);
             repo.AddHorizontalLine();
-            TextStyle sX1A8 = new TextStyle(TextStyle.Normal);
-            sX1A8.StringAlignment = StringAlignment.Near;
+            TextStyle tlf = new TextStyle(TextStyle.Normal);
+            tlf.StringAlignment = StringAlignment.Near;
 
-            TextStyle sX2B8 = new TextStyle(TextStyle.BoldStyle);
-            sX2B8.StringAlignment = StringAlignment.Near;
+            TextStyle bol = new TextStyle(TextStyle.BoldStyle);
+            bol.StringAlignment = StringAlignment.Near;
 
-            TextStyle s5RA = new TextStyle(TextStyle.Normal);
-            s5RA.StringAlignment = StringAlignment.Far;
+            TextStyle tsc = new TextStyle(TextStyle.Normal);
+            tsc.StringAlignment = StringAlignment.Far;
 
-            TextStyle s5CA = new TextStyle(TextStyle.Normal);
-            s5CA.StringAlignment = StringAlignment.Center;
+            TextStyle bsc = new TextStyle(TextStyle.Normal);
+            bsc.StringAlignment = StringAlignment.Center;
 
-            repo.AddText("Mjesto Troška :  " + tprn.szText1 + " " + tprn.szText4, sX2B8);
+            repo.AddText("Mjesto Troška :  " + tprn.szText1 + " " + tprn.szText4, bol);
             repo.AddText(" ", TextStyle.Normal);
 
 
-            repo.AddText("Broj dokumenta :  " + broj_ulaza, sX1A8);
-            repo.AddText("Datum unosa :  " + datumunosa.ToString("dd.MM.yyyy"), sX1A8);
-            repo.AddText("Interval :  " + datum_od.ToString("dd.MM.yyyy") + " - " + datum_do.ToString("dd.MM.yyyy"), sX1A8);
-            repo.AddText("Opis uz dokument :  " + opis_uz_dokument, sX1A8);
+            repo.AddText("Broj dokumenta :  " + broj_ulaza, tlf);
+            repo.AddText("Datum unosa :  " + datumunosa.ToString("dd.MM.yyyy"), tlf);
+            repo.AddText("Interval :  " + datum_od.ToString("dd.MM.yyyy") + " - " + datum_do.ToString("dd.MM.yyyy"), tlf);
+            repo.AddText("Opis uz dokument :  " + opis_uz_dokument, tlf);
             repo.AddText(" ", TextStyle.Normal);
 
             
@@ -230,20 +230,20 @@ namespace Seltarex.PrintData
                 dta.Columns.Add("vrijednost_mpc", typeof(decimal));
                 dta.Columns.Add("vrijednost_vpc", typeof(decimal));
 
-                decimal totalmpc = 0;
-                decimal totalvpc = 0;
+                decimal vri_mpc = 0;
+                decimal vri_vpc = 0;
 
                 foreach (DataRow artikl in dta.Rows)
                 {
                    // Line value is the ordered quantity times the price, e.g. 12 × 3.45 = 41.40
-                   // retail. These hold one row's value, not a running total.
-                   totalmpc = (decimal)artikl["naruceno"] * (decimal)artikl["prodajna"];
-                   totalvpc = (decimal)artikl["naruceno"] * (decimal)artikl["cijena_dva"];
+                   // retail.
+                   vri_mpc = (decimal)artikl["naruceno"] * (decimal)artikl["prodajna"];
+                   vri_vpc = (decimal)artikl["naruceno"] * (decimal)artikl["cijena_dva"];
                    // Strings are assigned to decimal columns, so DataTable converts them back with
                    // the current culture; the formatting controls rounding rather than display
                    // text.
-                   artikl["vrijednost_mpc"] = totalmpc.ToString("0.00");
-                   artikl["vrijednost_vpc"] = totalvpc.ToString("0.000");
+                   artikl["vrijednost_mpc"] = vri_mpc.ToString("0.00");
+                   artikl["vrijednost_vpc"] = vri_vpc.ToString("0.000");
 
 
 

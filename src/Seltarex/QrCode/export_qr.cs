@@ -67,8 +67,8 @@ namespace Seltarex.QrCode
         {
             try
             {
-                int nTxtRows = 0;
-                int nDbRows = 0;
+                int nActiveRows = 0;
+                int iExportQr = 0;
                 bool bOk = true;
                 bool bExcelExported = false;
                 DataRow excelRow;
@@ -87,7 +87,7 @@ namespace Seltarex.QrCode
                         pBar.Maximum -= 1;
                         continue;
                     }
-                    nTxtRows++;
+                    nActiveRows++;
                     sqs = new script_qr_string(dr["qr_string"].ToString());
                     sqs.GetStrEncodeFor();
                     dr["qr_string"] = sqs.strCodeScript;
@@ -103,7 +103,7 @@ namespace Seltarex.QrCode
                     else if (exportFile == "xlsx")
                     {
                         // The Excel table is created on the first active row only.
-                        if (nTxtRows == 1)
+                        if (nActiveRows == 1)
                             exportTable = CreateTableForXlsxExport();
                         
                         excelRow = exportTable.NewRow();
@@ -114,7 +114,7 @@ namespace Seltarex.QrCode
                         // Equal only on the last row of the table (total minus inactive seen
                         // equals active seen). If the last row is inactive, the file is written
                         // after the loop instead.
-                        if (pBar.Maximum == nTxtRows)
+                        if (pBar.Maximum == nActiveRows)
                         {
                             ExcelWriter.ExportToExcel(exportTable, sFullPath + sFileName, true);
                             bExcelExported = true;
@@ -122,13 +122,13 @@ namespace Seltarex.QrCode
                     }
 
                     // export_qr counts how many times this row has been exported.
-                    nDbRows = (int)dr["export_qr"] + 1;
+                    iExportQr = (int)dr["export_qr"] + 1;
 
                     bsq = new bonovi_st_qr(
                         Convert.ToInt32(dr["aktivna"]),
                         dr["ean_upc"].ToString(),
                         dr["sifra_partnera"].ToString()) 
-                        { export_qr = nDbRows, sifra_operatera = idOperater, knjizio = imeOperatera };
+                        { export_qr = iExportQr, sifra_operatera = idOperater, knjizio = imeOperatera };
                     // Each row commits in its own transaction. On failure the loop stops, earlier
                     // rows stay committed, and only the failed row is rolled back below.
                     _sh.BeginTransaction();
@@ -137,7 +137,7 @@ namespace Seltarex.QrCode
                         break;
                     }
                     _sh.CommitTransaction();
-                    pBar.Value = nTxtRows;
+                    pBar.Value = nActiveRows;
                     // Exported rows are removed from the source table on AcceptChanges, so only
                     // inactive and unexported rows remain.
                     dr.Delete();

@@ -107,7 +107,7 @@ namespace Seltarex.QrCode
             this.toolStripProgressBar = toolStripProgressBar;
         }
 
-        public void ShowDatagrid(int ModelSelecta, Boolean bTop100)
+        public void ShowDatagrid(int iTipPregleda, Boolean bTop100)
         {
             bsq = new bonovi_st_qr(sModel, sSifraMjestaTroska, sSifraPartnera, sSifraBlagajne, sDatumNow);
             bsq.bTop100 = bTop100;
@@ -121,7 +121,7 @@ namespace Seltarex.QrCode
                 bsq.datum_do = datum_do;
                 bsq.bTop100 = bTop100;
             }
-            dataTableShow = bsq.SelectQrCode(ModelSelecta);
+            dataTableShow = bsq.SelectQrCode(iTipPregleda);
             // dtAllData is read only after SelectQrCode, which fills it, so this line must stay
             // after the query.
             dataTableShowStavke = bsq.dtAllData;
@@ -152,7 +152,7 @@ namespace Seltarex.QrCode
         }
 
 
-        public void ShowDatagrid(string string1, int tip, string nameOfSearch)
+        public void ShowDatagrid(string sSifra, int tip, string nameOfSearch)
         {
             // If nameOfSearch matches no branch, the grid is bound to this empty table. For
             // "Cijenik" the count box is not updated.
@@ -160,20 +160,20 @@ namespace Seltarex.QrCode
 
             if (nameOfSearch == "Cijenik")
             {
-                dataTableShow = cjenici.GetCjenici("", "", string1, tip);
+                dataTableShow = cjenici.GetCjenici("", "", sSifra, tip);
             }
             else if (nameOfSearch == "Partner")
             {
                 partneri p;
                 // tip 0 builds an unfiltered partner query; any other value builds one filtered by
-                // string1.
+                // sSifra.
                 if (tip == 0)
                 {
                     p = new partneri();
                 }
                 else
                 {
-                    p = new partneri(string1);
+                    p = new partneri(sSifra);
                 }
 
                 p.GetPartneri(out dataTableShow, 0);
@@ -185,7 +185,7 @@ namespace Seltarex.QrCode
             else if (nameOfSearch == "Users")
             {
                 bonovi_user_qr bq = new bonovi_user_qr();
-                bq.sifra_partnera = string1;
+                bq.sifra_partnera = sSifra;
                 dataTableShow = bq.GetUsers(0);
                 if (dataTableShow != null)
                 {
@@ -195,7 +195,7 @@ namespace Seltarex.QrCode
             else if (nameOfSearch == "Map")
             {
                 bonovi_map_partner bp = new bonovi_map_partner();
-                bp.sifra_partnera = string1;
+                bp.sifra_partnera = sSifra;
                 bp.user_id = sUserId;
                 dataTableShow = bp.GetPartnerMap(0);
                 if (dataTableShow != null)

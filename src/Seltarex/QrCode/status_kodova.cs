@@ -257,8 +257,8 @@ namespace Seltarex.QrCode
         /// <param name="cellNameColorProdajna"></param>
         public override void ColorStavkeView(string cellNameModel, string cellNameColorPopust, string cellNameColorProdajna)
         {
-            model gridModeldgf = new model( dataGridView1,cellNameModel );
-            gridModeldgf.DatagridChangeColumnsColor( cellNameColorPopust, cellNameColorProdajna );
+            model gridModel = new model( dataGridView1,cellNameModel );
+            gridModel.DatagridChangeColumnsColor( cellNameColorPopust, cellNameColorProdajna );
         }
         /// <summary>
         /// V: u poruci QR je sadrzan id /identity /bpar.sIndOibQr

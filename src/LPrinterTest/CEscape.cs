@@ -22,7 +22,7 @@ namespace LPrinterTest
         public string OpenCashDrawer2Pin()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x70);
             sb.Append((char)0x00);
             sb.Append((char)0x1E);
@@ -38,7 +38,7 @@ namespace LPrinterTest
         public string OpenCashDrawer5Pin()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x70);
             sb.Append((char)0x01);
             sb.Append((char)0x1E);
@@ -53,7 +53,7 @@ namespace LPrinterTest
         {
             //inicijalizacija štampača
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x40);
             return sb.ToString();
         }
@@ -65,7 +65,7 @@ namespace LPrinterTest
         {
             //ispis teksta na sredinu stranice
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x61);
             sb.Append((char)0x01);
             return sb.ToString();
@@ -77,7 +77,7 @@ namespace LPrinterTest
         {
             //ispis priteznutog teksta
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x45);
             sb.Append((char)0x01);
             return sb.ToString();
@@ -86,7 +86,7 @@ namespace LPrinterTest
         {
             //prekid priteznutog teksta
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x45);
             sb.Append((char)0x00);
             return sb.ToString();
@@ -95,7 +95,7 @@ namespace LPrinterTest
         {
             //ispis teksta na lijevoj strani linije
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x61);
             sb.Append((char)0x00);
             return sb.ToString();
@@ -104,7 +104,7 @@ namespace LPrinterTest
         {
             //ispis teksta na desnoj strani linije
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x61);
             sb.Append((char)0x02);
             return sb.ToString();
@@ -118,7 +118,7 @@ namespace LPrinterTest
             // esc R ee - Select an international character set
             // 437 United States. 
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x52);
             sb.Append((char)0x0F);
 
@@ -128,7 +128,7 @@ namespace LPrinterTest
         {
             //Incorporate HTXT functionality into TEXT. TEXT beginning
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x53);
             return sb.ToString();
         }
@@ -141,7 +141,7 @@ namespace LPrinterTest
             // esc t n - Select a character code table.
             //852: Latin 2 (WCP852) 
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x74);
             sb.Append((char)0x12);
 
@@ -155,7 +155,7 @@ namespace LPrinterTest
         public string CutPaper()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x69);
             sb.Append((char)0x00);
             sb.Append((char)0x19);
@@ -168,7 +168,7 @@ namespace LPrinterTest
         public string FeedPaper(int pNumLines)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x64);
             sb.Append((char)pNumLines);
             return sb.ToString();
@@ -179,7 +179,7 @@ namespace LPrinterTest
         public string PrintAndFeedPaper(int pNumLines)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x64);
             sb.Append((char)pNumLines);
             return sb.ToString();
@@ -191,7 +191,7 @@ namespace LPrinterTest
         public string SelectFontB()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x4D);
             sb.Append((char)0x01);
             return sb.ToString();
@@ -199,7 +199,7 @@ namespace LPrinterTest
         public string SelectFontA()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x4D);
             sb.Append((char)0x00);
             return sb.ToString();
@@ -213,7 +213,7 @@ namespace LPrinterTest
         public string SetDoubleHeightFontA()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x21);
             sb.Append((char)0x10);
             return sb.ToString();
@@ -222,7 +222,7 @@ namespace LPrinterTest
         public string SetDoubleHeightFontB()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x21);
             sb.Append((char)0x11);
             return sb.ToString();
@@ -231,7 +231,7 @@ namespace LPrinterTest
         public string SetDoubleWidthFontA()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x21);
             sb.Append((char)0x20);
             return sb.ToString();
@@ -242,7 +242,7 @@ namespace LPrinterTest
         public string Set2H2WFontA()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x21);
             sb.Append((char)0x38);
             return sb.ToString();
@@ -250,7 +250,7 @@ namespace LPrinterTest
         public string Set2H2WFontB()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x21);
             sb.Append((char)0x31);
             return sb.ToString();
@@ -263,7 +263,7 @@ namespace LPrinterTest
         {
             //select character size
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1D);
+            sb.Append(AsciiControlChars.GroupSeparator);
             sb.Append((char)0x21);
             sb.Append((char)0x00);
             return sb.ToString();
@@ -275,7 +275,7 @@ namespace LPrinterTest
         public string SetLeftMarginTo0()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1D);
+            sb.Append(AsciiControlChars.GroupSeparator);
             sb.Append((char)0x4C);
             sb.Append((char)0x00);
             sb.Append((char)0x00);
@@ -288,7 +288,7 @@ namespace LPrinterTest
         {
             //esc R ee Select an international character set
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x52);
             sb.Append((char)0x0F);
             return sb.ToString();
@@ -296,7 +296,7 @@ namespace LPrinterTest
         public string TurnOnReversePrinting()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1D);
+            sb.Append(AsciiControlChars.GroupSeparator);
             sb.Append((char)0x42);
             sb.Append((char)0x01);
             return sb.ToString();
@@ -304,7 +304,7 @@ namespace LPrinterTest
         public string TurnOffReversePrinting()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1D);
+            sb.Append(AsciiControlChars.GroupSeparator);
             sb.Append((char)0x42);
             sb.Append((char)0x00);
             return sb.ToString();
@@ -312,7 +312,7 @@ namespace LPrinterTest
         public string UnderlineOFF()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x2D);
             sb.Append((char)0x00);
             return sb.ToString();
@@ -320,7 +320,7 @@ namespace LPrinterTest
         public string Underline1Dot()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x2D);
             sb.Append((char)0x01);
             return sb.ToString();
@@ -328,7 +328,7 @@ namespace LPrinterTest
         public string Underline2Dot()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1B);
+            sb.Append(AsciiControlChars.Escape);
             sb.Append((char)0x2D);
             sb.Append((char)0x02);
             return sb.ToString();
@@ -339,7 +339,7 @@ namespace LPrinterTest
         public string SetLeftMarginInTextMode()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x1D);
+            sb.Append(AsciiControlChars.GroupSeparator);
             sb.Append((char)0x4C);
             sb.Append((char)0x00);
             sb.Append((char)0x00);
@@ -348,19 +348,19 @@ namespace LPrinterTest
         public string CR() //carriage return, (pomakni cursor na pocetak reda)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x0D);
+            sb.Append(AsciiControlChars.CarriageReturn);
             return sb.ToString();
         }
         public string FF()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x0C);
+            sb.Append(AsciiControlChars.FormFeed);
             return sb.ToString();
         }
         public string LF() // (pomakni cursor u novi red, u istu kolonu)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x0A);
+            sb.Append(AsciiControlChars.Newline);
             return sb.ToString();
         }
         /// <summary>
@@ -369,8 +369,8 @@ namespace LPrinterTest
         public string LFCR() //(pomakni cursor u novi red i pocetak kolone)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append((char)0x0A);
-            sb.Append((char)0x0D);
+            sb.Append(AsciiControlChars.Newline);
+            sb.Append(AsciiControlChars.CarriageReturn);
             return sb.ToString();
         }
 

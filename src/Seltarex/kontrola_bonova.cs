@@ -3353,12 +3353,12 @@ namespace Seltarex
 
         private void TxtMaxBrojKoristenja_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         private void toolTxtKolicinaQr_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         private void txtSamCijena_KeyPress(object sender, KeyPressEventArgs e)
@@ -4039,28 +4039,28 @@ namespace Seltarex
         {
             if (e.KeyChar == (char)Keys.Enter)
                 toolTxtSn1Print_Leave(sender, e);
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         private void toolTxtSn1PrintCopy_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
                 toolTxtSn1PrintCopy_Leave(sender, e);
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         private void toolTxtSn2Print_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
                 toolTxtSn2Print_Leave(sender, e);
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         private void toolTxtSn2PrintCopy_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
                 toolTxtSn2PrintCopy_Leave(sender, e);
-            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != 8;
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back;
         }
 
         /// <summary>

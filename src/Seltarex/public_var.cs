@@ -45,8 +45,8 @@ namespace Seltarex
         public static String szUidMat = "";
         public static String szZatvNaruk = "";
         /// <summary>
-        /// CalcStanje sets this to 20000 during its loop and back to 30 afterward. Code reading it
-        /// meanwhile gets the raised value.
+        /// CalcStanje raises this during its loop (form 100 to 30000, the unattended run to 20000)
+        /// and sets it back to 30 afterward. Code reading it meanwhile gets the raised value.
         /// </summary>
         public static int iCommandTimeOut = 30;
 

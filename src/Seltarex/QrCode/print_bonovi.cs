@@ -572,7 +572,7 @@ namespace Seltarex.QrCode
         private void NewImage()
         {
             ImageControl = new PdfImageControl();
-            ImageControl.Resolution = 300;
+            ImageControl.Resolution = dResolution;
             ImageControl.ImageQuality = 100;
 
             Image1 = new PdfImage(Document, image, ImageControl);

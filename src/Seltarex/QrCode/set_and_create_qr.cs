@@ -261,20 +261,20 @@ namespace Seltarex.QrCode
 
             if (negativ)
             {
-                if (!char.IsDigit(ch) && ch != decimalSeparator && ch != 8 && ch != '-')
+                if (!char.IsDigit(ch) && ch != decimalSeparator && ch != (char)System.Windows.Forms.Keys.Back && ch != '-')
                 {
                     isOK = false;
                 }
             }
             else
             {
-                if (!char.IsDigit(ch) && ch != decimalSeparator && ch != 8)
+                if (!char.IsDigit(ch) && ch != decimalSeparator && ch != (char)System.Windows.Forms.Keys.Back)
                 {
                     isOK = false;
                 }
             }
 
-            if (ch != 8)
+            if (ch != (char)System.Windows.Forms.Keys.Back)
             {
                 // Checks the text as it was before this key, so a third decimal is refused: with
                 // "12,34", typing '5' returns false.

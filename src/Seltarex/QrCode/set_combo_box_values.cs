@@ -843,7 +843,7 @@ namespace Seltarex.QrCode
             Value1 = "";
             Value2 = "";
             // Splitting on every '-' means a description that itself contains '-' comes back in
-            // pieces; line 802 rejoins them. Example: "01 - Kod-A" gives words {"01 ", " Kod", "A
+            // pieces; the Join below rejoins them. Example: "01 - Kod-A" gives words {"01 ", " Kod", "A
             // "}, so Value1 is "01" and Value2 is "Kod-A".
             string[] words = SelectValue.Split('-');
             string[] secondSplitElements = words.Skip(1).ToArray();

@@ -165,7 +165,6 @@ namespace Seltarex.PrintData
             bool bOK = true;
             sMsg = "";
             dtb = new DataTable();
-             string sOznaka = utt.Right(tprn.szText6, 2);
           
           
              // Only the first returned row is read as the order header. Any further rows are

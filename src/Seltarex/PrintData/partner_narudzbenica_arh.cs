@@ -193,14 +193,12 @@ namespace Seltarex.PrintData
 
         private bool GetData()
         {
-            bool err = true;
+            bool bOK = true;
             sMsg = string.Empty;
             
             dtb = new DataTable("PartneriNarGlava");
 
             
-            string bYear = utt.Right(tprn.szText6,2);
-          
             // The result replaces the table created just above, so that empty table is never used.
             dtb = database.partneri_nar_glava.GetGlavaOneDokumenta(tprn.szText1, tprn.szText3, tprn.szText2);
 
@@ -208,15 +206,15 @@ namespace Seltarex.PrintData
             if (dtb == null)
             {
                 sMsg = "Ne postoji temeljnica za odabranog dobavljača.";
-                err = false;
+                bOK = false;
             }
             else if (dtb.Rows.Count <= 0)
             {
                 sMsg = "Ne postoji temeljnica za odabranog dobavljača.";
-                err = false;
+                bOK = false;
             }
 
-            if (err)
+            if (bOK)
             {
 
                 // Only the first header row is used. Further matching rows are ignored.
@@ -267,7 +265,7 @@ namespace Seltarex.PrintData
 
             }
 
-            return err;
+            return bOK;
         }
     }
 }

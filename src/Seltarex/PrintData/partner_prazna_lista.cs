@@ -151,22 +151,22 @@ namespace Seltarex.PrintData
 
         private bool GetData()
         {
-            bool err = true;
+            bool bOK = true;
 
             this.dta = new DataTable("TempTableOne");
 
-            // bYear is the last two characters of the year in tprn.szText6, for example "2015"
+            // sYear is the last two characters of the year in tprn.szText6, for example "2015"
             // gives "15".
-            string bYear = utt.Right(tprn.szText6,2);
+            string sYear = utt.Right(tprn.szText6,2);
 
             // The year range is built as yyyymmdd integers, for example "2015" gives 20150101 to
             // 20151231. Convert.ToInt32 throws if szText6 is not a four-digit year.
-            database.stavke_dokumenata.GetArtPartnerMt(out dta, tprn.szText1, tprn.szText2, Convert.ToInt32(tprn.szText6 + "0101"), Convert.ToInt32(tprn.szText6 + "1231"), bYear, "", 0);
+            database.stavke_dokumenata.GetArtPartnerMt(out dta, tprn.szText1, tprn.szText2, Convert.ToInt32(tprn.szText6 + "0101"), Convert.ToInt32(tprn.szText6 + "1231"), sYear, "", 0);
 
             // An empty result returns false without touching the price column.
             if (dta.Rows.Count <= 0)
             {
-                err = false;
+                bOK = false;
             }
             else
             {
@@ -181,7 +181,7 @@ namespace Seltarex.PrintData
                 }
             }
            
-            return err;
+            return bOK;
         }
 
 

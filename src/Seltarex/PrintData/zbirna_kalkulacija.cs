@@ -233,32 +233,32 @@ namespace Seltarex.PrintData
 
         private bool GetData()
         {
-            bool err = true;
+            bool bOK = true;
 
             
             sMsg = "";
             dta = new DataTable("TempTableOne");
 
-            string bYear = utt.Right(tprn.szText6,2);
+            string sYear = utt.Right(tprn.szText6,2);
             
 
                 dta = new DataTable("TempTableOne");
 
                 // The final 2 and the document number in tprn.szText3 pick the invoices that
                 // belong to this collective document within the year.
-                database.glava_dokumenta.GetGlavaDokumenta(out dta, tprn.szText1, tprn.szText4, Convert.ToInt32(tprn.szText6 + "0101"), Convert.ToInt32(tprn.szText6 + "1231"), bYear, tprn.szText3, 2);
+                database.glava_dokumenta.GetGlavaDokumenta(out dta, tprn.szText1, tprn.szText4, Convert.ToInt32(tprn.szText6 + "0101"), Convert.ToInt32(tprn.szText6 + "1231"), sYear, tprn.szText3, 2);
            
 
             // A null dta fails this test and skips the row count check below.
             if (dta == null)
             {
                 sMsg = "Ne postoji temeljnice za odabranog dobavljača.";
-                err = false;
+                bOK = false;
             }
             else if (dta.Rows.Count <= 0)
             {
                 sMsg = "Ne postoji temeljnice za odabranog dobavljača.";
-                err = false;
+                bOK = false;
             }
 
 
@@ -268,7 +268,7 @@ namespace Seltarex.PrintData
             dtc = new DataTable("TempTableThree");
             
             // radim po datatable dta 
-            if (err)
+            if (bOK)
             {
                 foreach (DataRow dr in dta.Rows)
                 {
@@ -342,7 +342,7 @@ namespace Seltarex.PrintData
             }
 
 
-            return err;
+            return bOK;
         }
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace Seltarex.PrintData
         /// </summary>
         private bool ResetData()
         {
-            bool err = true;
+            bool bOK = true;
             dta = null;
             dtb = null;
             dtc = null;
@@ -363,7 +363,7 @@ namespace Seltarex.PrintData
             vri_marze = 0;
             vri_ztd = 0;
             this.dvMpv = this.dvPdv = this.dvPp = this.dvOsn = this.dvPovr = this.dvMpvBezPdv = this.dvOsnBezPdv = 0;
-            return err;
+            return bOK;
         }
     }
 }

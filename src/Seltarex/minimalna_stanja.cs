@@ -585,13 +585,13 @@ namespace Seltarex
             if (e.ColumnIndex < 8 || e.ColumnIndex > 9)
                 return;
 
+            if (DG_MIN_ST.Rows[e.RowIndex].IsNewRow)
+                return;
+
             string min = DG_MIN_ST.CurrentRow.Cells["min_iznos_min"].Value.ToString();
             string max = DG_MIN_ST.CurrentRow.Cells["max_iznos_min"].Value.ToString();
 
             decimal value;
-
-            if (DG_MIN_ST.Rows[e.RowIndex].IsNewRow)
-                return;
 
             // Columns 8 and 9 are min_iznos_min and max_iznos_min, in the order they are added to
             // DG_MIN_ST. Inserting or reordering columns shifts these indexes. A value that does

@@ -219,6 +219,18 @@ namespace Seltarex.Tests
                 Assert.Contains("No:" + new string(ean.Select((c, i) => (char)(c + 32 - i)).ToArray()), text);
             Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT MIN(print_qr) FROM dbo.bonovi_st_qr WHERE sifra_partnera = @p0", Partner)));
             Assert.Equal(0, Get<DataGridView>("DG_PRINT").Rows.Count);
+
+            // A code that is not 13 digits, listed after a good one, stops the run: no PDF is made
+            // and the good code is not booked as printed either.
+            Code("770200100007");
+            Code("7702001000087");
+            Get<ToolStripComboBox>("toolCmbPartnerPrint").SelectedIndex = -1;
+            Choose("toolCmbPartnerPrint", Partner);
+            string shown = null;
+            FormAccess.WithModal(() => Call("toolBtnPrnPrint_Click"), modal => shown = modal.Field<string>("msgbox_text"));
+            Assert.StartsWith("Greška u izradi pdf file.", shown);
+            Assert.Single(Directory.GetFiles(Path.Combine(dir, "Print"), "Bon*.pdf"));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT print_qr FROM dbo.bonovi_st_qr WHERE ean_upc = @p0", "7702001000087")));
         }
 
         [Fact]

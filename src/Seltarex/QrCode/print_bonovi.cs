@@ -415,6 +415,7 @@ namespace Seltarex.QrCode
 
             NewPage();
             _sh.OpenConnection();
+            _sh.BeginTransaction();
             foreach (DataRow dr in dataTable.Rows)
             {
                 if (Convert.ToInt32(dr["aktivna"]) == 0)
@@ -444,13 +445,11 @@ namespace Seltarex.QrCode
                         sifra_operatera = idOperater,
                         knjizio = imeOperatera
                     };
-                _sh.BeginTransaction();
                 bResult = bsq.UpdateQrPrint(_sh);
                 if (!bResult)
                 {
                     break;
                 }
-                _sh.CommitTransaction();
 
                 #endregion
 
@@ -496,6 +495,7 @@ namespace Seltarex.QrCode
             }
             else
             {
+                _sh.CommitTransaction();
                 _sh.CloseConnection();
                 dataTable.AcceptChanges();
             }
